@@ -1,0 +1,17 @@
+namespace Com.HP.App.HPAppTools
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Holds the electronic label error codes for cyan. Both fields are always written.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/pls/dev/1.0")]
+    public class CyanErrorCodeDefinitions
+    {
+        
+        public short CyanBadELabel;
+        
+        public short CyanMissingELabel;
+    }
+}

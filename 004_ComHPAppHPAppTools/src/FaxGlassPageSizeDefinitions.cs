@@ -1,0 +1,18 @@
+namespace Com.HP.App.HPAppTools
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Holds the fax glass page size codes. The namespace must match the XML that is read or
+    /// written.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/pls/dev/1.0")]
+    public class FaxGlassPageSizeDefinitions
+    {
+        
+        public sbyte LetterPaper;
+        
+        public sbyte A4Paper;
+    }
+}

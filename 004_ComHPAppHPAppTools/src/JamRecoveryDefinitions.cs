@@ -1,0 +1,20 @@
+namespace Com.HP.App.HPAppTools
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Holds the jam recovery reprint codes. The namespace must match the XML that is read or
+    /// written.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/pls/dev/1.0")]
+    public class JamRecoveryDefinitions
+    {
+        
+        public sbyte ReprintOn;
+        
+        public sbyte ReprintOff;
+        
+        public sbyte ReprintAuto;
+    }
+}

@@ -1,0 +1,19 @@
+namespace Com.HP.App.HPAppTools
+{
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Holds the T30 trace print codes. The namespace must match the XML that is read or written.
+    /// </summary>
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.hp.com/schemas/imaging/pls/dev/1.0")]
+    public class T30TraceOptionsDefinitions
+    {
+        
+        public sbyte IfError;
+        
+        public sbyte AtEndOfCall;
+        
+        public sbyte Never;
+    }
+}
