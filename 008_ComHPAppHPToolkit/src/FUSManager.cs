@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 
-using Com.HP.App.SYS;
 using Com.HP.App.HPTools;
 using Com.HP.App.HPTools.HPDebug;
 

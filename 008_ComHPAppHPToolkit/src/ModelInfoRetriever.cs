@@ -1,8 +1,8 @@
 using System;
 
-using Com.HP.App.SYS;
 using Com.HP.App.HPTools;
 using Com.HP.App.HPTools.HPDebug;
+using HPDebug = Com.HP.App.HPTools.HPDebug;
 using Com.HP.App.HPToolkit.HPDevice;
 
 namespace Com.HP.App.HPToolkit

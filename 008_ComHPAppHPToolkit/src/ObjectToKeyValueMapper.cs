@@ -191,7 +191,7 @@ namespace Com.HP.App.HPToolkit
 			{
 				foreach(string entry in inheritList)
 				{
-					string mapperFile = Preferences.GetValue("ProductsDirectory")+Path.DirectorySeparatorChar+entry+Path.DirectorySeparatorChar+@"MasterMapper.txt";
+					string mapperFile = (string)Preferences.GetValue("ProductsDirectory")+Path.DirectorySeparatorChar+entry+Path.DirectorySeparatorChar+@"MasterMapper.txt";
 					if(File.Exists(mapperFile))
 					{
 						return mapperFile;
@@ -201,7 +201,7 @@ namespace Com.HP.App.HPToolkit
 			}
 			else
 			{
-				string defaultMapping = Preferences.GetValue("ProductsDirectory")+Path.DirectorySeparatorChar+_theDevice["model"]+Path.DirectorySeparatorChar+@"MasterMapper.txt";
+				string defaultMapping = (string)Preferences.GetValue("ProductsDirectory")+Path.DirectorySeparatorChar+_theDevice["model"]+Path.DirectorySeparatorChar+@"MasterMapper.txt";
 				if(File.Exists(defaultMapping))
 				{
 					return defaultMapping;

@@ -179,7 +179,7 @@ namespace Com.HP.App.HPToolkit.HPDevice
             HttpProxy proxy = new HttpProxy();
             ProxyReturnValue retVal = proxy.ProcessRequest( (ConnectionStreams) this["HTTPStreams"],
                 tempRequest.Request, -1 );
-            string errorCode = retVal.GetErrorCode();
+            ErrorCodesFromProxy errorCode = retVal.GetErrorCode();
             if ( errorCode == ErrorCodesFromProxy.errConnection )
             {
                 return false;

@@ -240,7 +240,7 @@ namespace Com.HP.App.HPToolkit.HPDevice
         }
 
         protected void
-        LoadValues( ValueType[] values )
+        LoadValues( DeviceValueType[] values )
         {
             if ( values != null )
             {
@@ -269,13 +269,13 @@ namespace Com.HP.App.HPToolkit.HPDevice
                     for ( int j = 0; j < parameterList.Length; j++ )
                     {
                         Object parm = parameterList[j];
-                        Object urlParm = parm as ValueType;
+                        Object urlParm = parm as DeviceValueType;
                         if ( urlParm == null ){
                             urlParm = parm as string;
                             urlParm = base.BaseGet((string)urlParm);
                         }
                         else{
-                            ValueType vt = (ValueType) urlParm;
+                            DeviceValueType vt = (DeviceValueType) urlParm;
                             urlParm = ParseValueType( vt );
                         }
                         replacedParams[j] = urlParm;
@@ -317,7 +317,7 @@ namespace Com.HP.App.HPToolkit.HPDevice
         /// strings. Text that does not parse throws FormatException.
         /// </summary>
         protected object
-        ParseValueType( ValueType valType )
+        ParseValueType( DeviceValueType valType )
         {
             object value = GetSubstitutedValue( valType.Value );
 

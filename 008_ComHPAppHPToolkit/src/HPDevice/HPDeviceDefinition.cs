@@ -40,7 +40,7 @@ namespace Com.HP.App.HPToolkit.HPDevice
 	public class DeviceDefinitionConnection {
     
 		[System.Xml.Serialization.XmlArrayItemAttribute("Value", IsNullable=false)]
-		public ValueType[] ValueList;
+		public DeviceValueType[] ValueList;
     
 		[System.Xml.Serialization.XmlArrayItemAttribute("Object", IsNullable=false)]
 		public ObjectListTypeObject[] ObjectList;
@@ -50,9 +50,9 @@ namespace Com.HP.App.HPToolkit.HPDevice
 	}
 
 	/// <summary>
-	/// Inside this namespace, ValueType names this class, not System.ValueType.
+	/// A Value element of a device definition: a named, typed value.
 	/// </summary>
-	public class ValueType {
+	public class DeviceValueType {
     
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string name;
@@ -67,7 +67,7 @@ namespace Com.HP.App.HPToolkit.HPDevice
 	public class DeviceDefinitionConstructorList {
     
 		[System.Xml.Serialization.XmlArrayItemAttribute("Value", IsNullable=false)]
-		public ValueType[] ValueList;
+		public DeviceValueType[] ValueList;
     
 		[System.Xml.Serialization.XmlArrayItemAttribute("Object", IsNullable=false)]
 		public ObjectListTypeObject[] ObjectList;
@@ -85,6 +85,26 @@ namespace Com.HP.App.HPToolkit.HPDevice
 	public class DeviceDefinitionModelList {
     
 		public DeviceDefinitionModelListModel Model;
+	}
+
+	/// <summary>
+	/// An Object element: the class to create (from the named assembly, else this one), the entry
+	/// name it is stored under, and its constructor parameters: a Value element is a typed value,
+	/// a Parameter element names an entry loaded before it.
+	/// </summary>
+	public class ObjectListTypeObject {
+
+		public string ClassName;
+
+		[System.Xml.Serialization.XmlArrayItemAttribute("Value", typeof(DeviceValueType))]
+		[System.Xml.Serialization.XmlArrayItemAttribute("Parameter", typeof(string))]
+		public object[] ParameterList;
+
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public string name;
+
+		[System.Xml.Serialization.XmlAttributeAttribute()]
+		public string assembly;
 	}
 
 }

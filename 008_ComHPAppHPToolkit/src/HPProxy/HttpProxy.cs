@@ -5,7 +5,6 @@ using System.Net.Sockets;
 using Org.Mentalis.Security.Ssl;
 using Com.HP.App.HPTools.HPDebug;
 using Com.HP.App.HPToolkit.HPStreams;
-using Com.HP.App.HPToolkit.HPStreams.SecuritySpecifics;
 using Org.Mentalis.Security.Certificates;
 
 namespace Com.HP.App.HPToolkit.HPProxy

@@ -3,7 +3,6 @@ using System.Xml;
 using System.Collections;
 using System.IO;
 using System.Text;
-using Com.HP.App.HPTools.HPDispatcher;
 using Com.HP.App.HPTools.HPDebug;
 using Com.HP.App.HPToolkit.HPStreams;
 using System.Xml.Serialization;
