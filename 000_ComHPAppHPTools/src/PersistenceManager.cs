@@ -23,7 +23,7 @@ namespace Com.HP.App.HPTools
         private static readonly object _lock = new object();
 
         public static string StorageDirectory = Path.Combine(
-            Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "HPToolbox");
+            Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "PrinterToolbox");
 
         public static object GetObject(string owner, string key)
         {

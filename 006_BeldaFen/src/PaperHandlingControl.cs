@@ -1754,7 +1754,7 @@ namespace BeldaFen
 					string message = _resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
 
 					OOVMessageBox.Show(
-						_resourceMgr.GetString("res_HPToolboxFX"),
+						_resourceMgr.GetString("res_PrinterToolboxFX"),
 						message,
 						OOVMessageBoxButtons.OK,
 						OOVMessageBoxImageType.Warning
@@ -1779,7 +1779,7 @@ namespace BeldaFen
 
 
 					OOVMessageBox.Show(
-						_resourceMgr.GetString("res_HPToolboxFX"),
+						_resourceMgr.GetString("res_PrinterToolboxFX"),
 						message,
 						OOVMessageBoxButtons.OK,
 						OOVMessageBoxImageType.Warning

@@ -604,7 +604,7 @@ namespace BeldaFen
             {
                string msg = this._resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
 
-               OOVMessageBox.Show (this._resourceMgr.GetString("res_HPToolboxFX"), msg, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning);
+               OOVMessageBox.Show (this._resourceMgr.GetString("res_PrinterToolboxFX"), msg, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning);
                this.textBox_Copies.Focus ();
                textBox_Copies.SelectAll ();
                return;          
@@ -616,7 +616,7 @@ namespace BeldaFen
 
             string msg = this._resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
 
-            OOVMessageBox.Show (this._resourceMgr.GetString("res_HPToolboxFX"), msg, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning);
+            OOVMessageBox.Show (this._resourceMgr.GetString("res_PrinterToolboxFX"), msg, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning);
             this.textBox_Copies.Focus ();
             textBox_Copies.SelectAll ();
             return;

@@ -17,7 +17,7 @@ namespace Com.HP.App.FrameworkUI
 		public MainForm(Hashtable modules)
 		{
 			_modules = modules;
-			Text = "HP Toolbox";
+			Text = "Printer Toolbox";
 			Width = 800;
 			Height = 500;
 			_devices.Dock = DockStyle.Fill;

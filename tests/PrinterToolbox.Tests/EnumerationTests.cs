@@ -5,7 +5,7 @@ using Com.HP.App.HPTools;
 using Com.HP.App.HPToolkit.HPDevice;
 using Xunit;
 
-namespace HPToolbox.Tests
+namespace PrinterToolbox.Tests
 {
 	[Collection("Program")]
 	public class EnumerationTests

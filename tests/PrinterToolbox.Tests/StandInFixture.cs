@@ -4,7 +4,7 @@ using System.Net;
 using System.Net.Sockets;
 using Com.HP.App.HPTools;
 
-namespace HPToolbox.Tests
+namespace PrinterToolbox.Tests
 {
 	/// <summary>
 	/// A printer stand-in on a free port, serving the model's documents from a fresh copy,
@@ -19,7 +19,7 @@ namespace HPToolbox.Tests
 		public StandIn(string model)
 		{
 			string bin = AppDomain.CurrentDomain.BaseDirectory;
-			PersistenceManager.StorageDirectory = Path.Combine(Path.GetTempPath(), "HPToolboxTests-" + Guid.NewGuid().ToString("N"));
+			PersistenceManager.StorageDirectory = Path.Combine(Path.GetTempPath(), "PrinterToolboxTests-" + Guid.NewGuid().ToString("N"));
 			Port = FreePort();
 			PortName = model + "_" + Port;
 			string documents = Path.Combine(bin, "..", "stubs", "PrinterStandIn", "documents", model);
