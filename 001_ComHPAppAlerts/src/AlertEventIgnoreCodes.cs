@@ -1,10 +1,7 @@
 using System.Xml;
 using System.Xml.Serialization;
 
-using Com.HP.App.Constants;
-using Com.HP.App.TextStrings;
 using Com.HP.App.HPTools;
-using Com.HP.App.HPTools.Serialization;
 
 namespace Com.HP.App.Alerts
 {

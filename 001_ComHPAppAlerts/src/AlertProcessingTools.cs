@@ -106,6 +106,7 @@ namespace Com.HP.App.Alerts
 				// the file.
 				xmlDoc.XmlResolver = null;
 				xmlDoc.Load(sr);
+				sr.Close();
 
 				// The expected layout is: the last top-level node holds the device settings, its
 				// first child holds the ignore codes, and each child of that holds one code as

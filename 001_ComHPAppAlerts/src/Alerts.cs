@@ -11,8 +11,6 @@ using Com.HP.App.HPToolkit;
 using Com.HP.App.HPToolkit.HPDevice;
 using Com.HP.App.Enumeration.DeviceEnumeration;
 
-using Com.HP.App.FrameworkUI;
-using Com.HP.App.Constants;
 
 namespace Com.HP.App.Alerts
 {

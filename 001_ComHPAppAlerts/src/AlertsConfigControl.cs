@@ -8,7 +8,6 @@ namespace Com.HP.App.Alerts
 	using System.Windows.Forms;
 	
 	using Com.HP.App.HPAppTools;
-	using Com.HP.App.HPDevicesLib;
 	using HPDebug = Com.HP.App.HPTools.HPDebug;
     	/**
      		* The Alerts_Config_Control presents users with some options that

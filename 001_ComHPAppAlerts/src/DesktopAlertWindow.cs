@@ -131,10 +131,9 @@ namespace Com.HP.App.Alerts {
         private Process GetCurrentProcess()
         {
             Process currentProcess = Process.GetCurrentProcess();
-            // The first module is the main executable. Its path is reused to build a new Process
-            // that has not been started.
-            ProcessModule pm = currentProcess.Modules[0];
-            string file = pm.FileName;
+            // The program's executable (not the first module, which under Mono is the runtime) is
+            // reused to build a new Process that has not been started.
+            string file = Application.ExecutablePath;
             currentProcess.Close();
             currentProcess = null;
             currentProcess = new Process();

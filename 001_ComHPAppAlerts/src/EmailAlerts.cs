@@ -47,9 +47,9 @@ namespace Com.HP.App.Alerts
 
             }
             try {
-                // Mail is sent from the machine name; the resource string is used only if reading
-                // it throws.
-                _fromAddress = System.Environment.MachineName.ToString();                
+                // Mail is sent from the user at this machine (a sender without '@' is refused by
+                // the mail classes); the resource string is used only if reading it throws.
+                _fromAddress = System.Environment.UserName + "@" + System.Environment.MachineName;
             } catch (Exception e){
                 _fromAddress = _sf.GetString("res_HP_ToolboxFX");
                 HPD.DebugOutput.WriteLine("Exception caught in EmailAlertsMonitor Constructor", (int)HPD.Level.INFO);

@@ -151,7 +151,7 @@ namespace Com.HP.App.Alerts
                 string machineName = string.Empty;
                 try
                 {
-                    machineName = System.Environment.MachineName;
+                    machineName = System.Environment.UserName + "@" + System.Environment.MachineName;
                 }
                 catch (Exception ex)
                 {

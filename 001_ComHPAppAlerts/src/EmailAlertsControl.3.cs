@@ -421,6 +421,7 @@ namespace Com.HP.App.Alerts
             this.chkUnexpectedPaperSizeAddr2.Text = resources.GetString("chkUnexpectedPaperSizeAddr2.Text");
             this.chkUnexpectedPaperSizeAddr2.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("chkUnexpectedPaperSizeAddr2.TextAlign")));
             this.chkUnexpectedPaperSizeAddr2.Visible = ((bool)(resources.GetObject("chkUnexpectedPaperSizeAddr2.Visible")));
+            this.chkUnexpectedPaperSizeAddr2.CheckedChanged += new System.EventHandler(this.OnAlertCheckBox_CheckedChanged);
             // 
             // chkUnexpectedPaperSizeAddr1
             // 
@@ -447,6 +448,7 @@ namespace Com.HP.App.Alerts
             this.chkUnexpectedPaperSizeAddr1.Text = resources.GetString("chkUnexpectedPaperSizeAddr1.Text");
             this.chkUnexpectedPaperSizeAddr1.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("chkUnexpectedPaperSizeAddr1.TextAlign")));
             this.chkUnexpectedPaperSizeAddr1.Visible = ((bool)(resources.GetObject("chkUnexpectedPaperSizeAddr1.Visible")));
+            this.chkUnexpectedPaperSizeAddr1.CheckedChanged += new System.EventHandler(this.OnAlertCheckBox_CheckedChanged);
             // 
             // lblUnexpectedPaperSize
             // 

@@ -5,15 +5,8 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Imaging;
 
-using Com.HP.DPA.Utility;
-using Com.HP.DPA.ComponentInfoService;
-using Com.HP.LF.Util;
-using Com.HP.LF.WDCE;
-using Com.HP.LF.Common;
 using Com.HP.App.HPToolkit;
 using Com.HP.App.HPAppTools;
-using Com.HP.HPCA;
-using Com.HP.DCE;
 
 namespace Com.HP.App.Alerts
 {

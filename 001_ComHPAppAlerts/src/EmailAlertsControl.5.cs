@@ -9,17 +9,9 @@ namespace Com.HP.App.Alerts
 	using System.Windows.Forms;
 	using System.Web;
 
-	using Com.HP.App.Alerts.HTML;
-	using Com.HP.App.AppTools;
 	using FrameworkUI;
-	using HP.ScanJet.Scan.AppWIAScanner;
 	using Com.HP.App.HPAppTools;
-	using Com.HP.App.Gads;
-	using Com.HP.App.Linuxports;
-	using HP.ScanJet.Scan;
 	using Com.HP.App.AppConstants;
-	using Com.HP.Mantle;
-    using Com.HP.ToolFramework.Enumeration;
     #endregion
 
 	public partial class EmailAlertsControl : System.Windows.Forms.UserControl, IRefreshable, IPrintablePage, INeedsHelp, IPageSwitch, IDeviceError

@@ -267,6 +267,13 @@ public partial class EmailAlertsControl : UserControl, IRefreshable, IPrintableP
         }
 
         string smtpServerLanguageString = stateDevice.SMTPServer;
+        // With e-mail alerts off the state device holds no server; the saved one is shown.
+        if (smtpServerLanguageString == null) {
+            Com.HP.App.HPTools.PersistedString savedServer = (Com.HP.App.HPTools.PersistedString)Com.HP.App.HPTools.PersistenceManager.GetObject(_theDevice.PortName, "SMTPServer");
+            if (savedServer != null) {
+                smtpServerLanguageString = savedServer.StringValue;
+            }
+        }
 
         this.txtBoxSMTPServer.Text = smtpServerLanguageString;
 

@@ -3,7 +3,6 @@ using System.IO;
 using System.Collections;
 using System.Xml.Serialization;
 using System.Collections.Specialized;
-using Com.HP.App.HPTools.HPAlerts;
 using Com.HP.App.HPTools.HPDebug;
 
 namespace Com.HP.App.Alerts

@@ -7,8 +7,6 @@ using Com.HP.App.Enumeration.DeviceEnumeration;
 using Com.HP.App.HPTools;
 using Com.HP.App.HPTools.HPDebug;
 
-using Com.HP.App.FrameworkUI;
-using Com.HP.App.Constants;
 using Com.HP.App.HPToolkit;
 using Com.HP.App.HPToolkit.HPDevice;
 using Com.HP.App.HPAppTools;

@@ -93,6 +93,8 @@ namespace Com.HP.App.Alerts
 
 		private int _readySeen = 0;
 
+		private int _emailReadySeen = 0;
+
 		private int _faxLogNumber;
 
 		private bool _faxPrinting;
@@ -1795,7 +1797,7 @@ namespace Com.HP.App.Alerts
 				this._readySeen++;
 				DebugOutput.WriteLine("StateDevice(" + this.DevPort + ") OnAlertTimerTick :: No Error state seen in Alert Tree", 4);
 				// The alert timer stops only after two ready polls in a row. Any not-ready poll
-				// resets the count to 0. The e-mail timer tick also changes this same counter.
+				// resets the count to 0. The e-mail timer keeps its own count.
 				if (2 == this._readySeen)
 				{
 					DebugOutput.WriteLine("StateDevice(" + this.DevPort + ") OnAlertTimerTick :: Second time around seeing no error in the Alert Tree.", 4);
@@ -2001,14 +2003,14 @@ namespace Com.HP.App.Alerts
 			if (atree == null)
 			{
 				// Update our "Ready" counter
-				this._readySeen++;
+				this._emailReadySeen++;
 				DebugOutput.WriteLine("StateDevice(" + this.DevPort + ") OnEmailAlertTimerTick :: No Error state seen in Alert Tree", 4);
 				// After two ready polls in a row, the sent list is cleared, so a later repeat of
 				// the same fault is e-mailed again.
-				if (2 == this._readySeen)
+				if (2 == this._emailReadySeen)
 				{
 					DebugOutput.WriteLine("StateDevice(" + this.DevPort + ") OnEmailAlertTimerTick :: Second time around seeing no error in the Alert Tree.", 4);
-					this._readySeen = 0;
+					this._emailReadySeen = 0;
 					if (this._listOfSentEmailAlerts != null)
 					{
 						this._listOfSentEmailAlerts.Clear();
@@ -2018,7 +2020,7 @@ namespace Com.HP.App.Alerts
 			else
 			{
 				DebugOutput.WriteLine("StateDevice(" + this.DevPort + ") OnAlertTimerTick :: Nope still in error state.", 4);
-				this._readySeen = 0;
+				this._emailReadySeen = 0;
 				DebugOutput.WriteLine("StateDevice(" + this.DevPort + ") OnAlertTimerTick :: Device is in an alert state. Process further.", 4);
 
 				// Process Current Error conditions from tree here
@@ -2270,7 +2272,7 @@ namespace Com.HP.App.Alerts
 
 			info.DevModel = this.ClientDevice.Model;
 			info.AlertURLText = strFactory.GetString("res_Set_Up_Status_Alerts_amp_A");
-			info.AlertURL = strFactory.GetString("res_Set_Up_Status_Alerts_amp_A");
+			info.AlertURL = "AlertsConfig";
 
 			info.HelpURL = token.HelpLinkCode;
 			info.HelpURLText = token.HelpLinkCode;
@@ -2588,6 +2590,7 @@ namespace Com.HP.App.Alerts
 			Stream myStream = GetType().Assembly.GetManifestResourceStream(BMPName);
 			byte[] pReadBuffer = new byte[myStream.Length];
 			myStream.Read(pReadBuffer, 0, Convert.ToInt32(myStream.Length));
+			myStream.Close();
 			ImageConverter ic = new ImageConverter();
 			ic.CanConvertFrom(pReadBuffer.GetType());
 			Bitmap image = (Bitmap) ic.ConvertFrom(pReadBuffer);

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Web;
 using Com.HP.App.Enumeration.DeviceEnumeration;
-using Com.HP.App.HPTools.HPDebug;
+using HPDebug = Com.HP.App.HPTools.HPDebug;
 using Com.HP.App.HPTools;
 using Com.HP.App.HPToolkit.HPDevice;
 using Com.HP.App.HPToolkit;
@@ -321,7 +321,7 @@ namespace Com.HP.App.Alerts
 
         // If the setting is unchanged this method does nothing. When only the SMTP server differs,
         // the new server is stored but not persisted.
-        if (sd.IsEmail != turnEmailAlertsOn || !sd.SMTPServer.Equals(smtpServer))
+        if (sd.IsEmail != turnEmailAlertsOn || !String.Equals(sd.SMTPServer, smtpServer))
         {
           if (sd.IsEmail != turnEmailAlertsOn)
           {

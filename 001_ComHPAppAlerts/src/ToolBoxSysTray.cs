@@ -11,7 +11,6 @@ using System.Drawing;
 
 
 using Com.HP.App.HPTools.HPDebug;
-using Com.HP.App.HPAppTools.HPGlobals;
 using Com.HP.App.HPToolkit;
 
 using Com.HP.App.AppConstants;
@@ -74,9 +73,9 @@ namespace Com.HP.App.Alerts
 
 			_sysTrayIconMenu = new ContextMenu();
 			
-            // This collection wraps the context menu's own items, so Add and Clear here change
-            // what the tray shows.
-            _mainMenuCollection = new Menu.MenuItemCollection(_sysTrayIconMenu);
+            // This is the context menu's own item collection, so Add and Clear here change what
+            // the tray shows (a new MenuItemCollection of the menu is a separate list under Mono).
+            _mainMenuCollection = _sysTrayIconMenu.MenuItems;
 
             _appExit = new MenuItem();
             _openMainFormMenuItem = new MenuItem();
@@ -521,10 +520,11 @@ namespace Com.HP.App.Alerts
             {
                 if((_errorAlertTokens == null) && (_warningAlertTokens == null))
                 {
-                    // No other source currently has a token hanging around.  Reset the color to Normal and clear the text.
+                    // No other source currently has a token hanging around.  Reset the color to Normal (gray when no
+                    // device has alerts on, as in UpdateContextMenu) and clear the text.
                     StringFactory sf = new StringFactory(IHWEPConstants_Fields.GlobalStringsPropertiesFile, System.Globalization.CultureInfo.CurrentUICulture.Name);
 
-                    _icon = ChangeIcon("Alerts.resources.icons.sclient_normal_16.ico");
+                    _icon = ChangeIcon(_listOfPrinterMenuItemsOff.Count == 0 ? "Alerts.resources.icons.sclient_gray_16.ico" : "Alerts.resources.icons.sclient_normal_16.ico");
                     _sysTrayIcon.Icon = _icon;
                     _sysTrayIcon.Text = (string)sf.GetString("res_HP_ToolboxFX");
 
@@ -600,10 +600,11 @@ namespace Com.HP.App.Alerts
                     {
                         // Use Case 6 in effect Return to base state
 
-                        // No other source currently has a token hanging around.  Reset the color to Normal and clear the text.
+                        // No other source currently has a token hanging around.  Reset the color to Normal (gray when no
+                        // device has alerts on) and clear the text.
                         StringFactory sf = new StringFactory(IHWEPConstants_Fields.GlobalStringsPropertiesFile, System.Globalization.CultureInfo.CurrentUICulture.Name);
                          
-                        _icon = ChangeIcon("Alerts.resources.icons.sclient_normal_16.ico");
+                        _icon = ChangeIcon(_listOfPrinterMenuItemsOff.Count == 0 ? "Alerts.resources.icons.sclient_gray_16.ico" : "Alerts.resources.icons.sclient_normal_16.ico");
                         _sysTrayIcon.Icon = _icon;
                         _sysTrayIcon.Text = (string)sf.GetString("res_HP_ToolboxFX");
 
@@ -672,9 +673,9 @@ namespace Com.HP.App.Alerts
                     {
                         this._allDevicesOffMenuItem.Dispose();
                     }
-                    if (!(this._allDevicesOffMenuItem == null))
+                    if (!(this._allDevicesOnMenuItem == null))
                     {
-                        this._allDevicesOffMenuItem.Dispose();
+                        this._allDevicesOnMenuItem.Dispose();
                     }
                     if (!(this._sysTrayIconMenu == null))
                     {
@@ -728,10 +729,9 @@ namespace Com.HP.App.Alerts
 			
             Process current = Process.GetCurrentProcess();
 
-            // Modules[0] is the main module, so this starts a second process of the same
-            // executable with no arguments.
-            System.Diagnostics.ProcessModule myProcessModule = current.Modules[0];
-            string tempFileName = myProcessModule.FileName;
+            // This starts a second process of the program's executable with no arguments (the
+            // executable, not the process's first module, which under Mono is the runtime).
+            string tempFileName = Application.ExecutablePath;
             current.Close();
             current = null;
             
@@ -901,8 +901,7 @@ namespace Com.HP.App.Alerts
             // with "/shutdown" and leaves the rest to that instance.
             Process current = Process.GetCurrentProcess();
 
-            System.Diagnostics.ProcessModule myProcessModule = current.Modules[0];
-            string tempFileName = myProcessModule.FileName;
+            string tempFileName = Application.ExecutablePath;
             current.Close();
             current = null;
             

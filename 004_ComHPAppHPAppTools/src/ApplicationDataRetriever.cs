@@ -1,6 +1,7 @@
 using System;
 using System.Reflection;
 using System.Runtime.Remoting;
+using System.Runtime.Remoting.Channels;
 using System.Collections;
 using Microsoft.Samples.Runtime.Remoting.Channels.Pipe;
 using Com.HP.App.AppConstants;
@@ -50,6 +51,7 @@ namespace Com.HP.App.HPAppTools
 			    serverProv["pipe"] = "ExternalApplicationPipe";
 			    serverProv["securityDescriptor"] = IntPtr.Zero;
 			    PipeChannel listeningChannel = new PipeChannel(serverProv,null, null);
+			    ChannelServices.RegisterChannel(listeningChannel, false);
 				     
 			    // Create the pipe channel and register the remote object with .NET 
 			    WellKnownServiceTypeEntry tcpRemoteObj = new WellKnownServiceTypeEntry("Com.HP.App.HPAppTools.ExternalApplicationData",

@@ -128,7 +128,7 @@ namespace Com.HP.App.HPAppTools
 			msgBuilder.Append(m_windowsVersionString).Append(" ").Append(winVer).Append("\r\n");
 			msgBuilder.Append(m_toolboxVersionString).Append(" ").Append(toolboxVer);
 
-			OOVMessageBox.Show(m_title, msgBuilder.ToString(), OOVMessageBoxButtons.Ok, OOVMessageBoxImageType.Error);
+			OOVMessageBox.Show(m_title, msgBuilder.ToString(), OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Error);
 		}
 	}
 

@@ -10,7 +10,6 @@ using System.ComponentModel;
 using System.Security.Cryptography;
 using System.Security.Principal;
 using System.Collections;
-using AxSHDocVw;
 using System.Data;
 
 using Com.HP.App.AppConstants;

@@ -3,6 +3,7 @@ using System.Collections;
 using System.IO;
 using System.Xml.Serialization;
 using Com.HP.App.HPTools;
+using HPDebug = Com.HP.App.HPTools.HPDebug;
 
 namespace Com.HP.App.HPAppTools
 {

@@ -237,7 +237,7 @@ namespace Com.HP.App.HPAppTools
 
                     // Path pattern: ProductsDirectory/model/model_ui_config.xml. For example, with
                     // model "X", the result is <dir>/X/X_ui_config.xml.
-                    string configFile = Preferences.GetValue("ProductsDirectory") + Path.DirectorySeparatorChar + model + Path.DirectorySeparatorChar + model + "_ui_config.xml";
+                    string configFile = (string)Preferences.GetValue("ProductsDirectory") + Path.DirectorySeparatorChar + model + Path.DirectorySeparatorChar + model + "_ui_config.xml";
                     if (File.Exists(configFile)) {
                         return configFile;
                     }

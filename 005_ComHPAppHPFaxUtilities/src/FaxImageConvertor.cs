@@ -7,6 +7,7 @@ using Com.HP.App.HPTools.HPDebug;
 
 using System.Text;
 using System.Collections;
+using HPDebug = Com.HP.App.HPTools.HPDebug;
 
 namespace Com.HP.App.HPFaxUtilities
 {

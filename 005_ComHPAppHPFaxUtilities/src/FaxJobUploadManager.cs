@@ -180,7 +180,7 @@ namespace Com.HP.App.HPFaxUtilities
       string rootPpath = (string) Preferences.GetValue( "ProductsDirectory" );
         
       // Mixes the platform separator with a forward slash; Windows accepts both.
-      NameValueCollection conversionTable = AppUtilities.ReadKeyValueFile( rootPpath + System.IO.Path.DirectorySeparatorChar + "HP LaserJet MFP" + @"/fileConversionTable.txt");
+      NameValueCollection conversionTable = AppUtilities.ReadKeyValueFile( rootPpath + System.IO.Path.DirectorySeparatorChar + "MFP" + @"/fileConversionTable.txt");
       return conversionTable;
     }
     

@@ -105,6 +105,10 @@ namespace Com.HP.App.HPFaxUtilities
 				{
 					ProcessDevice(d);
 				} 
+				else
+				{
+					AddSettings(d.PortName, fls);
+				}
 			}
 		}
 
@@ -205,7 +209,7 @@ namespace Com.HP.App.HPFaxUtilities
 			fls.FaxDataFolder = GetFaxDataPath(device.DeviceIdentifier , fls.FaxLogFolderAppend);
 
 			// Start the data scrubber that will scrub old fax log data according to the persisted parameters.			
-			CreateFaxLogDataScrubber(device.DeviceIdentifier, fls, null);
+			CreateFaxLogDataScrubber(device.PortName, fls, null);
 
 			if(IsFaxLogPollingTurnedOn(device.DeviceIdentifier))
 			{
@@ -700,7 +704,8 @@ namespace Com.HP.App.HPFaxUtilities
 			
 				stream = new FileStream(path.ToString(),
 					FileMode.Create, FileAccess.Write, FileShare.None);
-                formatter.Serialize(stream, localFaxLog);
+                // A plain copy: the synchronized wrapper the log is kept in cannot be serialized under Mono.
+                formatter.Serialize(stream, new Hashtable(localFaxLog));
 			} 
 			catch(SerializationException s)
 			{
@@ -775,12 +780,12 @@ namespace Com.HP.App.HPFaxUtilities
 				else
 				{
 					StopLogDataScrubber(fls);
-					CreateFaxLogDataScrubber(device.DeviceIdentifier, fls, scrubLimits);					
+					CreateFaxLogDataScrubber(devRef, fls, scrubLimits);					
 				}
 			}
 			else
 			{
-				CreateFaxLogDataScrubber(device.DeviceIdentifier, fls, scrubLimits);	
+				CreateFaxLogDataScrubber(devRef, fls, scrubLimits);	
 			}
 
 			PersistenceManager.SetObject(devRef, IFaxConstants.FaxLogScrubber, scrubLimits); 
@@ -833,7 +838,7 @@ namespace Com.HP.App.HPFaxUtilities
 			if(!fls.ScrubberStarted)
 			{
 				System.Threading.TimerCallback tcb = new System.Threading.TimerCallback(CheckLogData);
-				fls.ScrubberTimer = new System.Threading.Timer(tcb, fls.FaxLogDataScrubber, 0, fls.NumMinutes);
+				fls.ScrubberTimer = new System.Threading.Timer(tcb, fls.FaxLogDataScrubber, 0, fls.NumMinutes * 60000);
 				fls.ScrubberStarted = true;			
 			} 
 		}

@@ -9,6 +9,7 @@ using Com.HP.App.Alerts;
 using Com.HP.App.HPTools;
 using Com.HP.App.HPTools.HPDebug;
 using Com.HP.App.HPToolkit.HPDevice;
+using HPDebug = Com.HP.App.HPTools.HPDebug;
 
 namespace Com.HP.App.HPFaxUtilities
 {

@@ -18,6 +18,7 @@ using Com.HP.App.HPTools;
 using Com.HP.App.HPTools.HPDebug;
 using Com.HP.App.HPAppTools;
 using Com.HP.App.Enumeration.DeviceEnumeration;
+using HPDebug = Com.HP.App.HPTools.HPDebug;
 
 namespace Com.HP.App.HPFaxUtilities
 {

@@ -3,6 +3,7 @@ using System.IO;
 using System.Collections;
 using Com.HP.App.AppConstants;
 using Com.HP.App.HPTools.HPDebug;
+using HPDebug = Com.HP.App.HPTools.HPDebug;
 
 namespace Com.HP.App.HPFaxUtilities
 {

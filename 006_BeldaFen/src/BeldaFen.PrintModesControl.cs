@@ -6,10 +6,6 @@ using Microsoft.Win32;
 using System.Web;
 
 using Com.HP.App.HPAppTools;
-using Com.HP.IPG.Toolkit.HPCommon;
-using Com.HP.IPG.Toolkit.HPCommon.JediDeviceCommon;
-using Com.HP.IPG.Toolkit.HPCommon.URLStreamCommon;
-using Com.HP.IPG.Toolkit.BeldaFenCommon.HPDeviceFSHttp;
 
 namespace BeldaFen
 {

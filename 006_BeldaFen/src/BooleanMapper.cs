@@ -1,7 +1,6 @@
 using System;
 using System.Data ;
 using Com.HP.App.HPToolkit ;
-using Com.HP.App.HPToolkit.TypedDeviceTree;
 using Com.HP.App.HPToolkit.HPDevice ;
 using Com.HP.App.HPToolkit.HPXML ;
 using Com.HP.App.HPAppTools;

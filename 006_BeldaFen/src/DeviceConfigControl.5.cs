@@ -9,7 +9,6 @@ using System.Diagnostics;
 using Com.HP.App.HPToolkit;
 using Com.HP.App.HPToolkit.HPDevice;
 using Com.HP.App.HPAppTools;
-using PrintForm;
 namespace BeldaFen
 {
 	public partial class DeviceConfigControl : UserControl, IRefreshable, IPrintablePage, IDeviceError

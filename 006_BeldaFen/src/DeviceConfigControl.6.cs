@@ -6,11 +6,9 @@ using System.Collections.Generic;
 using System.Web;
 using System.Windows.Forms;
 
-using AC = Com.HP.App.HPAppTools.AppConstants;
 using Microsoft.Win32;
 
 using Com.HP.App.HPAppTools;
-using Com.HP.App.HPAppTools.AppConstants;
 
 namespace BeldaFen
 {

@@ -10,9 +10,6 @@ using System.Xml.Serialization;
 using Com.HP.App.HPAppTools;
 using Com.HP.App.HPToolkit;
 using Com.HP.App.HPToolkit.HPDevice;
-using Com.HP.App.HPToolkit.HPInternetDevice;
-using Com.HP.App.HPToolkit.PJLXmlParser;
-using Com.HP.App.HPTools.HPDebugFramework;
 using Com.HP.App.HPTools.HPDebug;
 
 namespace BeldaFen

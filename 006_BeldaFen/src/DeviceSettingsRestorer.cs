@@ -6,7 +6,7 @@ using System.Collections;
 using System.Collections.Specialized;
 using System.Xml;
 using System.Xml.XPath;
-using Com.HP.App;
+using AppConstants = Com.HP.App.AppConstants;
 using Com.HP.App.HPTools.HPDebug;
 using Com.HP.App.HPToolkit.HPDevice;
 using Com.HP.App.HPAppTools;

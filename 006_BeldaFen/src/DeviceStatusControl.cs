@@ -7,7 +7,6 @@ using System.Drawing;
 using Com.HP.App.HPAppTools;
 using Com.HP.App.HPToolkit.HPDevice;
 using Com.HP.App.HPToolkit;
-using AppConstants;
 
 using TMGDevelopment.PrintForm;
 

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using System.Security.Principal;
 using System.ComponentModel;
 using HPA = Com.HP.App.HPAppTools;
-using HPT = HP.ToolKit;
-using SHDocVw;
 using Microsoft.Win32;
 
 namespace BeldaFen

@@ -16,14 +16,9 @@ namespace BeldaFen
 	using System.Xml.Schema;
 	using Com.HP.App.HPAppTools;
 	using Com.HP.App.HPToolkit.HPDevice;
-	using Com.HP.App.HPToolkit.ComSupport;
-	using Com.HP.App.HPToolkit.Threading;
-	using Com.HP.HPAppTools.Util;
 	using Com.HP.App.HPTools.HPDebug;
-	using Com.HP.App.HPTools.HPConsTypes;
 
 	using Com.HP.App.HPToolkit;
-	using Com.HP.App.HPToolkit.API.RESTAPI;
 
 	/// <summary>
 	/// Summary description for EventLogControl.
@@ -515,7 +510,7 @@ namespace BeldaFen
 				catch ( Exception e )
 				{
 					// Print failures are only logged, and the user sees no message.
-					DebugOutput.WriteLine( "EventLogControl.PrintEventLogControl(): {0}", (int)LogLevel.HPDEBUG_ERROR, e.Message );
+					DebugOutput.WriteLine( "EventLogControl.PrintEventLogControl(): {0}", (int)HPDebugLevel.HPDEBUG_LEV_ERROR, e.Message );
 				}
 			}
 		}

@@ -7,13 +7,7 @@ namespace BeldaFen
    using System.Text;
    using System.Resources;
    using System.Windows.Forms;
-   using HPTools;
-   using HPToolkit;
-   using HPToolkit.Database;
-   using Com.HP.Phoenix.Objects;
-   using HPToolkit.EntityModel;
    
-   using HPToolkit.Phoenix;
    using System.Drawing.Printing;
    using Com.HP.App.HPAppTools;
    using Com.HP.App.HPTools.HPDebug;

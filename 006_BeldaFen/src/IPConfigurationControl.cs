@@ -7,10 +7,7 @@ using System.Windows.Forms;
 using Com.HP.App.HPAppTools;
 using Com.HP.App.HPTools.HPDebug;
 using Com.HP.App.HPToolkit;
-using Com.HP.App.HPToolkit.HPException;
 using Com.HP.App.HPToolkit.HPDevice;
-using Com.HP.App.HPToolkit.HPAccessory;
-using Com.HP.App.HPToolkit.HPDebug;
 
 
 /**

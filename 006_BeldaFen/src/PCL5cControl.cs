@@ -229,7 +229,7 @@ namespace BeldaFen
         {
             this.components = new System.ComponentModel.Container();
             System.Resources.ResourceManager resources =
-                new System.Resources.ResourceManager(typeof(PCL5eControl));
+                new System.Resources.ResourceManager(typeof(PCL5cControl));
             this.mainPanel = new System.Windows.Forms.Panel();
             this.pnlBottom = new System.Windows.Forms.Panel();
             this.pnlApplyButton = new System.Windows.Forms.Panel();

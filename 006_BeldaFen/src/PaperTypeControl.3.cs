@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Com.HP.App.HPTools.HPDebug;
 using TMGDevelopment.PrintForm;
 using Com.HP.App.HPToolkit.HPDevice;
-using Com.HP.App.HPToolkit.HPDeviceStatus;
 using Com.HP.App.HPAppTools;
 
 namespace BeldaFen

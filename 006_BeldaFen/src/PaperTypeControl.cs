@@ -4,15 +4,11 @@ using System.Data;
 using System.Windows.Forms;
 
 using Com.HP.App.HPToolkit.HPDevice;
-using Com.HP.App.HPToolkit.Tools.Internal.ComponentModel;
 using Com.HP.App.HPAppTools;
-using Com.HP.App.HPAppTools.Controls;
 using Com.HP.App.HPToolkit;
 
 using TMGDevelopment.PrintForm;
 
-using BeldaFen.HelpLayer.Units;
-using org.hp.OOV;
 
 namespace BeldaFen
 {	

@@ -12,7 +12,7 @@ namespace BeldaFen
 
     using Com.HP.App.HPToolkit;
     using Com.HP.App.HPToolkit.HPDevice;
-    using Com.HP.App.HPTools;
+    using HPDebug = Com.HP.App.HPTools.HPDebug;
     using Com.HP.App.HPAppTools;
     
     /// <summary>

@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Com.HP.App.HPAppTools;
-using Com.HP.Tools.HPTools;
-using Com.HP.Jedi.HPToolkit;
-using Com.HP.App.PrintForm.Constants;
 
 
 namespace BeldaFen

@@ -4,11 +4,8 @@ using System.Windows.Forms;
 using System.Text;
 
 
-using BeldaFen.Resources;
 
-using HP.ToolKit;
 
-using Com.HP.App;
 using Com.HP.App.HPAppTools;
 
 

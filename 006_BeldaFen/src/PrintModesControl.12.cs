@@ -4,9 +4,7 @@ using System.Resources;
 using System.Windows.Forms;
 using Com.HP.App.HPAppTools;
 using Com.HP.App.HPToolkit;
-using Com.HP.Library.Tools;
 using Com.HP.App.HPToolkit.HPDevice;
-using Com.HP.Library.Serialization;
 
 namespace BeldaFen
 {

@@ -1,13 +1,9 @@
 using System;
 using System.Windows.Forms;
 using Com.HP.App.HPAppTools;
-using Com.HP.App.HPAppTools.Properties;
 using System.Security.Cryptography;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
-using BeldaFen.Properties;
-using PrintModes;
-using BeldaFen.HPDeviceMonitor;
 
 namespace BeldaFen
 {

@@ -2,15 +2,7 @@ using System;
 using System.Drawing;
 
 using Com.HP.App.HPAppTools;
-using Com.HP.App.PrintAttributes;
-using Com.HP.Tools;
-using Com.HP.ESDevice;
-using Com.HP.ESDevice.Settings;
-using Com.HP.ESDevice.SettingElement;
-using Com.HP.TEMApp.Alerts;
-using Com.HP.TEMApp;
 
-using Device2450;
 
 namespace BeldaFen
 {

@@ -4,13 +4,8 @@ using System.Resources;
 using System.Security.Policy;
 using System.Windows.Forms;
 using System.Text;
-using BeldaFen.Resources;
-using AppConstants;
 using Com.HP.App.HPAppTools;
-using Com.HP.Toolkit;
-using PrintForm;
 using Microsoft.Win32;
-using HPToolkit;
 
 namespace BeldaFen
 {

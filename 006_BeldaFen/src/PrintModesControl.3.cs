@@ -5,14 +5,7 @@ using System.ComponentModel;
 using System.Resources;
 using System.Windows.Forms;
 using Com.HP.App.HPAppTools;
-using Com.HP.Omni.Logging;
-using HPTools;
-using HPToolkit;
-using HPToolkit.UnitSetting;
-using HPToolkit.View;
 using TMGDevelopment.PrintForm;
-using HPToolkit.Device;
-using HPToolkit.Data;
 
 #endregion
 

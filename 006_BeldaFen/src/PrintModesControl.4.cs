@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Text;
 using Com.HP.App.HPAppTools;
-using AppConstants;
 
 namespace BeldaFen
 {

@@ -3,12 +3,6 @@ namespace BeldaFen {
     using System.Drawing;
     using System.Resources;
     using System.Windows.Forms;
-    using Com.Hp.Tools.Common.Tcp;
-    using Com.Hp.Tools.Common.Data;
-    using Com.Hp.Tools.Common.Logs;
-    using Com.Hp.Tools.Common.Exceptions;
-    using Com.Hp.Tools.Common.Tcp.EventArgs;
-    using Org.System.Xml.Parser.Document;
     using Com.HP.App.HPAppTools;
 
     /// <summary>

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System;
 using System.Text;
 using Com.HP.App.HPAppTools;
-using Com.HP.HPToolKit;
-using Com.HP.HPToolKit.Constants;
 
 namespace BeldaFen 
 {

@@ -14,19 +14,14 @@ using System.Windows.Forms;
 
 using Com.HP.App.HPAppTools;
 
-using Com.HP.App.HPAppTools.InkSupplies;
 
-using Com.HP.Linux.PML;
 
-using StdPage = Com.HP.App.HPAppTools.StandardPage;
 
 using Text = System.String;
 
 using DEV_ID = System.String;
 
-using STATUS = Com.HP.Linux.PML.PrinterStatus;
 
-using LINUX_DATA = Com.HP.Linux.PML.PmlData;
 
 namespace BeldaFen {
 public partial class PrintModesControl

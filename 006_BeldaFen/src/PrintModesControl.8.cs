@@ -5,9 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Com.HP.App.HPAppTools;
-using Com.HP.Ew.HPToolkit.App;
-using Com.HP.P3003.ChannelInfo;
-using Com.HP.P3003.ChannelInfo.Informing;
 
 namespace BeldaFen
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Com.HP.App.HPToolKit;
-using Com.HP.App.HPEWS;
 using Com.HP.App.HPAppTools;
-using HPAppConstants;
 
 namespace BeldaFen
 {

@@ -23,7 +23,7 @@ namespace BeldaFen
             // The direct cast throws if the device returns an object of another type. A null
             // result leaves _printModes null, and any error text from the lookup is stored in
             // _error for the IDeviceError members.
-            _printModes = (PrintModes)HPAppTools.AppUtilities.GetDynamicObject(_theDevice, "PrintModes", -1, out _error);
+            _printModes = (PrintModes)AppUtilities.GetDynamicObject(_theDevice, "PrintModes", -1, out _error);
 
         }
 

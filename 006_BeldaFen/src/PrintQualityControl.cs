@@ -3,9 +3,8 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 using Com.HP.App.HPAppTools;
-using Com.HP.App.HPTools;
+using HPDebug = Com.HP.App.HPTools.HPDebug;
 using Com.HP.App.HPToolkit.HPDevice;
-using Com.HP.App.HPToolkit.Utility;
 using Microsoft.Win32;
 
 namespace BeldaFen 

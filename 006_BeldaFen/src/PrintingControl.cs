@@ -4,7 +4,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Com.HP.App.HPAppTools;
-using Com.HP.App.HPToolkit.Xml;
 using Com.HP.App.HPTools.HPDebug;
 using Com.HP.App.HPToolkit.HPDevice;
 using TMGDevelopment.PrintForm;

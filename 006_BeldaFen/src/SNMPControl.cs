@@ -7,7 +7,6 @@ using System.Windows.Forms;
 
 using Com.HP.App.HPToolkit;
 using Com.HP.App.HPToolkit.HPDevice;
-using Com.HP.App.HPToolkit.IOLib;
 using Com.HP.App.HPAppTools;
 
 namespace BeldaFen

@@ -8,7 +8,6 @@ using Com.HP.App.HPTools;
 using Com.HP.App.HPTools.HPDebug ;
 using Com.HP.App.HPToolkit.HPDevice;
 using Com.HP.App.HPToolkit.HPXML;
-using Com.HP.App.HPToolkit.TypedDeviceTree;
 using Com.HP.App.HPToolkit;
 
 namespace BeldaFen
@@ -99,7 +98,7 @@ namespace BeldaFen
                 for (int i = 0; i < aList.Count; i++)
                 {
                     // For an entry "X" this builds ProductsDirectory/X/X_trees.xml.
-                    string afile = Preferences.GetValue("ProductsDirectory") + Path.DirectorySeparatorChar + (string)aList[i] + Path.DirectorySeparatorChar + (string)aList[i] + "_trees.xml";
+                    string afile = (string)Preferences.GetValue("ProductsDirectory") + Path.DirectorySeparatorChar + (string)aList[i] + Path.DirectorySeparatorChar + (string)aList[i] + "_trees.xml";
                     if (File.Exists(afile))
                     {
                         return afile;
@@ -108,7 +107,7 @@ namespace BeldaFen
             }
             else
             {
-                string filename = Preferences.GetValue("ProductsDirectory") + Path.DirectorySeparatorChar + device["model"] + Path.DirectorySeparatorChar + device["model"] + "_trees.xml";
+                string filename = (string)Preferences.GetValue("ProductsDirectory") + Path.DirectorySeparatorChar + device["model"] + Path.DirectorySeparatorChar + device["model"] + "_trees.xml";
                 if (File.Exists(filename))
                 {
                     return filename;

@@ -1,11 +1,8 @@
 using System;
 using Com.HP.App.HPAppTools;
 using Com.HP.App.HPToolkit;
-using AppConstants;
 using System.Drawing;
-using Com.HP.LJP.HTTPConduit;
 using System.Windows.Forms;
-using Com.HP.LJP;
 using System.Text;
 
 namespace BeldaFen

@@ -591,7 +591,7 @@ namespace BeldaFen {
             resources.ApplyResources(this.recycleLinkLabel, "recycleLinkLabel");
             this.recycleLinkLabel.LinkArea = new System.Windows.Forms.LinkArea(0, 0);
             this.recycleLinkLabel.Name = "recycleLinkLabel";
-            this.recycleLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.linkLabel1_LinkClicked);
+            this.recycleLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.recycleLinkLabel_LinkClicked);
             // returnVisitLabel
             resources.ApplyResources(this.returnVisitLabel, "returnVisitLabel");
             this.returnVisitLabel.Name = "returnVisitLabel";
@@ -611,7 +611,8 @@ namespace BeldaFen {
             resources.ApplyResources(this.printDialog, "printDialog");
             this.printDialog.UseEXDialog = true;
             // printForm
-            this.printForm.OnPrint += new TMGDevelopment.PrintForm.PrintEventHandler(this.printForm_OnPrint);
+            this.printDialog.Document = this.printForm;
+            this.printForm.BodyContainer = this.mainPanel;
             // SuppliesStatusControl
             resources.ApplyResources(this, "$this");
             this.Controls.Add(this.mainPanel);

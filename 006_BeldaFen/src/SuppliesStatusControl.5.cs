@@ -1,18 +1,11 @@
 using System;
 using Com.HP.App.HPAppTools;
-using Com.HP.Sirius.Core;
-using Com.HP.Sirius.Core.Threading;
-using Com.HP.Sirius.Core.Tasks;
 using System.Text;
 using System.Windows.Forms;
 using System.Web;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Xml.Xsl;
-using Com.HP.Sirius.OID.Requests;
-using Com.HP.Sirius.OID;
-using LaserJetHPToolkit;
-using AxSHDocVw;
 
 namespace BeldaFen
 {

@@ -3,15 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
 
-using Com.HP.App.HPAppTools.Utils;
-using Com.HP.App.HPToolkit.Objects.AccessibleObjects;
-using Com.HP.App.HPToolkit.Utils;
 using BeldaFen;
-using Com.HP.App.HPToolkit.Communication;
-using BeldaFen.Resources;
-using Com.HP.App.HPToolkit.Devices.Interfaces;
-using Com.HP.App.HPAppTools.Localization;
-using Com.HP.App.HPAppTools.Conversion; 
 using Com.HP.App.HPAppTools;
 
 namespace  BeldaFen

@@ -10,7 +10,6 @@ using Com.HP.App.HPAppTools;
 using Com.HP.App.HPTools.HPDebug;
 using Com.HP.App.HPToolkit;
 using Com.HP.App.HPToolkit.HPDevice;
-using Com.HP.App.HPToolkit.SNMPInteract;
 
 namespace BeldaFen
 {
@@ -132,6 +131,26 @@ namespace BeldaFen
             return _error; // Returns the current error. //
         }
         #endregion
+
+        private void drumLevelValue_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
+        {
+        }
+
+        private void yellowTonerLevelValue_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
+        {
+        }
+
+        private void magentaTonerLevelValue_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
+        {
+        }
+
+        private void cyanTonerLevelValue_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
+        {
+        }
+
+        private void blackTonerLevelValue_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
+        {
+        }
 
         private void recycleLinkLabel_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {

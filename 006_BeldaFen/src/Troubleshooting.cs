@@ -424,7 +424,7 @@ namespace BeldaFen
         }
         catch( Exception fileEx)
         {
-          string titleErr = _resourceMgr.GetString("res_Error " ); 
+          string titleErr = _resourceMgr.GetString("res_Error"); 
           StringBuilder msgSB = new StringBuilder();
           msgSB.Append(_resourceMgr.GetString("res_no_pdf_reader"));
           msgSB.Append(printFileName).Append("\r\n\r\n").Append(_resourceMgr.GetString("res_adobe_note2"));       

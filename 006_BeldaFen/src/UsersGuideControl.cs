@@ -9,7 +9,7 @@ using System.Drawing.Printing;
 using Com.HP.App.HPToolkit;
 using Com.HP.App.HPToolkit.HPDevice;
 using Com.HP.App.HPAppTools;
-using Com.HP.App.HPTools.HPDebug;
+using HPDebug = Com.HP.App.HPTools.HPDebug;
 
 
 namespace BeldaFen

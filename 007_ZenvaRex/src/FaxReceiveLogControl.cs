@@ -16,6 +16,7 @@ using Com.HP.App.HPToolkit;
 using Com.HP.App.HPToolkit.HPDevice;
 using Com.HP.App.HPTools;
 using Com.HP.App.HPFaxUtilities;
+using HPDebug = Com.HP.App.HPTools.HPDebug;
 
 namespace ZenvaRex
 {
@@ -220,7 +221,7 @@ namespace ZenvaRex
 						else
 						{
 							faxLogInfo[6] = fileReference;
-							this.FaxImageStyle.addFaxLink (entry.TimeDate, fileName );
+							this.FaxImageStyle.addFaxLink (GetTimeDate(entry.TimeDate).ToLongDateString() + " " + GetTimeDate(entry.TimeDate).ToLongTimeString(), fileName );
 							PersistedString fax = (PersistedString)Com.HP.App.HPTools.PersistenceManager.GetObject(this._theDevice.PortName, GetTimeDate(entry.TimeDate).ToLongDateString() + " " + GetTimeDate(entry.TimeDate).ToLongTimeString());
 							if (fax != null && fax.StringValue != string.Empty)
 							{
@@ -715,7 +716,7 @@ namespace ZenvaRex
 			catch (Exception e)
 			{
 				// failed, give pops about downloading Adobe Reader
-				OOVMessageBoxResult result = OOVMessageBox.Show(
+				DialogResult result = OOVMessageBox.Show(
 					this._resourceMgr.GetString("res_Error"),
 					this._resourceMgr.GetString("res_no_pdf_reader") + url + "\r\n\r\n" + this._resourceMgr.GetString("res_adobe_note2"), 
 					OOVMessageBoxButtons.OK,

@@ -76,7 +76,7 @@ namespace ZenvaRex
       _theDevice = device;
 
       // Get the resource string manager
-      ViewProcessor viewProcessor = (ViewProcessor) device[(object) "ViewProcessor"];
+      ViewProcessor viewProcessor = (ViewProcessor) device["ViewProcessor"];
       _resourceMgr = viewProcessor.StringFactory;
       _dsm = new DeviceStringMap(device);
 

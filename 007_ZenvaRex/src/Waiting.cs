@@ -11,6 +11,7 @@ using Com.HP.App.HPToolkit.HPDevice;
 using Com.HP.App.HPTools;
 using Com.HP.App.HPTools.HPDebug;
 using Com.HP.App.HPFaxUtilities;
+using HPDebug = Com.HP.App.HPTools.HPDebug;
 
 namespace ZenvaRex
 {
@@ -205,6 +206,7 @@ namespace ZenvaRex
 						se.Name = name;
 						se.FaxNumber = String.Empty;
 						se.GroupEntries = (string)row["GroupEntries"];
+						se.Group = true;
 						gl.Add(se);
 					}
 					else

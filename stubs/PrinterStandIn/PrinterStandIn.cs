@@ -1,4 +1,4 @@
-// Stand-in: a plain HTTP/1.1 printer on 127.0.0.1 serving the model's XML documents from files; a device is not rebuilt.
+// Stand-in: a plain HTTP/1.1 printer on 127.0.0.1 serving the model's XML documents from files (an XML post replaces a document, or its entries that carry attributes); a device is not rebuilt.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -150,7 +150,8 @@ namespace Stubs
 				if (text.TrimStart().StartsWith("<"))
 				{
 					Directory.CreateDirectory(Path.GetDirectoryName(file));
-					File.WriteAllBytes(file, body);
+					if (!UpdateEntries(file, text))
+						File.WriteAllBytes(file, body);
 				}
 				else
 				{
@@ -167,6 +168,43 @@ namespace Stubs
 			}
 			status = "405 Method Not Allowed";
 			return Encoding.ASCII.GetBytes("<Result>Method Not Allowed</Result>");
+		}
+
+		// An XML POST of entries (elements with attributes, e.g. phone book entries by EntryID) into a stored document of the
+		// same root: each replaces the stored element of the same name and attributes. False (store the document whole)
+		// when the post holds no such entries or one matches nothing.
+		bool UpdateEntries(string file, string text)
+		{
+			if (!File.Exists(file)) return false;
+			var stored = new XmlDocument { PreserveWhitespace = true };
+			var posted = new XmlDocument();
+			try { stored.Load(file); posted.LoadXml(text); } catch (Exception) { return false; }
+			if (stored.DocumentElement.LocalName != posted.DocumentElement.LocalName) return false;
+			var pairs = new List<KeyValuePair<XmlElement, XmlElement>>();
+			foreach (XmlElement e in posted.DocumentElement.GetElementsByTagName("*"))
+			{
+				string key = AttributeKey(e);
+				if (key == "") continue;
+				XmlElement match = null;
+				foreach (XmlElement s in stored.DocumentElement.GetElementsByTagName(e.LocalName, e.NamespaceURI))
+					if (AttributeKey(s) == key) { match = s; break; }
+				if (match == null) return false;
+				pairs.Add(new KeyValuePair<XmlElement, XmlElement>(match, e));
+			}
+			if (pairs.Count == 0) return false;
+			foreach (var p in pairs)
+				p.Key.ParentNode.ReplaceChild(stored.ImportNode(p.Value, true), p.Key);
+			if (stored.FirstChild is XmlDeclaration) ((XmlDeclaration)stored.FirstChild).Encoding = "utf-8";
+			using (var w = new StreamWriter(file, false, Utf8NoBom)) stored.Save(w);
+			return true;
+		}
+
+		static string AttributeKey(XmlElement e)
+		{
+			var key = new StringBuilder();
+			foreach (XmlAttribute a in e.Attributes)
+				if (a.Prefix != "xmlns" && a.Name != "xmlns") key.Append(a.Name).Append('=').Append(a.Value).Append(';');
+			return key.ToString();
 		}
 
 		// Sets the text of every leaf element with this local name in every stored .xml document.

@@ -90,7 +90,8 @@ namespace Com.HP.App.HPToolkit.HPDevice
 
             // Definition objects can name "ThisDevice" as a parameter to receive this instance.
             base.BaseSet( DeviceThis, this );
-            base.BaseSet( ProductPath, devDocumentPath + "\\" + devModel.name );
+            // The system separator: images and documents opened outside the runtime's file calls take no backslash path.
+            base.BaseSet( ProductPath, devDocumentPath + Path.DirectorySeparatorChar + devModel.name );
 
             AddSubstitutions( devModel.name, portName, devAddress, devPort, additionalInfo );
             DynXmlType = System.Type.GetType( "Com.HP.App.HPToolkit.HPDevice.DeviceDefinition" );
