@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Com.HP.App.HPAppTools;
 using Com.HP.App.HPToolkit;
 using Com.HP.App.HPToolkit.HPDevice;
-using Com.HP.App.HPToolkit.Tasks;
 using Com.HP.App.HPTools.HPDebug;
 using TMGDevelopment.PrintForm;
 #endregion
@@ -17,7 +16,7 @@ namespace ValteNia
 	/// <summary>
 	/// Settings page for printing photos from a memory card.
 	/// </summary>
-	public class MemoryCardControl : UserControl, IPrintablePage, INeedsHelp, IRefreshable, IPageSwitch
+	public class MemoryCardControl : UserControl, IPrintablePage, INeedsHelp, IRefreshable, IPageSwitch, IDeviceError
 	{
 		#region Instance Variables
 		private ClientDevice _theDevice;
@@ -27,6 +26,7 @@ namespace ValteNia
 		private Hashtable _photoImgSizeMap;
 		private Hashtable _photoOutputColorMap;
 		private StringFactory _resourceMgr;
+		private string _error;
 		#endregion
 
 		#region Constructors
@@ -53,15 +53,23 @@ namespace ValteNia
 			_mapper = new BeldaFen.ComboBoxEnumEntryMapper(device, dsm, _resourceMgr);
 
 			// get phx and dynamic objects
-			string url;
+			_error = null;
 
 			// get the phoenix tree
-			_staticTree = (Phx)AppUtilities.GetStaticTreeObject(device, -1, out url);
+			_staticTree = (Phx)AppUtilities.GetStaticTreeObject(device, -1, out _error);
 
 			//PhotoCard object
-			_photoCard = (PhotoCard)AppUtilities.GetDynamicObject(device, "PhotoCard", -1, out url);
+			if (_error == null)
+			{
+				_photoCard = (PhotoCard)AppUtilities.GetDynamicObject(device, "PhotoCard", -1, out _error);
 
-			UpdateControls();
+				// On a read error the controls keep their designer values and RetrieveError gives
+				// the code to the host.
+				if (_error == null)
+				{
+					UpdateControls();
+				}
+			}
 
 			// UpdateControls changes Checked, selections and Text, which fire the change handlers
 			// that enable Apply. This must come after it so a freshly loaded page counts as having
@@ -587,7 +595,7 @@ namespace ValteNia
 				// The topic must be integer text, or int.Parse throws here. Help is skipped when
 				// either lookup returns null.
 				int topicNum = int.Parse(topic);
-				Help.ShowHelp(this, chmPath, HelpNavigator.Topic, topicNum);
+				Help.ShowHelp(this, chmPath, HelpNavigator.TopicId, topicNum);
 			}
 		}
 		#endregion
@@ -599,16 +607,32 @@ namespace ValteNia
 			cboPhotoImgSize.Items.Clear();
 			cboPhotoOutputColor.Items.Clear();
 
-			string url;
+			_error = null;
 			// Only the PhotoCard values are read again. The supported lists and the copy range
 			// still come from the static tree loaded in the constructor.
-			_photoCard = (PhotoCard)AppUtilities.GetDynamicObject(_theDevice, "PhotoCard", -1, out url);
+			_photoCard = (PhotoCard)AppUtilities.GetDynamicObject(_theDevice, "PhotoCard", -1, out _error);
 
-			UpdateControls();
+			if (_error == null)
+			{
+				UpdateControls();
 
-			// UpdateControls fires the change handlers, so Apply is disabled after it to clear the
-			// unsaved-changes state.
-			btnApply.Enabled = false;
+				// UpdateControls fires the change handlers, so Apply is disabled after it to clear the
+				// unsaved-changes state.
+				btnApply.Enabled = false;
+			}
+			else
+			{
+				ErrorManager.ShowAndLogError(Int32.Parse(_error), _theDevice.Model);
+			}
+		}
+
+		#endregion
+
+		#region IDeviceError Members
+
+		public string RetrieveError()
+		{
+			return _error;
 		}
 
 		#endregion
@@ -685,10 +709,14 @@ namespace ValteNia
 			}
 
 			// send the settings
-			string url;
+			_error = null;
 			// The whole PhotoCard object is sent in one call, only after every check above has
 			// passed.
-			AppUtilities.SetDynamicXMLElements(_theDevice, _photoCard, -1, out url);
+			AppUtilities.SetDynamicXMLElements(_theDevice, _photoCard, -1, out _error);
+			if (_error != null)
+			{
+				ErrorManager.ShowAndLogError(Int32.Parse(_error), _theDevice.Model);
+			}
 
 			btnApply.Enabled = false;
 		}

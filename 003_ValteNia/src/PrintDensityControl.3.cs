@@ -44,8 +44,13 @@ namespace ValteNia
 
     #endregion
 
-    public partial class PrintDensityControl : UserControl, IPrintablePage, INeedsHelp, IRefreshable, IPageSwitch
+    public partial class PrintDensityControl : UserControl, IPrintablePage, INeedsHelp, IRefreshable, IPageSwitch, IDeviceError
     {
+        /// <summary>
+        /// The error code of the last device read or write, null when it succeeded.
+        /// </summary>
+        private string _error;
+
         private void PrintPrintDensityControl()
         {
             if (printDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -83,7 +88,7 @@ namespace ValteNia
             {
                 // int.Parse throws if the topic link is not numeric.
                 int topicID = int.Parse(linkID);
-                Help.ShowHelp(this, documentFile, HelpNavigator.Topic, topicID);
+                Help.ShowHelp(this, documentFile, HelpNavigator.TopicId, topicID);
             }
         }
 
@@ -109,16 +114,26 @@ namespace ValteNia
             cboYellowDensityShadow.Items.Clear();
             cboBlackDensityShadow.Items.Clear();
 
-            string responseContent;
-            _density = (Density)AppUtilities.GetDynamicObject(_theDevice, "Density", -1, out responseContent);
+            _error = null;
+            _density = (Density)AppUtilities.GetDynamicObject(_theDevice, "Density", -1, out _error);
 
-            
-            FillInComboBoxes();
-            // Apply is disabled only after the combos are filled, because filling them can raise
-            // SelectedIndexChanged and turn Apply on. A freshly loaded page therefore counts as
-            // unchanged.
-            btnApply.Enabled = false;
+            if (_error == null)
+            {
+                FillInComboBoxes();
+                // Apply is disabled only after the combos are filled, because filling them can raise
+                // SelectedIndexChanged and turn Apply on. A freshly loaded page therefore counts as
+                // unchanged.
+                btnApply.Enabled = false;
+            }
+            else
+            {
+                ErrorManager.ShowAndLogError(Int32.Parse(_error), _theDevice.Model);
+            }
+        }
 
+        public string RetrieveError()
+        {
+            return _error;
         }
 
         /// <summary>
@@ -131,7 +146,7 @@ namespace ValteNia
             // An enabled Apply button is the only record of unapplied edits on this page.
             if (btnApply.Enabled)
             {
-                DialogResult res = OOVMessageBox.Show(_resourceMgr.GetString("res_HP_ToolboxFX"), _resourceMgr.GetString("res_page_changes_not_saved"), OOVMessageBoxButtons.OKCancel, OOVMessageBoxImageType.Warning);
+                DialogResult res = OOVMessageBox.Show(_resourceMgr.GetString("res_HP_ToolboxFX"), _resourceMgr.GetString("res_page_changes_not_saved"), OOVMessageBoxButtons.YesNo, OOVMessageBoxImageType.Warning);
                 if (res == DialogResult.No)
                     return false;
             }
@@ -148,16 +163,19 @@ namespace ValteNia
 
         private void btnApply_Click(object sender, EventArgs e)
         {
-            string errorCode = null;
+            _error = null;
             if (chkRestoreDefaults.Checked == true)
             {
                 NameValueCollection parameters = new NameValueCollection();
-                // The restore path posts only this one form field and sends no density values. It
-                // then reloads from the device so the combos show the restored levels.
+                // The restore path posts only this one form field and sends no density values. When
+                // the post succeeds it reloads from the device so the combos show the restored levels.
                 parameters["RestoreDensity"] = "1";
                 string formPath = "/hp/device/set_config.html";
-                AppUtilities.SetDynamicElements(_theDevice, parameters, formPath, -1, out errorCode);
-                RefreshSettings();
+                AppUtilities.SetDynamicElements(_theDevice, parameters, formPath, -1, out _error);
+                if (_error == null)
+                {
+                    RefreshSettings();
+                }
             }
             else
             {		
@@ -182,13 +200,13 @@ namespace ValteNia
 
                 // This sends the whole object read at the last refresh, so RestoreDensity keeps
                 // whatever value the device reported.
-                AppUtilities.SetDynamicXMLElements(_theDevice, _density, -1, out errorCode);
+                AppUtilities.SetDynamicXMLElements(_theDevice, _density, -1, out _error);
             }
             // A null error code means the call succeeded. A non-numeric code would make
             // Int32.Parse throw.
-            if (errorCode != null)
+            if (_error != null)
             {
-                ErrorManager.ShowAndLogError(Int32.Parse(errorCode), _theDevice.Model);
+                ErrorManager.ShowAndLogError(Int32.Parse(_error), _theDevice.Model);
             }
             // Clearing the checkbox fires CheckedChanged, which turns Apply back on, so Apply must
             // be disabled after this line, not before.

@@ -132,17 +132,24 @@ namespace ValteNia
 		
 			_mapper = new BeldaFen.ComboBoxEnumEntryMapper(device, map, _resourceMgr);
 
-			string errMsg;
+			_error = null;
 
 			// The static tree supplies only the allowed range of each density setting. The dynamic
 			// "Density" object below supplies the current values. FillInComboBoxes reads both, so
 			// it must run after both assignments.
-			_staticTree = (Phx)AppUtilities.GetStaticTreeObject(device, -1, out errMsg);
+			_staticTree = (Phx)AppUtilities.GetStaticTreeObject(device, -1, out _error);
 
-			_density = (Density)AppUtilities.GetDynamicObject( device, "Density", -1, out errMsg);
+			if (_error == null)
+			{
+				_density = (Density)AppUtilities.GetDynamicObject( device, "Density", -1, out _error);
 
-			// fill in the other settings
-			FillInComboBoxes();
+				// fill in the other settings; on a read error the lists stay empty and
+				// RetrieveError gives the code to the host
+				if (_error == null)
+				{
+					FillInComboBoxes();
+				}
+			}
 
 			//Verify the the Apply button is off
 			((Control)btnApply).Enabled = false;

@@ -97,6 +97,9 @@ namespace Com.HP.App.HPFaxUtilities
                 cmdBuffer.Append(' ').Append('/').Append("Type").Append(' ').Append(IFaxConstants.FaxImageConvertTypePDF).Append(' ');
             }
 
+            // The output types built above follow, the first naming the output file's format.
+            cmdBuffer.Append(' ').Append(formatString.ToString().Trim());
+
             HPDebug.DebugOutput.WriteLine("FaxImageConverter: convert command line = " + cmdBuffer.ToString(), 4);
 
             return cmdBuffer.ToString();

@@ -589,7 +589,7 @@ namespace BeldaFen {
             this.orderPanel.Name = "orderPanel";
             // recycleLinkLabel
             resources.ApplyResources(this.recycleLinkLabel, "recycleLinkLabel");
-            this.recycleLinkLabel.LinkArea = new System.Windows.Forms.LinkArea(0, 0);
+            this.recycleLinkLabel.LinkArea = ((System.Windows.Forms.LinkArea)(resources.GetObject("recycleLinkLabel.LinkArea")));
             this.recycleLinkLabel.Name = "recycleLinkLabel";
             this.recycleLinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.recycleLinkLabel_LinkClicked);
             // returnVisitLabel

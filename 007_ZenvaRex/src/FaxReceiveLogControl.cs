@@ -245,8 +245,10 @@ namespace ZenvaRex
 			else
 			{
 				this.lblNoFaxLogEntries.Hide ();
-				// Set only when rows exist, so the grid starts on the first row.
-				this.dataFaxReceiveLog.CurrentRowIndex = 0;
+				// Set only when rows exist, so the grid starts on the first row. Under Mono the grid takes a
+				// current row only once its window exists (not yet while the page is being made).
+				if (this.dataFaxReceiveLog.IsHandleCreated)
+					this.dataFaxReceiveLog.CurrentRowIndex = 0;
 			}
 
 			this.Cursor = Cursors.Default;

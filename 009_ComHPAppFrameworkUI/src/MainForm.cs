@@ -259,18 +259,17 @@ namespace Com.HP.App.FrameworkUI
 				OpenPage(device, vp.GetPage(pageName));
 		}
 
+		/// <summary>The node of the page, its own before a category that shares its page.</summary>
 		private static TreeNode FindPageNode(TreeNode node, string pageName)
 		{
-			PageType page = node.Tag as PageType;
-			if (page != null && page.name == pageName)
-				return node;
 			foreach (TreeNode child in node.Nodes)
 			{
 				TreeNode found = FindPageNode(child, pageName);
 				if (found != null)
 					return found;
 			}
-			return null;
+			PageType page = node.Tag as PageType;
+			return page != null && page.name == pageName ? node : null;
 		}
 
 		/// <summary>

@@ -44,7 +44,8 @@ namespace Com.HP.App.Enumeration.DeviceEnumeration
 	/// <summary>
 	/// The "Enumeration" startup module: the devices the preference "Devices" names, each entry
 	/// "portName,driver name,address,port" and entries separated by ';'. Each becomes a ClientDevice
-	/// of the model that a DriverList.xml under the products folder gives for the driver name.
+	/// of the model that a DriverList.xml under the products folder gives for the driver name, named
+	/// by its port name (also the name of its printer queue).
 	/// </summary>
 	public class DeviceEnumList : IStartupModule
 	{
@@ -110,7 +111,7 @@ namespace Com.HP.App.Enumeration.DeviceEnumeration
 				}
 				ClientDevice device = new ClientDevice(model, portName, fields[2].Trim(), int.Parse(fields[3]),
 					productsDir, "Network", finder.Parents, null);
-				device.AddFriendlyName(fields[1].Trim());
+				device.AddFriendlyName(portName);
 				_devices[portName] = device;
 				_handler.OnEnumOccurred(this, portName);
 			}
