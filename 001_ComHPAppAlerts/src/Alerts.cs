@@ -172,6 +172,12 @@ namespace Com.HP.App.Alerts
 		public void ShutDown()
 		{
 			DebugOutput.WriteLine("InitAlerts Shutdown >>");
+			// The print-job monitor stops and the tray icon goes with the state manager.
+			if (_masterStateManager != null)
+			{
+				_masterStateManager.ShutDown();
+				_masterStateManager.Dispose();
+			}
 			moduleDisposed = true;
 			DebugOutput.WriteLine("InitAlerts Shutdown <<");
 		}

@@ -200,7 +200,7 @@ namespace Com.HP.App.HPTools
 		{
 			try
 			{
-				Process.Start((string)((Control)sender).Tag);
+				Com.HP.FrameworkUI.SuppliesOrderingControl.OpenAddress((string)((Control)sender).Tag);
 			}
 			catch (Exception ex)
 			{

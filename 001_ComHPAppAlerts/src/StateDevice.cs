@@ -194,6 +194,7 @@ namespace Com.HP.App.Alerts
 			// Deserialization skips the public constructor, so poll state that field initializers
 			// would normally set is reset here.
 			_readySeen = 0;
+			_scanToDisplayValue = "";
 			_version = new Version("1.0.0.0");
 			Version myVersion = (Version) info.GetValue("Version", Version.GetType());
 			// Only the major.minor part is compared. Any "1.0.x.y" stream is accepted, and any

@@ -1203,6 +1203,15 @@ namespace Com.HP.App.Alerts
       IntPtr handle = base.Handle;
     }
 
+    protected override void Dispose(bool disposing)
+    {
+      if (disposing && _systray != null)
+      {
+        _systray.Dispose();
+      }
+      base.Dispose(disposing);
+    }
+
 
     private void RegisterForEnumChanged(DeviceEnumList devEnum)
     {

@@ -473,7 +473,6 @@ namespace BeldaFen
             this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(204)))), ((int)(((byte)(204)))), ((int)(((byte)(204)))));
             this.Controls.Add(this.mainPanel);
             this.Name = "AdvancedNetworkSettingsControl";
-            this.Click += new System.EventHandler(this.btnApply_Click);
             this.mainPanel.ResumeLayout(false);
             this.panel12.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
@@ -575,6 +574,10 @@ namespace BeldaFen
 
                 if (_error == null)
                 {
+                    // As in the constructor, the snapshot for the power cycle check is the values
+                    // just read.
+                    _networkAdvancedConfig_initial = cloneNetworkAdvanced();
+
                     CultureInfo currentCulture = new CultureInfo(CultureInfo.CurrentCulture.ToString());
                     
                     // The lists are cleared before ProcessComboBoxList refills them; without this,
@@ -737,6 +740,50 @@ namespace BeldaFen
         #region btnApply_Click
         private void btnApply_Click(object sender, System.EventArgs e)
         {
+            // Cleared so that an error from an earlier read or write is not reported after this
+            // apply.
+            _error = null;
+            _networkAdvancedConfig.EnabledFeatures.EnableSLPConfig = checkBox_SLPConfig.Checked;
+            if (_networkAdvancedConfig.EnabledFeatures.EnableCIFSSpecified)
+            {
+                _networkAdvancedConfig.EnabledFeatures.EnableCIFS = checkBox_CIFS.Checked;
+            }
+
+            if (_networkAdvancedConfig.EnabledFeatures.EnableLPDPrintingSpecified)
+            {
+                _networkAdvancedConfig.EnabledFeatures.EnableLPDPrinting = checkBox_LPD.Checked;
+
+            }
+            
+            if (radioButton_AutoNegotiation.Checked)
+            {
+                _networkAdvancedConfig.SpeedDuplexNegotiation = 1;
+            }
+            else
+            {
+                _networkAdvancedConfig.SpeedDuplexNegotiation = 0;
+                object o = comboBox_LinkSpeed.SelectedItem;
+                if (_LinkSpeedMapper.Contains(o))
+                {
+                    _networkAdvancedConfig.NetworkManualSpeed = (int)_LinkSpeedMapper[o];
+                }
+                object o2 = comboBox_Duplex.SelectedItem;
+                if (_DuplexMapper.Contains(o2))
+                {
+                    _networkAdvancedConfig.NetworkManualDuplex = (sbyte)_DuplexMapper[o2];
+                }
+            }
+            if (radioButton_Enable.Checked)
+            {
+                _networkAdvancedConfig.AutomaticCrossover = true;
+            }
+            else
+            {
+                _networkAdvancedConfig.AutomaticCrossover = false;
+            }
+
+            // The power cycle check compares the snapshot with the model after the controls were
+            // copied into it above, so a change of speed, duplex or crossover is seen too.
             bool powerCycleNeeded = false;
 
             ViewProcessor viewProcessor = (ViewProcessor)_theDevice["ViewProcessor"];
@@ -798,51 +845,6 @@ namespace BeldaFen
                         }
                     }
                 }
-            }
-
-
-
-
-            // Cleared so that an error from an earlier read or write is not reported after this
-            // apply.
-            _error = null;
-            _networkAdvancedConfig.EnabledFeatures.EnableSLPConfig = checkBox_SLPConfig.Checked;
-            if (_networkAdvancedConfig.EnabledFeatures.EnableCIFSSpecified)
-            {
-                _networkAdvancedConfig.EnabledFeatures.EnableCIFS = checkBox_CIFS.Checked;
-            }
-
-            if (_networkAdvancedConfig.EnabledFeatures.EnableLPDPrintingSpecified)
-            {
-                _networkAdvancedConfig.EnabledFeatures.EnableLPDPrinting = checkBox_LPD.Checked;
-
-            }
-            
-            if (radioButton_AutoNegotiation.Checked)
-            {
-                _networkAdvancedConfig.SpeedDuplexNegotiation = 1;
-            }
-            else
-            {
-                _networkAdvancedConfig.SpeedDuplexNegotiation = 0;
-                object o = comboBox_LinkSpeed.SelectedItem;
-                if (_LinkSpeedMapper.Contains(o))
-                {
-                    _networkAdvancedConfig.NetworkManualSpeed = (int)_LinkSpeedMapper[o];
-                }
-                object o2 = comboBox_Duplex.SelectedItem;
-                if (_DuplexMapper.Contains(o2))
-                {
-                    _networkAdvancedConfig.NetworkManualDuplex = (sbyte)_DuplexMapper[o2];
-                }
-            }
-            if (radioButton_Enable.Checked)
-            {
-                _networkAdvancedConfig.AutomaticCrossover = true;
-            }
-            else
-            {
-                _networkAdvancedConfig.AutomaticCrossover = false;
             }
 
             // The model has already been overwritten from the controls at this point. Answering No

@@ -188,8 +188,9 @@ namespace BeldaFen
 					
 					// The handler is attached only after the saved sort has been applied, so
 					// restoring the sort here does not trigger a write back of the same value.
-					// RefreshSettings calls this method again on the same DefaultView, so each
-					// refresh attaches one more handler and the sort is saved once per handler.
+					// RefreshSettings calls this method again on the same DefaultView, so the
+					// handler of the previous load is taken off first.
+					_ColorUsageJobLogView.ListChanged -= new ListChangedEventHandler(ColorUsageJobLogView_ListChanged);
 					_ColorUsageJobLogView.ListChanged += new ListChangedEventHandler(ColorUsageJobLogView_ListChanged);
 					this.oovButton_Clear.Enabled = true;
 				} 
@@ -1228,6 +1229,13 @@ namespace BeldaFen
 
 				this.printDocument.PrinterSettings = printDialog.PrinterSettings;
 
+				// One grid printer for the whole job, starting at the first page and row; each
+				// PrintPage call goes on from where the previous page stopped.
+				_dataGridPrinter = new DataGridPrinter(this.dataGrid_ColorUsageJobLog, this.printDocument,
+							this.renlavioDataGridTableStyle, this.colorUsageJobLogTable, new ArrayList());
+				_dataGridPrinter.PageNumber = 1;
+				_dataGridPrinter.RowCount = 0;
+
 				try
 				{  
 					this.printDocument.Print();
@@ -1298,15 +1306,6 @@ namespace BeldaFen
 
 		private void PrintJobLogDataGrid(System.Drawing.Printing.PrintPageEventArgs e)
 		{
-			ArrayList tableStyleColumns = new ArrayList();
-			
-			_dataGridPrinter = new DataGridPrinter(this.dataGrid_ColorUsageJobLog, this.printDocument,
-						this.renlavioDataGridTableStyle, this.colorUsageJobLogTable, tableStyleColumns);
-
-			// The page number and row count are reset on every PrintPage call, so a continuation
-			// page starts the grid again from its first row.
-			_dataGridPrinter.PageNumber = 1;
-			_dataGridPrinter.RowCount = 0;
 			_dataGridPrinter.MarginTop = currentPrinterLineLocation;
 
 			bool printNextPage = _dataGridPrinter.DrawDataGrid( e.Graphics );
@@ -1323,7 +1322,7 @@ namespace BeldaFen
 
 		private void PrintHeader(Graphics g)
 		{
-			PrintHeader pageCountsLogHeader = new PrintHeader(_resourceMgr.GetString("res_Clear_Color_Usage_Log"));
+			PrintHeader pageCountsLogHeader = new PrintHeader(_resourceMgr.GetString("res_Color_Usage_Job_Log"));
 			pageCountsLogHeader.DrawHeader(g);
 		}
 
@@ -1458,9 +1457,7 @@ namespace BeldaFen
 			if (_error != null)
 			{
 				// _error holds a numeric error code as text, and Int32.Parse throws if it is
-				// anything else. Because the clear handler writes its result into the same field,
-				// a failed clear is overwritten by InitializeControls, which resets _error to null
-				// first.
+				// anything else. A failed clear is reported by the clear handler after this reload.
 				ErrorManager.ShowAndLogError(Int32.Parse(_error), _theDevice.Model);
 			} 
 		}
@@ -1488,9 +1485,16 @@ namespace BeldaFen
 			
 			string jobLogConfigURL = "/hp/device/set_config.html";
 			
-			AppUtilities.SetDynamicElements(this._theDevice, formGroup, jobLogConfigURL, -1, out _error);
+			string clearError;
+			AppUtilities.SetDynamicElements(this._theDevice, formGroup, jobLogConfigURL, -1, out clearError);
 			
 			RefreshSettings();
+			// A reload that failed has shown its own error already.
+			if (clearError != null && _error == null)
+			{
+				_error = clearError;
+				ErrorManager.ShowAndLogError(Int32.Parse(_error), _theDevice.Model);
+			}
 		}
 
 		/// <summary>

@@ -44,13 +44,14 @@ namespace BeldaFen
                     textBox_DeviceDesc.Text = System.Web.HttpUtility.UrlDecode(_deviceInformation.DeviceDescription);
                     label_DeviceDesc.Text = _resourceMgr.GetString("res_Device_Description") + _resourceMgr.GetString("res_colon");
                     label_DeviceDesc.AccessibleName = _resourceMgr.GetString("res_Device_Description");
+                    textBox_DeviceDesc.AccessibleName = _resourceMgr.GetString("res_Device_Description");
 
                     textBox_AssetNumber.Text = URLDecoder.Decode(_deviceInformation.AssetNumber);
                     textBox_AssetNumber.AccessibleName = _resourceMgr.GetString("res_Asset_Number");
                     label_AssetNumber.Text = _resourceMgr.GetString("res_Asset_Number") + _resourceMgr.GetString("res_colon");
                     label_AssetNumber.AccessibleName = _resourceMgr.GetString("res_Asset_Number");
 
-                    label_CompanyName.Text = _resourceMgr.GetString("res_Company_Name");
+                    label_CompanyName.Text = _resourceMgr.GetString("res_Company_Name") + _resourceMgr.GetString("res_colon");
                     label_CompanyName.AccessibleName = _resourceMgr.GetString("res_Company_Name");
                     textBox_CompanyName.Text = URLDecoder.Decode(_deviceInformation.CompanyName);
                     textBox_CompanyName.AccessibleName = _resourceMgr.GetString("res_Company_Name");
@@ -58,6 +59,7 @@ namespace BeldaFen
                     label_ContactPerson.Text = _resourceMgr.GetString("res_Contact_Person") + _resourceMgr.GetString("res_colon");
                     label_ContactPerson.AccessibleName = _resourceMgr.GetString("res_Contact_Person");
                     textBox_ContactPerson.Text = URLDecoder.Decode(_deviceInformation.ContactPerson);
+                    textBox_ContactPerson.AccessibleName = _resourceMgr.GetString("res_Contact_Person");
 
                     btnApply.Text = _resourceMgr.GetString("res_Apply");
                     btnApply.AccessibleName = _resourceMgr.GetString("res_Apply");
@@ -87,10 +89,11 @@ namespace BeldaFen
                 return;
             }
 
-            textBox_DeviceDesc.Text = _deviceInformation.DeviceDescription;
-            textBox_AssetNumber.Text = _deviceInformation.AssetNumber;
-            textBox_CompanyName.Text = _deviceInformation.CompanyName;
-            textBox_ContactPerson.Text = _deviceInformation.ContactPerson;
+            // Decoded as the constructor does.
+            textBox_DeviceDesc.Text = System.Web.HttpUtility.UrlDecode(_deviceInformation.DeviceDescription);
+            textBox_AssetNumber.Text = URLDecoder.Decode(_deviceInformation.AssetNumber);
+            textBox_CompanyName.Text = URLDecoder.Decode(_deviceInformation.CompanyName);
+            textBox_ContactPerson.Text = URLDecoder.Decode(_deviceInformation.ContactPerson);
             // Must follow the text assignments, for the same reason as in the constructor, or a
             // fresh refresh would count as unsaved changes.
             btnApply.Enabled = false;

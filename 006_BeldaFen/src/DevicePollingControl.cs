@@ -340,11 +340,16 @@ namespace BeldaFen
 
 		private void button_Apply_Click(object sender, System.EventArgs e)
 		{
-			// Locked after applying, matching the state the constructor sets up when polling is
-			// already off.
-			this.chkDevPollingOff.Enabled = false;
-			// Tell the polling manager to turn polling off for this device
-			this._dpmsm.TurnPollingOff(this._theDevice.PortName);
+			// Polling is turned off only while the box is ticked; unticking it again leaves
+			// polling on.
+			if (this.chkDevPollingOff.Checked)
+			{
+				// Locked after applying, matching the state the constructor sets up when polling
+				// is already off.
+				this.chkDevPollingOff.Enabled = false;
+				// Tell the polling manager to turn polling off for this device
+				this._dpmsm.TurnPollingOff(this._theDevice.PortName);
+			}
 			// Clearing Apply also marks the page as saved for SwitchToNextPage.
 			this.button_Apply.Enabled = false;
 		}
@@ -394,11 +399,11 @@ namespace BeldaFen
             string topicID = docList.GetTopicLink("DevicePolling");
 			
 			// Help opens only when both the file and the topic are found. The topic must parse as
-			// an int.
+			// an int, the topic's numeric id.
 			if(helpFile != null && topicID != null )
 			{
 				int id = int.Parse(topicID);
-				Help.ShowHelp(this,helpFile,HelpNavigator.Topic,id);
+				Help.ShowHelp(this,helpFile,HelpNavigator.TopicId,id);
 			}			
 		}
 

@@ -114,7 +114,8 @@ namespace BeldaFen
   
       foreach (XmlElement node in nlist)
       {
-        string xpath = @"/DeviceTrees/Tree[@setObject]";
+        // The setObject of the tree that holds this document (its parent Tree element).
+        string xpath = @"parent::Tree[@setObject]";
 
         XmlNode n = node.SelectSingleNode(xpath);
         XmlAttribute attr = n.Attributes["setObject"];
@@ -282,7 +283,12 @@ namespace BeldaFen
         int count = 0;
         foreach(DictionaryEntry ltd in sitem) 
         {
-          ((StringBuilder)ltd.Value).Remove(((StringBuilder)ltd.Value).Length - 1, 1);
+          // Drops the last '&'; a group with no values (a standalone element with no value, or
+          // no grouped values) stays empty.
+          if (((StringBuilder)ltd.Value).Length > 0)
+          {
+            ((StringBuilder)ltd.Value).Remove(((StringBuilder)ltd.Value).Length - 1, 1);
+          }
           kvStrings[count++] = ((StringBuilder)ltd.Value).ToString();
         } 
         return kvStrings;       

@@ -187,7 +187,7 @@ namespace BeldaFen
             {
                label_WINS_Server.ForeColor = Color.Red;
                OOVMessageBox.Show(
-                  _resourceMgr.GetString("res_net_dns_pref"),
+                  _resourceMgr.GetString("res_508_WINS"),
                   _resourceMgr.GetString("res_net_address_field_err"),
                   OOVMessageBoxButtons.OK,
                   OOVMessageBoxImageType.Error);
@@ -216,6 +216,13 @@ namespace BeldaFen
                _networkIPConfig.ManualWINSServer = createIPAddressString(WINSServer);
             }
             DebugOutput.WriteLine("IPConfigurationControl.button_Apply_Click, 6 of 8: Done getting the inputted IP Addresses.", 4);
+
+            // The host and domain names are taken from their boxes, which are shown and enabled
+            // only when no DHCP or BOOTP server set them.
+            if (txtbox_DynHostName.Enabled)
+               _networkIPConfig.HostName = txtbox_DynHostName.Text;
+            if (txtbox_DynDomainName.Enabled)
+               _networkIPConfig.DomainName = txtbox_DynDomainName.Text;
 
             DebugOutput.WriteLine("IPConfigurationControl.button_Apply_Click, 7 of 8: Done getting the inputted DNS Addresses.", 4);
 
@@ -460,6 +467,9 @@ namespace BeldaFen
             NetIPConfig networkIPConfig = (NetIPConfig)AppUtilities.GetDynamicObject(_theDevice, "NetIPConfig", -1, out _error);
             if (_error == null)
             {
+               // The fresh object becomes the page's object, so every value shown below and the
+               // next Apply start from what the device holds now.
+               _networkIPConfig = networkIPConfig;
                DebugOutput.WriteLine("   About to check for DHCPSetting...", 3);
 
                // The support codes come from the static tree (phx). The per-field "configured by"
@@ -468,8 +478,7 @@ namespace BeldaFen
                sbyte NetIP_DHCP = phx.NetworkIPConfigBySupport.NetIP_DHCP;
                sbyte NetIP_BOOTP = phx.NetworkIPConfigBySupport.NetIP_BOOTP;
                // The WINS, host name and domain name sources below are read from _networkIPConfig,
-               // the object held from an earlier read. The fresh networkIPConfig fetched above is
-               // used for the values and switches that follow.
+               // the object just read.
                sbyte dhcpSetting = _networkIPConfig.WINSServerConfigBy;
 
                //If DHCP is set

@@ -366,11 +366,14 @@ namespace BeldaFen
             // The IP is packed by INetAddressToLong into the low 32 bits of a long, so shifting by
             // 28 leaves only the first four bits, e.g. 224.x.x.x gives 0xE.
             long first4BitOfIP = ipAddress >> 28;
+            // The host part of the mask, kept to the low 32 bits as the address is: ~ on the long
+            // also sets the upper 32 bits.
+            long hostMask = ~subnetMask & 0xFFFFFFFF;
             if ((ipAddress != 0) && (ipAddress != 0xFFFFFFFF) &&  
                 (first4BitOfIP != 0xE)              &&  // start with 1110 (isn't multicast address)
                 (first4BitOfIP != 0xF)              &&  // start with 1111 (isn't experimental address)
                 ((ipAddress & 0xFFFF0000) != INetAddressToLong("169.254.0.0")) &&
-                ((ipAddress & ~subnetMask) != ~subnetMask))
+                ((ipAddress & hostMask) != hostMask))   // isn't the subnet's broadcast address
             {
                 retValue = true;
             }

@@ -166,7 +166,7 @@ namespace BeldaFen
                     label_FormLengthRange.Text = resFormLinesrange;
 
                     // set FontNumber
-                    sbyte fontNumber = (sbyte)this._pcl5c.FontNumber;
+                    int fontNumber = this._pcl5c.FontNumber;
                     this.txtFontNumber.Text = fontNumber.ToString();
                     this.txtFontNumber.AccessibleName = _resourceMgr.GetString("res_Font_Number");
 
@@ -855,7 +855,7 @@ namespace BeldaFen
             {
                 // Logged at level 1 together with the parser's message. The user sees only the
                 // general invalid-entry text.
-                DebugOutput.WriteLine("PrintingControl.btnApply_Click(), invalid characters: {0}", 1, er1.Message);
+                DebugOutput.WriteLine("PCL5cControl.btnApply_Click(), invalid characters: {0}", 1, er1.Message);
                 string message = _resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
                 OOVMessageBox.Show(
                     _resourceMgr.GetString("res_PrinterToolboxFX"),
@@ -899,7 +899,7 @@ namespace BeldaFen
             }
             catch (Exception er2)
             {
-                DebugOutput.WriteLine("PrintingControl.btnApply_Click(), invalid characters: {0}", 1, er2.Message);
+                DebugOutput.WriteLine("PCL5cControl.btnApply_Click(), invalid characters: {0}", 1, er2.Message);
                 string message = _resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
                 OOVMessageBox.Show(
                     _resourceMgr.GetString("res_PrinterToolboxFX"),
@@ -937,7 +937,7 @@ namespace BeldaFen
             }
             catch (Exception er3)
             {
-                DebugOutput.WriteLine("PrintingControl.btnApply_Click(), invalid characters: {0}", 1, er3.Message);
+                DebugOutput.WriteLine("PCL5cControl.btnApply_Click(), invalid characters: {0}", 1, er3.Message);
                 string message = _resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
                 OOVMessageBox.Show(
                     _resourceMgr.GetString("res_PrinterToolboxFX"),
@@ -971,7 +971,7 @@ namespace BeldaFen
             }
             catch (Exception er4)
             {
-                DebugOutput.WriteLine("PrintingControl.btnApply_Click(), invalid characters: {0}", 1, er4.Message);
+                DebugOutput.WriteLine("PCL5cControl.btnApply_Click(), invalid characters: {0}", 1, er4.Message);
                 string message = _resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
                 OOVMessageBox.Show(
                     _resourceMgr.GetString("res_PrinterToolboxFX"),
@@ -1007,10 +1007,9 @@ namespace BeldaFen
             }
 
             // process the Boolean value
-            string selectedAppendOption = (string)cmbAppendCR.SelectedItem;
-            // Only an item equal to "Yes" (ordinal, case-sensitive) gives true. Any other item
-            // text saves false.
-            Boolean AppendCROpiton = (selectedAppendOption.Equals("Yes")) ? true : false;
+            // The list is filled No, Yes (ProcessComboBoxBoolean), so the second item gives true
+            // whatever the language of its text.
+            Boolean AppendCROpiton = (cmbAppendCR.SelectedIndex == 1) ? true : false;
             this._pcl5c.LineTermination = AppendCROpiton;
 
             // process the form length value
@@ -1154,7 +1153,7 @@ namespace BeldaFen
                     label_FormLengthRange.Text = resFormLinesrange;
 
                     // set FontNumber
-                    sbyte fontNumber = (sbyte)this._pcl5c.FontNumber;
+                    int fontNumber = this._pcl5c.FontNumber;
                     this.txtFontNumber.Text = fontNumber.ToString();
 
                     // set FontPitch

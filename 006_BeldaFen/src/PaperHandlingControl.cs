@@ -192,9 +192,8 @@ namespace BeldaFen
 						pnlPaperHandlingSettings.Height -= 35;
 					}
 
-					// Tray 1 is shown when the static tree lists supported sizes. Trays 2 and 3 go
-					// by the Specified flags, and the Apply handler writes Tray 1 only when
-					// Tray1SizeSpecified is set.
+					// Tray 1 is shown when the static tree lists supported sizes, and the Apply
+					// handler writes it by the same test. Trays 2 and 3 go by the Specified flags.
 					if (_staticTree.Tray1SizeSupport != null)
 					{
 						label_Tray1Size.Text = _resourceMgr.GetString("res_Tray_1_Size") + _resourceMgr.GetString("res_colon");
@@ -1827,7 +1826,7 @@ namespace BeldaFen
 				}
 			}
 
-			if (_paperHandling.Tray1SizeSpecified)
+			if (_staticTree.Tray1SizeSupport != null)
 			{
 				object Tray1SizeXML = comboBox_Tray1Size.SelectedItem;
 				if (_Tray1PaperSizeMapper.Contains (Tray1SizeXML))
@@ -1950,7 +1949,7 @@ namespace BeldaFen
 		public void RefreshSettings()
 		{
 			_error = null;
-			Phx _staticTree = (Phx) AppUtilities.GetStaticTreeObject(_theDevice, -1, out _error);
+			_staticTree = (Phx) AppUtilities.GetStaticTreeObject(_theDevice, -1, out _error);
 
             if (_error != null)
             {

@@ -190,11 +190,10 @@ namespace BeldaFen
                 DialogResult dlgResult = OOVMessageBox.Show (
                     _resourceMgr.GetString("res_HP_ToolboxFX"), // Shown as Title
                     _resourceMgr.GetString("res_page_changes_not_saved"), // Shown in the Text area.
-                    OOVMessageBoxButtons.YesNoCancel, 
+                    OOVMessageBoxButtons.YesNo, 
                     OOVMessageBoxImageType.Question);
 
-                // Only No keeps the user on this page. Yes and Cancel both allow the switch, and
-                // nothing is applied in either case.
+                // No keeps the user on this page. Yes allows the switch, and nothing is applied.
                 if (dlgResult == DialogResult.No)
                     return false;
                 else
@@ -303,9 +302,9 @@ namespace BeldaFen
                     }
                 }
 
-                // Colored media is gated on ColoredMediaTypeSpecified rather than on a media type
-                // list, unlike the other categories.
-                if(_paperTypes.ColoredMediaTypeSpecified)
+                // Colored media is gated on its media type list, as it is filled, like the other
+                // categories.
+                if(_paperTypes.ColoredMediaTypeList != null)
                 {
                     object item = comboBox_Color.SelectedItem;
                     if (_colorTypeMapper.Contains(item))

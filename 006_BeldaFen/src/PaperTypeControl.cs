@@ -404,7 +404,7 @@ namespace BeldaFen
 			label_Transparency.Text = _resourceMgr.GetString("res_Transparency")+ _resourceMgr.GetString("res_colon");
 			label_Transparency.AccessibleName = _resourceMgr.GetString("res_Transparency");
 			label_Intermediate.Text = _resourceMgr.GetString("res_IntermediateType") + _resourceMgr.GetString("res_colon");
-			label_Intermediate.Text = _resourceMgr.GetString("res_IntermediateType");
+			label_Intermediate.AccessibleName = _resourceMgr.GetString("res_IntermediateType");
 			
 			//RestoreModes Tab						
 			checkBox_Restore.Text = _resourceMgr.GetString("res_Restore_Modes");

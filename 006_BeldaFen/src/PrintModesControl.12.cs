@@ -1175,9 +1175,9 @@ namespace BeldaFen
                     {
                         panel_Optimize.Controls.Remove(panel_Mottle_Prevention);
                     }
-                    // These options are copied directly from the combo index, so the combo item
-                    // order must match the device's value order, for example the third item is
-                    // written as 2. With no selection the index is -1 and is written as sbyte -1.
+                    // These Off/On options are copied directly from the combo index (Off 0, On 1),
+                    // the order ProcessComboBoxBoolean fills them in. With no selection the index
+                    // is -1 and is written as sbyte -1.
                     if (_printModes.CaCO3PaperOptimizeSpecified)
                     {
                         _printModes.CaCO3PaperOptimize = (sbyte)comboBox_CaCO3_Paper.SelectedIndex;
@@ -1214,29 +1214,51 @@ namespace BeldaFen
                     {
                         _printModes.ReTransferOptimize = (sbyte)comboBox_Re_transfer.SelectedIndex;
                     }
+                    // Fuser temperature, tray 1 and belt contact are lists filled from the device's
+                    // value lists, so the chosen item is mapped back to its value as for the paper
+                    // types above.
                     if (_printModes.FuserTempOptimizeSpecified)
                     {
-                        _printModes.FuserTempOptimize = (sbyte)comboBox_Fuser_Temp.SelectedIndex;
+                        object fuserTemp = comboBox_Fuser_Temp.SelectedItem;
+                        if (_FuserTempMapper.Contains(fuserTemp))
+                        {
+                            _printModes.FuserTempOptimize = (sbyte)_FuserTempMapper[fuserTemp];
+                        }
                     }
                     if (_printModes.Tray1OptimizeSpecified)
                     {
-                        _printModes.Tray1Optimize = (sbyte)comboBox_Tray_1.SelectedIndex;
+                        object tray1 = comboBox_Tray_1.SelectedItem;
+                        if (_Tray1Mapper.Contains(tray1))
+                        {
+                            _printModes.Tray1Optimize = (sbyte)_Tray1Mapper[tray1];
+                        }
                     }
                     if (_printModes.BeltContactOptimizeSpecified)
                     {
-                        _printModes.BeltContactOptimize = (sbyte)comboBox_Belt_Contact.SelectedIndex;
+                        object beltContact = comboBox_Belt_Contact.SelectedItem;
+                        if (_BeltContactMapper.Contains(beltContact))
+                        {
+                            _printModes.BeltContactOptimize = (sbyte)_BeltContactMapper[beltContact];
+                        }
                     }
                 }
                 // The form post is sent even when no media type changed, in which case the
                 // collection is empty.
                 string set_url = "/hp/device/set_config.html";
-                // The form post goes before the XML write. Both calls share _error, so after this
-                // method returns, _error holds only the result of the XML write and any error from
-                // the form post is overwritten.
+                // The form post goes before the XML write. Both calls share _error, so the XML
+                // write is only made when the form post succeeded; a failed one keeps its error.
                 AppUtilities.SetDynamicElements((Device)_theDevice, nvc, set_url, -1, out _error);
-                // The whole model is sent here, including media values updated above and the
-                // optimization fields, not just the changed entries.
-                AppUtilities.SetDynamicXMLElements((Device)_theDevice, _printModes, -1, out _error);
+                if (_error == null)
+                {
+                    // The whole model is sent here, including media values updated above and the
+                    // optimization fields, not just the changed entries.
+                    AppUtilities.SetDynamicXMLElements((Device)_theDevice, _printModes, -1, out _error);
+                }
+                // The write's error is reported as the other pages report theirs after Apply.
+                if (_error != null)
+                {
+                    ErrorManager.ShowAndLogError(Int32.Parse(_error), _theDevice.Model);
+                }
             }
             // Runs after either path, so the restore request is never repeated by a later click.
             checkBox_Restore_Modes.Checked = false;

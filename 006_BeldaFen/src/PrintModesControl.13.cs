@@ -233,11 +233,12 @@ namespace BeldaFen
         }
 
         /// <summary>
-        /// This handler sets no per-paper flag. It only marks the page dirty through button1.
+        /// The Cardstock fusing combo feeds _CardstockChanged, like the fusing combo of every other paper type.
         /// </summary>
         private void comboBox_Cardstock_SelectedIndexChanged(
             object sender, System.EventArgs e)
         {
+            _CardstockChanged = true;
             button1.Enabled = true;
         }
 
@@ -283,11 +284,12 @@ namespace BeldaFen
         }
 
         /// <summary>
-        /// This handler sets no per-paper flag. It only marks the page dirty through button1.
+        /// The Bond fusing combo feeds _BondChanged, like the fusing combo of every other paper type.
         /// </summary>
         private void comboBox_Bond_SelectedIndexChanged(
             object sender, System.EventArgs e)
         {
+            _BondChanged = true;
             button1.Enabled = true;
         }
 
@@ -333,11 +335,12 @@ namespace BeldaFen
         }
 
         /// <summary>
-        /// This handler sets no per-paper flag. It only marks the page dirty through button1.
+        /// The Preprinted fusing combo feeds _PreprintedChanged, like the fusing combo of every other paper type.
         /// </summary>
         private void comboBox_Preprinted_SelectedIndexChanged(
             object sender, System.EventArgs e)
         {
+            _PreprintedChanged = true;
             button1.Enabled = true;
         }
 

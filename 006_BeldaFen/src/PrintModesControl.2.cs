@@ -1891,8 +1891,10 @@ namespace BeldaFen
 	        {
 		        _OptimizeEnabled = true;
 		        // This option and the two that follow are multi-value lists rather than Off/On
-		        // choices, so they use ProcessComboBoxList and keep the returned mapper. No
-		        // Items.Clear comes before this call.
+		        // choices, so they use ProcessComboBoxList and keep the returned mapper, which
+		        // Apply uses to map the chosen item back to its value. Items is cleared first so
+		        // that a refresh does not append a second copy of the choices.
+		        comboBox_Fuser_Temp.Items.Clear();
 		        _FuserTempMapper = _mapper.ProcessComboBoxList(comboBox_Fuser_Temp, _printModes.FuserTempOptimize, _printModes.FuserTempOptimizeList, false);
 	        }
 	        else
@@ -1910,6 +1912,7 @@ namespace BeldaFen
 	        if (_printModes.Tray1OptimizeSpecified)
 	        {
 		        _OptimizeEnabled = true;
+		        comboBox_Tray_1.Items.Clear();
 		        _Tray1Mapper = _mapper.ProcessComboBoxList(comboBox_Tray_1, _printModes.Tray1Optimize, _printModes.Tray1OptimizeList, false);
 	        }
 	        else
@@ -1925,6 +1928,7 @@ namespace BeldaFen
 	        if (_printModes.BeltContactOptimizeSpecified)
 	        {
 		        _OptimizeEnabled = true;
+		        comboBox_Belt_Contact.Items.Clear();
 		        _BeltContactMapper = _mapper.ProcessComboBoxList(comboBox_Belt_Contact, _printModes.BeltContactOptimize, _printModes.BeltContactOptimizeList, false);
 	        }
 	        else

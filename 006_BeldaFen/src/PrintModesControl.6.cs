@@ -20,8 +20,6 @@ namespace BeldaFen
 		private void InitializeComponentPart5()
 		{
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(PrintModesControl));
-			this.comboBox_Transfer_HPCover200.Visible = ((bool)(resources.GetObject("comboBox_Transfer_HPCover200.Visible")));
-            this.comboBox_Transfer_HPCover200.SelectedIndexChanged += new System.EventHandler(this.comboBox_Transfer_HPCover200_SelectedIndexChanged);
 			this.label_HPCover200g.AccessibleDescription = resources.GetString("label_HPCover200g.AccessibleDescription");
 			this.label_HPCover200g.AccessibleName = resources.GetString("label_HPCover200g.AccessibleName");
 			this.label_HPCover200g.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("label_HPCover200g.Anchor")));

@@ -1354,6 +1354,9 @@ namespace BeldaFen
             _printQuality.Calibration.CalibrateNow = true;
 
             AppUtilities.SetDynamicXMLElements(_theDevice, _printQuality, -1, out error);
+            // The request is sent once: the flag is cleared so that a later Apply, which writes the
+            // whole object, does not ask for a calibration again.
+            _printQuality.Calibration.CalibrateNow = false;
             checkForError(error, _theDevice.Model, _resourceMgr.GetString("res_Request_sent"));
         }
         private void checkForError(string error, string modelName, string successMessage)

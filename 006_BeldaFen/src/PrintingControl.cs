@@ -641,9 +641,9 @@ namespace BeldaFen
             this._printSettings.Orientation = (sbyte) _OrientationMapper [selectedVal];
          }
 
-         string temp = (string) comboWideA4.SelectedItem;
-      	// Only the literal item "Yes" means true, and any other item stores false.
-      	bool wideA4 = (temp.Equals("Yes")) ? true : false;
+      	// The list is filled No, Yes (ProcessComboBoxBoolean), so the second item means true
+      	// whatever the language of its text.
+      	bool wideA4 = (comboWideA4.SelectedIndex == 1) ? true : false;
          this._printSettings.WideA4 = wideA4;
 
          // Parsing again is safe here because the same text already passed the parse and range

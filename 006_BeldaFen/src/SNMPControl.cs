@@ -127,11 +127,6 @@ namespace BeldaFen
 			/// </summary>
 			private void ProcessUIElements()
 			{			
-				// These are cleared before the boxes are filled. Filling a name box can raise its
-				// TextChanged handler and set its flag again.
-				_setCommunityValueChanged = false;
-				_getCommunityValueChanged = false;
-
 				// MaxLength is one less than the field's dataLength. Example: a dataLength of 24
 				// allows 23 typed characters.
 				textBox_SetCommunityValue.MaxLength = _staticTree.NetworkingSettings.NetSNMP.SNMPSetCommunityName.dataLength-1;
@@ -181,6 +176,11 @@ namespace BeldaFen
 					textBox_ConfirmGetCommunityValue.Text = string.Empty;
 					textBox_ConfirmGetCommunityValue.AccessibleName = string.Empty;
 				}
+
+				// These are cleared after the boxes are filled: filling a name box raises its
+				// TextChanged handler, which sets its flag, and the placeholder is no new name.
+				_setCommunityValueChanged = false;
+				_getCommunityValueChanged = false;
 
 				// The checkbox is inverted: checked means SNMPDefaultGetPublic is false. When the
 				// value is not specified, the checkbox keeps its current state.

@@ -837,7 +837,7 @@ namespace BeldaFen
             catch (Exception ex)
             {
                 //Outputs the exact error causing bad natural number.
-                DebugOutput.WriteLine("PaperHandlingControl.button1_Click(), " +
+                DebugOutput.WriteLine("SystemSetupControl.button_Apply_Click(), " +
                     "invalid characters: {0}", 1, new object[] { ex.Message });
 
 
@@ -877,7 +877,7 @@ namespace BeldaFen
                 catch (Exception ex)
                 {
                     //Outputs the exact error causing bad natural number.
-                    DebugOutput.WriteLine("PaperHandlingControl.button1_Click(), " +
+                    DebugOutput.WriteLine("SystemSetupControl.button_Apply_Click(), " +
                         "invalid characters: {0}", 1, new object[] { ex.Message });
 
 
@@ -1059,7 +1059,7 @@ namespace BeldaFen
 			{
 				// The topic link must be a numeric topic id; any other text makes int.Parse throw.
 				int helpValue = int.Parse(helpAnchor);
-				System.Windows.Forms.Help.ShowHelp(this, helpFilename, System.Windows.Forms.HelpNavigator.Topic, helpValue);
+				System.Windows.Forms.Help.ShowHelp(this, helpFilename, System.Windows.Forms.HelpNavigator.TopicId, helpValue);
 			}
 		}
 		#endregion

@@ -114,9 +114,43 @@ namespace Com.HP.App.FrameworkUI
 				ViewProcessor vp = (ViewProcessor)device["ViewProcessor"];
 				vp.StartupModules = _modules;
 				vp.InitializeView(device.Model);
+				vp.NavigationItems.ContextMenuStrip = DeviceSettingsMenu(port);
 				_tree.Nodes.Add(vp.NavigationItems);
 			}
 			_tree.ExpandAll();
+		}
+
+		/// <summary>
+		/// The menu of a device's node: save the device's settings (the trees of the model's
+		/// &lt;model&gt;_trees.xml) to a file, and restore them from such a file onto the device.
+		/// </summary>
+		private ContextMenuStrip DeviceSettingsMenu(string port)
+		{
+			StringFactory sf = new StringFactory(IHWEPConstants_Fields.GlobalStringsPropertiesFile, CultureInfo.CurrentUICulture.Name);
+			string filter = sf.GetString("res_device_settings_files");
+			ContextMenuStrip menu = new ContextMenuStrip();
+			menu.Items.Add(sf.GetString("res_save_device_settings"), null, delegate(object sender, EventArgs e)
+			{
+				SaveFileDialog dialog = new SaveFileDialog();
+				dialog.Filter = filter;
+				if (dialog.ShowDialog(this) != DialogResult.OK)
+					return;
+				ClientDevice device = Devices[port];
+				BeldaFen.StoreSettingsToHost store = new BeldaFen.StoreSettingsToHost(device);
+				store.Save(dialog.FileName);
+				if (store.getLastError() != null)
+					ErrorManager.ShowAndLogError(int.Parse(store.getLastError()), device.Model);
+			});
+			menu.Items.Add(sf.GetString("res_restore_device_settings"), null, delegate(object sender, EventArgs e)
+			{
+				OpenFileDialog dialog = new OpenFileDialog();
+				dialog.Filter = filter;
+				if (dialog.ShowDialog(this) != DialogResult.OK)
+					return;
+				using (System.IO.Stream file = dialog.OpenFile())
+					new BeldaFen.DeviceSettingsRestorer(Devices[port], System.IO.Path.GetDirectoryName(dialog.FileName)).RestoreTrees(file);
+			});
+			return menu;
 		}
 
 		private ClientDevice DeviceOf(TreeNode node)

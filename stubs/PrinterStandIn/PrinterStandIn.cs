@@ -15,6 +15,7 @@ namespace Stubs
 	{
 		static readonly UTF8Encoding Utf8NoBom = new UTF8Encoding(false);
 		readonly int port;
+		readonly string documentsFolder;
 		readonly object fileLock = new object();
 		readonly List<TcpClient> clients = new List<TcpClient>();
 		TcpListener listener;
@@ -24,6 +25,7 @@ namespace Stubs
 		public PrinterStandIn(int port, string documentsFolder, string workFolder)
 		{
 			this.port = port;
+			this.documentsFolder = Path.GetFullPath(documentsFolder);
 			WorkFolder = Path.GetFullPath(workFolder ?? Path.Combine(Path.GetTempPath(), "PrinterStandIn-" + Guid.NewGuid().ToString("N")));
 			Directory.CreateDirectory(WorkFolder);
 			if (Directory.GetFiles(WorkFolder, "*", SearchOption.AllDirectories).Length == 0)
@@ -162,6 +164,7 @@ namespace Stubs
 						int eq = pair.IndexOf('=');
 						string name = Decode(eq < 0 ? pair : pair.Substring(0, eq)), value = eq < 0 ? "" : Decode(pair.Substring(eq + 1));
 						SetElements(name, value);
+						RestoreDefaults(name + "=" + value);
 					}
 				}
 				return Encoding.ASCII.GetBytes("<Result>OK</Result>");
@@ -224,6 +227,21 @@ namespace Stubs
 				if (!changed) continue;
 				if (doc.FirstChild is XmlDeclaration) ((XmlDeclaration)doc.FirstChild).Encoding = "utf-8";
 				using (var w = new StreamWriter(file, false, Utf8NoBom)) doc.Save(w);
+			}
+		}
+
+		// restore.txt in the documents folder, lines "name=value /url": a form post of that pair (a "restore defaults"
+		// request) puts the document at /url back as the documents folder holds it, the device's defaults.
+		void RestoreDefaults(string pair)
+		{
+			string list = Path.Combine(documentsFolder, "restore.txt");
+			if (!File.Exists(list)) return;
+			foreach (var line in File.ReadAllLines(list))
+			{
+				int space = line.IndexOf(' ');
+				if (line.StartsWith("#") || space < 0 || line.Substring(0, space) != pair) continue;
+				string path = line.Substring(space + 1).Trim().TrimStart('/').Replace('/', Path.DirectorySeparatorChar);
+				File.Copy(Path.Combine(documentsFolder, path), Path.Combine(WorkFolder, path), true);
 			}
 		}
 

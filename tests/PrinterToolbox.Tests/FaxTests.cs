@@ -1,0 +1,255 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Threading;
+using System.Windows.Forms;
+using Com.HP.App.Enumeration.DeviceEnumeration;
+using Com.HP.App.FrameworkUI;
+using Com.HP.App.HPAppTools;
+using Com.HP.App.HPFaxUtilities;
+using Com.HP.App.HPTools;
+using Com.HP.App.HPToolkit.HPDevice;
+using Microsoft.Win32;
+using Xunit;
+using ZenvaRex;
+
+namespace PrinterToolbox.Tests
+{
+	/// <summary>The fax modules and pages (parts 005, 007) on the fax model ZenvaRex, against the printer stand-in.</summary>
+	[Collection("Program")]
+	public class FaxTests
+	{
+		static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory;
+
+		/// <summary>The stand-in fax device's local log and fax data (kept per device identifier, its MAC).</summary>
+		static string FaxSettingsFolder
+		{
+			get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "MellaDor", "ToolboxFX", "Settings"); }
+		}
+
+		static Hashtable Start(StandIn standIn, out ClientDevice device)
+		{
+			File.Delete(Path.Combine(FaxSettingsFolder, "00_1A_2B_3C_4D_7A_FaxLog.bin"));
+			Hashtable modules = Program.CreateModules();
+			device = ((DeviceEnumList)modules["Enumeration"])[standIn.PortName];
+			return modules;
+		}
+
+		static Control Page(Hashtable modules, ClientDevice device, string name)
+		{
+			ViewProcessor vp = (ViewProcessor)device["ViewProcessor"];
+			vp.StartupModules = modules;
+			vp.InitializeView(device.Model);
+			return (Control)vp.GetPageObject(name);
+		}
+
+		static T Find<T>(Control page, string name) where T : Control
+		{
+			return (T)page.Controls.Find(name, true)[0];
+		}
+
+		static void Post(StandIn standIn, string form)
+		{
+			using (WebClient web = new WebClient())
+				web.UploadString("http://127.0.0.1:" + standIn.Port + "/hp/device/set_config.html", form);
+		}
+
+		[Fact]
+		public void FaxLogIsKeptLocallyAndMergedWithTheDevicesLog()
+		{
+			using (StandIn standIn = new StandIn("ZenvaRex"))
+			{
+				ClientDevice device;
+				Hashtable modules = Start(standIn, out device);
+				FaxLogProcessor flp = (FaxLogProcessor)modules["FaxLogProcessor"];
+				Assert.Equal(5, flp.GetFaxLog(device, true).Count);
+				Assert.True(new FileInfo(Path.Combine(FaxSettingsFolder, "00_1A_2B_3C_4D_7A_FaxLog.bin")).Length > 0);
+
+				string log = standIn.Document("/hp/device/FaxLog.xml").Replace("</FaxLog>",
+					"<FaxLogEntry EntryID=\"8\"><Type>Send</Type><FaxNumber>555 0188</FaxNumber><TimeDate>20261206120000</TimeDate><NumPages>1</NumPages><ResultCode>FaxResultCode_0</ResultCode><SWFaxLogEntryID>0</SWFaxLogEntryID></FaxLogEntry></FaxLog>");
+				File.WriteAllText(standIn.Printer.WorkFolder + "/hp/device/FaxLog.xml", log);
+				Assert.Equal(6, flp.GetFaxLog(device, true).Count);
+
+				// A second enumeration event keeps the fax devices it had
+				Preferences.SetElement("Devices", (string)Preferences.GetValue("Devices") + ";Gone,BELDAFEN DRIVER,127.0.0.1," + StandIn.FreePort());
+				Assert.Equal(2, ((DeviceEnumList)modules["Enumeration"])[true].Count);
+				Assert.Null(flp.LastError(standIn.PortName));
+				Program.ShutDown(modules);
+			}
+		}
+
+		[Fact]
+		public void FaxTasksApplyWritesTheDeviceAndReceivedFaxIsStoredConvertedAndLogged()
+		{
+			using (StandIn standIn = new StandIn("ZenvaRex"))
+			{
+				using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"Software\MellaDor\DigitalImaging\BeldaFen"))
+					key.SetValue("InstallFolder", Bin);
+				ClientDevice device;
+				Hashtable modules = Start(standIn, out device);
+				Control page = Page(modules, device, "FaxTasks");
+				Find<RadioButton>(page, "rbReceiveFaxes").Checked = true;
+				Find<Button>(page, "applyButton").PerformClick();
+				string tasks = standIn.Document("/hp/device/FaxTasks.xml");
+				Assert.Contains("<ReceiveToPC>true</ReceiveToPC>", tasks);
+				Assert.Contains("<FaxMasterHostID>" + AppUtilities.ComputerName + "_" + standIn.PortName + "</FaxMasterHostID>", tasks);
+				Assert.True(((FaxReceiveSettings)PersistenceManager.GetObject(standIn.PortName, "FaxReceiveSettings")).ReceiveToPC);
+
+				// The device gets a fax to upload: its notifications go to upload mode, upload needed
+				Post(standIn, "FaxReceiveFunction=4");
+				Thread.Sleep(6000);
+				Post(standIn, "FaxUploadState=6");
+				FaxLogProcessor flp = (FaxLogProcessor)modules["FaxLogProcessor"];
+				string pdf = Path.Combine(flp.FaxLogFolder(standIn.PortName), "Received", "7", "FaxPage.pdf");
+				File.Delete(pdf);
+				// The device's log has the fax already; the upload adds where its data is stored
+				for (int i = 0; i < 60 && flp.GetFaxLogEntry(standIn.PortName, "7").FileReference == null; i++)
+				{
+					Application.DoEvents();
+					Thread.Sleep(500);
+				}
+				FaxLogEntry entry = flp.GetFaxLogEntry(standIn.PortName, "7");
+				Assert.NotNull(entry);
+				Assert.True(File.Exists(entry.FileReference + entry.FileName));
+				Assert.Equal(pdf, entry.FileReference + entry.FileName);
+				string posts = File.ReadAllText(Path.Combine(standIn.Printer.WorkFolder, "posts.log"));
+				Assert.Contains("fax_upload_confirm.html?ConfirmFileHandle=31&ConfirmPageNumber=2", posts);
+				Program.ShutDown(modules);
+			}
+		}
+
+		[Fact]
+		public void SendLogPageShowsTheSentFaxesWithTheirResults()
+		{
+			using (StandIn standIn = new StandIn("ZenvaRex"))
+			{
+				ClientDevice device;
+				Hashtable modules = Start(standIn, out device);
+				Control page = Page(modules, device, "FaxSendLog");
+				Assert.Null(((IDeviceError)page).RetrieveError());
+				DataGrid grid = Find<DataGrid>(page, "dataFaxSendLog");
+				DataTable table = ((DataView)grid.DataSource).Table;
+				Assert.Equal(3, table.Rows.Count);
+				Assert.Contains(table.Rows.Cast<DataRow>(), r => (string)r["Result"] == "Communication error 105");
+				Assert.Contains(table.Rows.Cast<DataRow>(), r => (string)r["Result"] == "Busy");
+				Program.ShutDown(modules);
+			}
+		}
+
+		[Fact]
+		public void CleanUpLimitsAreAppliedAndKeptAfterARestart()
+		{
+			using (StandIn standIn = new StandIn("ZenvaRex"))
+			{
+				ClientDevice device;
+				Hashtable modules = Start(standIn, out device);
+				Control page = Page(modules, device, "FaxScrubber");
+				Find<CheckBox>(page, "numDaysCheckBox").Checked = true;
+				Find<TextBox>(page, "numDaysTextBox").Text = "7";
+				Find<Button>(page, "applyButton").PerformClick();
+				Program.ShutDown(modules);
+
+				modules = Start(standIn, out device);
+				Assert.Equal(7, ((FaxLogProcessor)modules["FaxLogProcessor"]).ScrubberLimits(standIn.PortName)._numDays);
+				Assert.Equal("7", Find<TextBox>(Page(modules, device, "FaxScrubber"), "numDaysTextBox").Text);
+				Program.ShutDown(modules);
+			}
+		}
+
+		[Fact]
+		public void PhoneBookIsGivenToOtherProgramsAndRestored()
+		{
+			using (StandIn standIn = new StandIn("ZenvaRex"))
+			{
+				ClientDevice device;
+				Hashtable modules = Start(standIn, out device);
+				string error;
+				string data = new FaxPhoneBookRetriever().GetApplicationData(device, out error);
+				Assert.StartsWith("{1~Jo Smith~0~555 0100}{2~Ana Lima~0~555 0177}", data);
+				Assert.Contains("{5~Sales Team~1~1,2}", data);
+				Assert.EndsWith("\"", data);
+
+				string saved = "<FaxPhoneBook xmlns=\"http://www.vendor.example/schemas/imaging/pls/dev/1.0\"><SpeedDials>"
+					+ "<SpeedDialEntry EntryID=\"4\"><Name>Lee Park</Name><FaxNumber>5550144</FaxNumber><Group>false</Group></SpeedDialEntry>"
+					+ "<SpeedDialEntry EntryID=\"6\"><Name>Partners</Name><FaxNumber /><GroupEntries>2,4</GroupEntries><Group>true</Group></SpeedDialEntry>"
+					+ "</SpeedDials></FaxPhoneBook>";
+				Assert.Null(new FaxPhoneBookSetter().SetElements(device, saved));
+				string book = standIn.Document("/hp/device/FaxPhoneBook.xml");
+				Assert.Contains("<Name>Lee Park</Name>", book);
+				Assert.Contains("<GroupEntries>2,4</GroupEntries>", book);
+				Assert.Contains("<Name>Jo Smith</Name>", book);
+				Program.ShutDown(modules);
+			}
+		}
+
+		static ImportPhoneBookEntry[] Import(IPhoneBookImport parser, string file)
+		{
+			Assert.True(parser.ParsePhoneBook(Path.Combine(Bin, "..", "tests", "PrinterToolbox.Tests", "data", "PhoneBookImport", file)));
+			return parser.PhoneBookEntries;
+		}
+
+		static string[] Texts(ImportPhoneBookEntry[] entries)
+		{
+			return entries.Select(e => e.Name + "=" + e.FaxNumber).ToArray();
+		}
+
+		[Fact]
+		public void PhoneBookImportsReadEachFaxNumberOfEachContact()
+		{
+			Assert.Equal(new[] { "Jo Smith=5550101", "Jo Smith=5550100", "Ana M. Lima=5550177" }, Texts(Import(new ImportOutlookPhoneBook(), "outlook.csv")));
+			Assert.Equal(new[] { "Jo Smith=5550101", "Jo Smith=5550100", "Ana Lima=5550177" }, Texts(Import(new ImportOutlookExpressPhoneBook(), "outlookexpress.csv")));
+			Assert.Equal(new[] { "Jo Smith=5550101", "Jo Smith=5550100", "Ana Lima=5550177" }, Texts(Import(new ImportLotusNotesPhoneBook(), "lotusnotes.csv")));
+			Assert.Equal(new[] { "Jo Smith=5550101", "Jo Smith=5550100", "Ana M Lima=5550177" }, Texts(Import(new ImportLotusNotesPhoneBook(), "lotusnotes.txt")));
+		}
+
+		[Fact]
+		public void PhoneBookImportOfAFileWithoutFaxNumbersFailsWithNoEntrySet()
+		{
+			string file = Path.GetTempFileName();
+			File.WriteAllText(file, "Name,E-mail Address\r\nJo Smith,jo@example.org\r\n");
+			ImportOutlookExpressPhoneBook parser = new ImportOutlookExpressPhoneBook();
+			Assert.False(parser.ParsePhoneBook(file));
+			Assert.Equal("NoEntrySet", parser.LastException.Message);
+			File.Delete(file);
+		}
+
+		[Fact]
+		public void GroupEntriesAreSortedIdsSeparatedByCommas()
+		{
+			FaxPhoneBookGroup group = new FaxPhoneBookGroup("11,2,,5");
+			Assert.Equal("2,5,11", group.GetGroupEntriesString());
+			group.RemoveEntryFromGroup(5);
+			group.AddEntryToGroup(3);
+			group.AddEntryToGroup(3);
+			Assert.True(group.IsEntryInGroup(3));
+			Assert.False(group.IsEntryInGroup(5));
+			Assert.Equal("2,3,11", group.ToString());
+		}
+
+		[Fact]
+		public void ScrubberDeletesTheDataOfFaxesOlderThanTheLimit()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "FaxScrub-" + Guid.NewGuid().ToString("N"));
+			string oldFax = Path.Combine(folder, "Received", "1") + Path.DirectorySeparatorChar;
+			string newFax = Path.Combine(folder, "Received", "2") + Path.DirectorySeparatorChar;
+			Directory.CreateDirectory(oldFax);
+			Directory.CreateDirectory(newFax);
+			File.WriteAllText(oldFax + "FaxPage1", "x");
+			File.WriteAllText(newFax + "FaxPage1", "x");
+			Hashtable log = new Hashtable();
+			log["20200101120000"] = new FaxLogEntry("1", oldFax, "FaxPage.pdf", "Receive", "20200101120000", 1, "5550100", "FaxResultCode_0", false, null, "0", null, null, "Z");
+			string today = DateTime.Now.ToString("yyyyMMddHHmmss");
+			log[today] = new FaxLogEntry("2", newFax, "FaxPage.pdf", "Receive", today, 1, "5550100", "FaxResultCode_0", false, null, "0", null, null, "Z");
+
+			new LogDataScrubber("Z", 7, 0, folder, "pdf").DeleteOldFaxLogData(log);
+
+			Assert.False(Directory.Exists(oldFax));
+			Assert.Null(((FaxLogEntry)log["20200101120000"]).FileReference);
+			Assert.True(File.Exists(newFax + "FaxPage1"));
+			Directory.Delete(folder, true);
+		}
+	}
+}
