@@ -1,10 +1,24 @@
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Com.HP.App.HPAppTools
 {
-    /// <summary>The button of the program's pages and dialogs.</summary>
+    /// <summary>
+    /// The button of the program's pages and dialogs. It paints its own face, a dark blue field
+    /// that the designers' white text stands on (pale when disabled).
+    /// </summary>
     public class OOVButton : Button
     {
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            Color face = Enabled ? Color.FromArgb(0, 84, 153) : Color.FromArgb(160, 180, 200);
+            using (SolidBrush brush = new SolidBrush(face))
+                e.Graphics.FillRectangle(brush, ClientRectangle);
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak);
+            if (Focused && ShowFocusCues)
+                ControlPaint.DrawFocusRectangle(e.Graphics, Rectangle.Inflate(ClientRectangle, -3, -3));
+        }
     }
 
     /// <summary>The link label a DataGridLinkLabelColumn shows its cell text in.</summary>
