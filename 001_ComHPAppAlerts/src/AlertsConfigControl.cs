@@ -972,7 +972,7 @@ namespace Com.HP.App.Alerts
 	           	if((helpFile != null) && (urlString != null)) 
 		   	{
  			   	int url = int.Parse(urlString);
-               		   	Help.ShowHelp(this, helpFile, HelpNavigator.TopicId, url);
+               		   	AppUtilities.ShowHelp(this, helpFile, HelpNavigator.TopicId, url);
            		}
         	}
         	#endregion Methods For Help Button

@@ -429,7 +429,7 @@ namespace Com.HP.App.Alerts
                 // The topic link must be a numeric topic id, and Int32.Parse throws if it is not.
                 // Help is only shown when both the file and the link were found.
                 int topic = (System.Int32.Parse(topicLink));
-                System.Windows.Forms.Help.ShowHelp(this, helpFile, HelpNavigator.TopicId, topic);
+                AppUtilities.ShowHelp(this, helpFile, HelpNavigator.TopicId, topic);
             }
         }
         #endregion

@@ -200,7 +200,7 @@ namespace Com.HP.App.HPTools
 		{
 			try
 			{
-				Com.HP.FrameworkUI.SuppliesOrderingControl.OpenAddress((string)((Control)sender).Tag);
+				AppUtilities.OpenAddress((string)((Control)sender).Tag);
 			}
 			catch (Exception ex)
 			{

@@ -1,5 +1,5 @@
 using System;
-using System.Diagnostics;
+using Com.HP.App.HPAppTools;
 
 using Com.HP.App.HPTools.HPDebug;
 using Com.HP.App.HPToolkit.HPDevice;
@@ -22,23 +22,7 @@ namespace Com.HP.FrameworkUI
 			DebugOutput.WriteLine("SuppliesOrderingControl: {0}", 3, orderLink);
 			if (orderLink != null)
 			{
-				OpenAddress(orderLink);
-			}
-		}
-
-		/// <summary>
-		/// Opens a web address or file with the system's handler. Mono opens one only when asked to
-		/// run the desktop's handler (xdg-open) with it.
-		/// </summary>
-		internal static void OpenAddress(string address)
-		{
-			if (Environment.OSVersion.Platform == PlatformID.Unix)
-			{
-				Process.Start("xdg-open", "\"" + address + "\"");
-			}
-			else
-			{
-				Process.Start(address);
+				AppUtilities.OpenAddress(orderLink);
 			}
 		}
 	}

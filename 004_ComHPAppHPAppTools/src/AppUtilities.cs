@@ -167,6 +167,35 @@ namespace Com.HP.App.HPAppTools
             Process.Start(startInfo);
         }
 
+        /// <summary>
+        /// Opens a document or web address with the system's handler. Mono's shell start opens none
+        /// here, so on Unix the desktop's handler (xdg-open) is run with it.
+        /// </summary>
+        public static void OpenAddress(string address)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                Process.Start("xdg-open", "\"" + address + "\"");
+            else
+                Process.Start(address);
+        }
+
+        /// <summary>
+        /// Shows a help file (Help.ShowHelp); Mono shows none, so on Unix the file is opened at the
+        /// topic's anchor.
+        /// </summary>
+        public static void ShowHelp(System.Windows.Forms.Control parent, string url)
+        {
+            ShowHelp(parent, url, System.Windows.Forms.HelpNavigator.TableOfContents, null);
+        }
+
+        public static void ShowHelp(System.Windows.Forms.Control parent, string url, System.Windows.Forms.HelpNavigator command, object parameter)
+        {
+            if (Environment.OSVersion.Platform != PlatformID.Unix)
+                System.Windows.Forms.Help.ShowHelp(parent, url, command, parameter);
+            else
+                OpenAddress(new Uri(Path.GetFullPath(url.Replace('\\', '/'))).AbsoluteUri + (parameter == null ? "" : "#" + parameter));
+        }
+
         /// <summary>Reads "key=value" lines ('#' starts a comment line); null when the file is missing.</summary>
         public static NameValueCollection ReadKeyValueFile(string fileName)
         {

@@ -1763,7 +1763,7 @@ namespace ZenvaRex
 			{
 				// The topic link is used as a numeric help topic ID.
 				int pageNumber = Int32.Parse(indexNum);
-				System.Windows.Forms.Help.ShowHelp(this, pathAndHelpFile, HelpNavigator.TopicId, pageNumber);
+				AppUtilities.ShowHelp(this, pathAndHelpFile, HelpNavigator.TopicId, pageNumber);
 			}
 		}
 

@@ -713,7 +713,7 @@ namespace ZenvaRex
 			{
 				// Opens the path or URL with its associated application. A missing handler lands
 				// in the catch.
-				Process.Start( url );
+				AppUtilities.OpenAddress( url );
 			}
 			catch (Exception e)
 			{
@@ -825,7 +825,7 @@ namespace ZenvaRex
 			if(helpFile != null && fileId != null)
 			{
 				topicId = int.Parse( fileId );
-				Help.ShowHelp( this, helpFile, (HelpNavigator)15, topicId );    //Force primary topic
+				AppUtilities.ShowHelp( this, helpFile, (HelpNavigator)15, topicId );    //Force primary topic
 			}
         }
 

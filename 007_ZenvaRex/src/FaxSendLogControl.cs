@@ -714,7 +714,7 @@ namespace ZenvaRex
       {
         // The topic link must be a numeric topic id.
         int topicNumber = (int)Int32.Parse(topic);
-        Help.ShowHelp(this, documentName, HelpNavigator.TopicId, topicNumber);
+        AppUtilities.ShowHelp(this, documentName, HelpNavigator.TopicId, topicNumber);
       }
     }
     #endregion

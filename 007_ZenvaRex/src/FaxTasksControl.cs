@@ -1049,7 +1049,7 @@ namespace ZenvaRex
 			if(fileName != null && topicLink != null)
 			{
 				int helpTopic = Int32.Parse(topicLink);
-				Help.ShowHelp(this, fileName, HelpNavigator.TopicId, helpTopic);
+				AppUtilities.ShowHelp(this, fileName, HelpNavigator.TopicId, helpTopic);
 			}
 		}
 
