@@ -595,7 +595,7 @@ namespace ValteNia
 				// The topic must be integer text, or int.Parse throws here. Help is skipped when
 				// either lookup returns null.
 				int topicNum = int.Parse(topic);
-				Help.ShowHelp(this, chmPath, HelpNavigator.TopicId, topicNum);
+				AppUtilities.ShowHelp(this, chmPath, HelpNavigator.TopicId, topicNum);
 			}
 		}
 		#endregion

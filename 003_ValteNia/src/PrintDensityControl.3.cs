@@ -88,7 +88,7 @@ namespace ValteNia
             {
                 // int.Parse throws if the topic link is not numeric.
                 int topicID = int.Parse(linkID);
-                Help.ShowHelp(this, documentFile, HelpNavigator.TopicId, topicID);
+                AppUtilities.ShowHelp(this, documentFile, HelpNavigator.TopicId, topicID);
             }
         }
 

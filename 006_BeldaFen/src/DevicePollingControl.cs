@@ -403,7 +403,7 @@ namespace BeldaFen
 			if(helpFile != null && topicID != null )
 			{
 				int id = int.Parse(topicID);
-				Help.ShowHelp(this,helpFile,HelpNavigator.TopicId,id);
+				AppUtilities.ShowHelp(this,helpFile,HelpNavigator.TopicId,id);
 			}			
 		}
 

@@ -1205,7 +1205,7 @@ namespace BeldaFen
                 if (topicid != null)
                 {
                     int topicID = Int32.Parse(topicid);
-                    Help.ShowHelp(this, path, HelpNavigator.TopicId, topicID);
+                    AppUtilities.ShowHelp(this, path, HelpNavigator.TopicId, topicID);
                 }
             }
         }

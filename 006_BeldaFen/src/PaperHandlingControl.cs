@@ -2053,7 +2053,7 @@ namespace BeldaFen
 				// The topic link must be a whole number, or Int32.Parse throws. If either the file
 				// or the link is missing, no help opens.
 				int topicInt = Int32.Parse(topicLink);
-				Help.ShowHelp(this, helpFileName, HelpNavigator.TopicId, topicInt);
+				AppUtilities.ShowHelp(this, helpFileName, HelpNavigator.TopicId, topicInt);
 			}
 		}
 

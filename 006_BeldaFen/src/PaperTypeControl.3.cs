@@ -139,7 +139,7 @@ namespace BeldaFen
                 // The topic link must be numeric. int.Parse throws FormatException for any other
                 // text, and help opens only when both the file name and the topic are found.
                 int helpId = int.Parse(strTopicId);
-                Help.ShowHelp(this, strFilename, HelpNavigator.TopicId, helpId);
+                AppUtilities.ShowHelp(this, strFilename, HelpNavigator.TopicId, helpId);
             }
         }
         #endregion

@@ -90,7 +90,7 @@ namespace BeldaFen
                 int topicNum = Int32.Parse(topic);
                 // HelpNavigator.TopicId opens the topic by its numeric id, so the parsed integer
                 // is passed as the parameter rather than the raw string.
-                Help.ShowHelp(this, docFile, HelpNavigator.TopicId, topicNum);
+                AppUtilities.ShowHelp(this, docFile, HelpNavigator.TopicId, topicNum);
             }
         }
 

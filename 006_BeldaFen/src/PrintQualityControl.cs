@@ -1311,7 +1311,7 @@ namespace BeldaFen
 			if (helpFile != null && topicLink != null)
 			{
 				int link = Int32.Parse(topicLink);
-				Help.ShowHelp(this, helpFile, HelpNavigator.TopicId, link);
+				AppUtilities.ShowHelp(this, helpFile, HelpNavigator.TopicId, link);
 			}
 		}
 

@@ -763,7 +763,7 @@ namespace BeldaFen
          if ((htmlName != null) && (topicLink != null))
          {
             int topic = Int32.Parse (topicLink);
-            Help.ShowHelp (this, htmlName, (HelpNavigator) 15, topic);
+            AppUtilities.ShowHelp(this, htmlName, (HelpNavigator) 15, topic);
          }
       }
       #endregion

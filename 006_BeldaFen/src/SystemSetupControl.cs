@@ -1059,7 +1059,7 @@ namespace BeldaFen
 			{
 				// The topic link must be a numeric topic id; any other text makes int.Parse throw.
 				int helpValue = int.Parse(helpAnchor);
-				System.Windows.Forms.Help.ShowHelp(this, helpFilename, System.Windows.Forms.HelpNavigator.TopicId, helpValue);
+				AppUtilities.ShowHelp(this, helpFilename, System.Windows.Forms.HelpNavigator.TopicId, helpValue);
 			}
 		}
 		#endregion

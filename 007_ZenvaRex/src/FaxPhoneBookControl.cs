@@ -106,6 +106,10 @@ namespace ZenvaRex
 				if( wait.LastError == null )
 				{
 					_phoneBook = (FaxPhoneBook) wait.DynamicObject;
+					// Mono's DataGrid binds a data source set before it had a binding context (the
+					// grid was not yet inside the page) only when its own context is set, and has no
+					// rows to select until then; the page's context is the one it would inherit.
+					this.PhoneBookDataGrid.BindingContext = this.BindingContext;
 					// Returns the first blank slot, or null when every slot holds a name or
 					// number. In that case row 0 is selected, so this assumes the device returned
 					// at least one speed dial.

@@ -1,0 +1,238 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Windows.Forms;
+using System.Xml;
+using BeldaFen;
+using Com.HP.App.Enumeration.DeviceEnumeration;
+using Com.HP.App.HPAppTools;
+using Com.HP.App.HPToolkit;
+using Com.HP.App.HPToolkit.HPDevice;
+using Xunit;
+
+namespace PrinterToolbox.Tests
+{
+	/// <summary>The settings and network pages of part 006 and the save and restore of device settings, against the
+	/// BeldaFen stand-in printer.</summary>
+	[Collection("Program")]
+	public class BeldaFenSettingsTests
+	{
+		[Fact]
+		public void PaperHandlingApplyWritesTheChoicesAndRefreshShowsThem()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			using (Form host = devices.Host("PaperHandling"))
+			{
+				Assert.Equal("Letter", Find<ComboBox>(host, "comboBox_DefaultPaperSize").Text);
+				Assert.Equal("(0 - 3600)", Find<Label>(host, "label_POTRange").Text);
+				Find<ComboBox>(host, "comboBox_DefaultPaperSize").SelectedItem = "A4";
+				Find<TextBox>(host, "textBox_PaperOutTime").Text = "120";
+				Find<Button>(host, "button1").PerformClick();
+
+				string document = standIn.Document("/hp/device/PaperHandling.xml");
+				Assert.Contains("<DefaultPaperSize>3</DefaultPaperSize>", document);
+				Assert.Contains("<PaperOutTime>120</PaperOutTime>", document);
+				((IRefreshable)host.Controls[0]).RefreshSettings();
+				Assert.Equal("A4", Find<ComboBox>(host, "comboBox_DefaultPaperSize").Text);
+				Assert.False(Find<Button>(host, "button1").Enabled);
+			}
+		}
+
+		[Fact]
+		public void Pcl5cEntriesOutsideTheDevicesRangesOrEmptyAreRefused()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			using (Form host = devices.Host("PCL5c"))
+			{
+				string before = standIn.Document("/hp/device/Pcl.xml");
+				foreach (string pitch in new string[] { "100", "0.2", "" })
+				{
+					Find<TextBox>(host, "txtFontPitch").Text = pitch;
+					Assert.True(Answer(DialogResult.OK, Find<Button>(host, "btnApply").PerformClick));
+					Assert.Equal(before, standIn.Document("/hp/device/Pcl.xml"));
+				}
+				// a font number above 127 is kept whole, not as an sbyte
+				Find<TextBox>(host, "txtFontPitch").Text = "16.67";
+				Find<TextBox>(host, "txtFontNumber").Text = "200";
+				Find<Button>(host, "btnApply").PerformClick();
+				((IRefreshable)host.Controls[0]).RefreshSettings();
+				Assert.Equal("200", Find<TextBox>(host, "txtFontNumber").Text);
+			}
+		}
+
+		[Fact]
+		public void IPAddressThatIsTheSubnetsBroadcastIsRefusedAndAValidOneIsWrittenWithTheHostName()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			using (Form host = devices.Host("IPConfiguration"))
+			{
+				string before = standIn.Document("/hp/device/NetIPConfig.xml");
+				Find<TextBox>(host, "textBox_IPAdd4").Text = "255";
+				Assert.True(Answer(DialogResult.OK, Find<Button>(host, "button_Apply").PerformClick));
+				Assert.Equal(before, standIn.Document("/hp/device/NetIPConfig.xml"));
+
+				Find<TextBox>(host, "textBox_IPAdd4").Text = "51";
+				Find<TextBox>(host, "txtbox_DynHostName").Text = "printer-7";
+				Assert.True(Answer(DialogResult.Yes, Find<Button>(host, "button_Apply").PerformClick));
+				string document = standIn.Document("/hp/device/NetIPConfig.xml");
+				Assert.Contains("<ManualIPAddress>192.168.1.51</ManualIPAddress>", document);
+				Assert.Contains("<HostName>printer-7</HostName>", document);
+			}
+		}
+
+		[Fact]
+		public void PrintModesWritesAFusingOnlyChangeAndListOptionsByTheirValues()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			using (Form host = devices.Host("PrintModes"))
+			{
+				ComboBox fuserTemp = Find<ComboBox>(host, "comboBox_Fuser_Temp");
+				File.WriteAllText(standIn.Printer.WorkFolder + "/hp/device/PrintModes.xml", standIn.Document("/hp/device/PrintModes.xml")
+					.Replace("<FuserTempOptimizeList>\n    <Normal>0</Normal>\n    <Reduced>1</Reduced>", "<FuserTempOptimizeList>\n    <Normal>4</Normal>\n    <Reduced>7</Reduced>")
+					.Replace("<FuserTempOptimize>0<", "<FuserTempOptimize>4<"));
+				((IRefreshable)host.Controls[0]).RefreshSettings();
+				Assert.Equal(2, fuserTemp.Items.Count);
+
+				Find<ComboBox>(host, "comboBox_Fusing_Cardstock").SelectedItem = "Paper curl";
+				fuserTemp.SelectedItem = "Reduced";
+				Find<Button>(host, "button1").PerformClick();
+
+				XmlDocument document = new XmlDocument();
+				document.LoadXml(standIn.Document("/hp/device/PrintModes.xml"));
+				Assert.Equal("1", document.SelectSingleNode("//*[local-name()='CardStockMediaType']/*[local-name()='Fusing']").InnerText);
+				Assert.Equal("7", document.SelectSingleNode("//*[local-name()='FuserTempOptimize']").InnerText);
+				Assert.Contains("CardStockMediaTypeFusing=1", standIn.Document("/posts.log"));
+			}
+		}
+
+		[Fact]
+		public void SavedSettingsAreRestoredOntoTheDeviceExceptTreesLeftOutOfTheRestore()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			{
+				MemoryStream saved = new MemoryStream();
+				StoreSettingsToHost store = new StoreSettingsToHost(devices.Device);
+				store.Save(saved);
+				Assert.Null(store.getLastError());
+
+				string printing = standIn.Printer.WorkFolder + "/hp/device/Printing.xml";
+				string snmp = standIn.Printer.WorkFolder + "/hp/device/NetSNMP.xml";
+				string pcl = standIn.Printer.WorkFolder + "/hp/device/Pcl.xml";
+				File.WriteAllText(printing, File.ReadAllText(printing).Replace("<Copies>1<", "<Copies>5<"));
+				File.WriteAllText(pcl, File.ReadAllText(pcl).Replace("<FontPitch>10.00<", "<FontPitch>16.67<"));
+				File.WriteAllText(snmp, File.ReadAllText(snmp).Replace("<SNMPEnable>2<", "<SNMPEnable>1<"));
+
+				new DeviceSettingsRestorer(devices.Device, Path.GetTempPath()).RestoreTrees(new MemoryStream(saved.ToArray()));
+				Assert.Contains("<Copies>1</Copies>", standIn.Document("/hp/device/Printing.xml"));
+				Assert.Contains("<FontPitch>10.00</FontPitch>", standIn.Document("/hp/device/Pcl.xml"));
+				Assert.Contains("<SNMPEnable>1</SNMPEnable>", standIn.Document("/hp/device/NetSNMP.xml"));
+			}
+		}
+
+		[Fact]
+		public void DevicePollingIsTurnedOffOnlyWhileTheBoxIsTicked()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			using (Form host = devices.Host("DevicePolling"))
+			{
+				DevicePollingMasterSwitchManager polling = (DevicePollingMasterSwitchManager)devices.Modules["MasterPollingSwitch"];
+				CheckBox off = Find<CheckBox>(host, "chkDevPollingOff");
+				off.Checked = true;
+				off.Checked = false;
+				Find<Button>(host, "button_Apply").PerformClick();
+				Assert.True(polling.IsPollingTurnedOn(standIn.PortName));
+
+				off.Checked = true;
+				Find<Button>(host, "button_Apply").PerformClick();
+				Assert.False(polling.IsPollingTurnedOn(standIn.PortName));
+				Assert.False(off.Enabled);
+			}
+		}
+
+		/// <summary>The stand-in's device with the polling switch module; pages made the way the view processor makes them.</summary>
+		class Devices : IDisposable
+		{
+			readonly DeviceEnumList _list = new DeviceEnumList();
+			public readonly Hashtable Modules = new Hashtable();
+			public readonly ClientDevice Device;
+
+			public Devices(StandIn standIn)
+			{
+				Modules["Enumeration"] = _list;
+				Modules["MasterPollingSwitch"] = new DevicePollingMasterSwitchManager();
+				_list.InitializeModule(Modules);
+				Device = _list[standIn.PortName];
+			}
+
+			public Form Host(string pageName)
+			{
+				ViewProcessor vp = (ViewProcessor)Device["ViewProcessor"];
+				vp.StartupModules = Modules;
+				vp.InitializeView(Device.Model);
+				Form host = new Form();
+				Control page = (Control)vp.GetPageObject(pageName);
+				page.Dock = DockStyle.Fill;
+				host.Controls.Add(page);
+				host.Show();
+				Application.DoEvents();
+				return host;
+			}
+
+			public void Dispose()
+			{
+				_list.ShutDown();
+			}
+		}
+
+		static T Find<T>(Control parent, string name) where T : Control
+		{
+			return (T)parent.Controls.Find(name, true)[0];
+		}
+
+		/// <summary>
+		/// Runs action, answering the message box it shows with the button of that answer; false when it showed none
+		/// or one without that button (closed then as cancelled).
+		/// </summary>
+		static bool Answer(DialogResult answer, MethodInvoker action)
+		{
+			bool answered = false;
+			Timer timer = new Timer();
+			timer.Interval = 100;
+			timer.Tick += delegate
+			{
+				foreach (Form box in new ArrayList(Application.OpenForms))
+				{
+					if (!box.Modal)
+						continue;
+					foreach (Control button in box.Controls)
+					{
+						if (button is Button && button.Text == answer.ToString())
+						{
+							answered = true;
+							((Button)button).PerformClick();
+							return;
+						}
+					}
+					box.DialogResult = DialogResult.Cancel;
+				}
+			};
+			timer.Start();
+			try
+			{
+				action();
+			}
+			finally
+			{
+				timer.Stop();
+				timer.Dispose();
+			}
+			return answered;
+		}
+	}
+}
