@@ -86,7 +86,8 @@ namespace Com.HP.App.HPAppTools
 
                 Font font = _dataGrid.Font;
                 int rowHeight = (int)font.GetHeight(g) + 4;
-                StringFormat format = new StringFormat(StringFormatFlags.NoWrap);
+                // NoClip: Mono's printer graphics clip text drawn in a layout rectangle away (nothing prints).
+                StringFormat format = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip);
                 format.LineAlignment = StringAlignment.Center;
                 format.Trimming = StringTrimming.EllipsisCharacter;
 

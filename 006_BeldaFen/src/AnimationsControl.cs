@@ -286,7 +286,7 @@ namespace BeldaFen
 			{
 				// The shell opens the file with its associated program. Failures reach only the
 				// debug output.
-				System.Diagnostics.Process.Start(testlink);
+				AppUtilities.OpenAddress(testlink);
 			}
 			catch (Exception ex)
 			{

@@ -157,13 +157,13 @@ namespace BeldaFen
             string overrideLink = e.Link.LinkData as string;
             // The string comes from LinkData. For the recycle link it is the resource text set in
             // RefreshSettings, and Process.Start opens it with the shell's default handler.
-            System.Diagnostics.Process.Start(overrideLink);
+            AppUtilities.OpenAddress(overrideLink);
         }
 
         private void lbCounterfeitLink_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
         {
             string counterfeitLink = e.Link.LinkData as string;
-            System.Diagnostics.Process.Start(counterfeitLink);
+            AppUtilities.OpenAddress(counterfeitLink);
         }
 
         /// <summary>

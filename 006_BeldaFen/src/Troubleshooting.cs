@@ -208,7 +208,7 @@ namespace BeldaFen
       {
         // This throws when no application is registered for the file type. ViewCustomColors turns
         // that into the "no PDF reader" message.
-        System.Diagnostics.Process.Start(filePath);
+        AppUtilities.OpenAddress(filePath);
       }
       else
       {
@@ -1223,7 +1223,7 @@ namespace BeldaFen
       if(docFileName != null && topicLinkStr != null)
       {
         int topicLink = int.Parse(topicLinkStr);
-        Help.ShowHelp(this, docFileName, HelpNavigator.TableOfContents, topicLink);
+        AppUtilities.ShowHelp(this, docFileName, HelpNavigator.TableOfContents, topicLink);
       }
     }
 

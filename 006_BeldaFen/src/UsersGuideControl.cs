@@ -298,7 +298,7 @@ namespace BeldaFen
       // With no help file name the click does nothing.
       if (helpFile != null)
       {
-        Help.ShowHelp(this, helpFile);
+        AppUtilities.ShowHelp(this, helpFile);
       }
     }
 
@@ -306,7 +306,7 @@ namespace BeldaFen
     {
       string target = e.Link.LinkData as string;
       // Opens the download page in the default browser.
-      System.Diagnostics.Process.Start(target);
+      AppUtilities.OpenAddress(target);
     }
 
     private void btnPrintFriendlyUG_Click(object sender, System.EventArgs e)
@@ -319,7 +319,7 @@ namespace BeldaFen
         HPDebug.DebugOutput.WriteLine("Opening Print Friendly UG document: " + helpFile, 3);
         // Opens the PDF with whatever program Windows associates with the file. Any failure here,
         // including no associated reader, shows the no reader warning below.
-        System.Diagnostics.Process.Start(helpFile);
+        AppUtilities.OpenAddress(helpFile);
       }
       catch (Exception fileException)
       {

@@ -1491,7 +1491,11 @@ namespace ZenvaRex
 			{
 				if (hti.Type == DataGrid.HitTestType.Cell && hti.Column == this._checkCol)
 				{
+					// Mono's bool column writes back the value its edit (begun by this click)
+					// started with when the edit ends; the edit is restarted on the new value.
+					PhoneBookDataGrid.EndEdit(this.dataGridBoolColumnSelected, hti.Row, true);
 					PhoneBookDataGrid[hti.Row, this._checkCol] = !(bool)PhoneBookDataGrid[hti.Row, this._checkCol];
+					PhoneBookDataGrid.BeginEdit(this.dataGridBoolColumnSelected, hti.Row);
 					this.RefreshRow(hti.Row);
 				}
 			}

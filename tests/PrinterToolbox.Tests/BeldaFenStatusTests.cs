@@ -1,0 +1,236 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using BeldaFen;
+using Com.HP.App.Enumeration.DeviceEnumeration;
+using Com.HP.App.HPAppTools;
+using Com.HP.App.HPToolkit.HPDevice;
+using Xunit;
+
+namespace PrinterToolbox.Tests
+{
+	/// <summary>The status and information pages of part 006 against the BeldaFen stand-in printer.</summary>
+	[Collection("Program")]
+	public class BeldaFenStatusTests
+	{
+		[Fact]
+		public void DeviceStatusShowsTheStatusLineTheModelAndTheLowSupply()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			using (Form host = devices.Host("DeviceStatus"))
+			{
+				Assert.Equal("Ready", Find<Label>(host, "lblStatusMsg1").Text);
+				Assert.Equal("BeldaFen", Find<Label>(host, "lblDriverName").Text);
+				Assert.True(Find<Label>(host, "lblYellowStatusImageInfo").Visible);
+				Assert.False(Find<Label>(host, "lblBlackStatusImageInfo").Visible);
+			}
+		}
+
+		[Fact]
+		public void SuppliesStatusShowsEachSupplyAndRefreshRereadsIt()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			using (Form host = devices.Host("SuppliesStatus"))
+			{
+				Assert.Equal("62%", Find<Label>(host, "blackCartridgePercentLabel").Text);
+				Assert.Equal("Order part number: BF-310K", Find<Label>(host, "blackCartridgePartNumberLabel").Text);
+				Assert.Equal("Imaging drum", Find<Label>(host, "drumLabel").Text);
+
+				string file = standIn.Printer.WorkFolder + "/hp/device/SuppliesStatusPage.xml";
+				File.WriteAllText(file, File.ReadAllText(file).Replace("<PercentRemaining>62<", "<PercentRemaining>40<"));
+				((IRefreshable)host.Controls[0]).RefreshSettings();
+				Assert.Equal("40%", Find<Label>(host, "blackCartridgePercentLabel").Text);
+			}
+		}
+
+		[Fact]
+		public void DeviceInformationApplyWritesTheFourFields()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			using (Form host = devices.Host("DeviceInformation"))
+			{
+				Assert.Equal("A-1042", Find<TextBox>(host, "textBox_AssetNumber").Text);
+				Find<TextBox>(host, "textBox_AssetNumber").Text = "A-2077";
+				Assert.True(Find<Button>(host, "btnApply").Enabled);
+				Find<Button>(host, "btnApply").PerformClick();
+
+				string document = standIn.Document("/hp/device/DeviceInformation.xml");
+				Assert.Contains("<AssetNumber>A-2077</AssetNumber>", document);
+				Assert.Contains("<CompanyName>Example Ltd</CompanyName>", document);
+				Assert.False(Find<Button>(host, "btnApply").Enabled);
+			}
+		}
+
+		[Fact]
+		public void EventLogRowsCarryTheDescriptionOfTheirCode()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			using (Form host = devices.Host("EventLog"))
+			{
+				DataTable log = (DataTable)Field(host.Controls[0], "eventLogTable");
+				Assert.Equal(5, log.Rows.Count);
+				Assert.Equal("Paper jam", log.Rows[0]["Description"]);
+				// codes 49.* are shown as they are
+				Assert.Equal("49.4C02", log.Rows[3]["Description"]);
+			}
+		}
+
+		[Fact]
+		public void ConfigurationPageShowsEveryValueThroughTheStringTables()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			using (Form host = devices.Host("DeviceConfig"))
+			{
+				ListView product = Find<ListView>(host, "productInformationListView");
+				Assert.Equal("Product serial number:", product.Items[2].Text.Trim());
+				Assert.Equal("CNBF123456", product.Items[2].SubItems[1].Text);
+				foreach (string list in new string[] { "productInformationListView", "paperSettingsListView", "printSettingsListView" })
+					foreach (ListViewItem item in Find<ListView>(host, list).Items)
+						foreach (ListViewItem.ListViewSubItem sub in item.SubItems)
+							Assert.DoesNotContain("not found", sub.Text);
+			}
+		}
+
+		[Fact]
+		public void ColourUsageJobLogKeepsItsSortOrderPerDevice()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			{
+				using (Form host = devices.Host("ColorUsageJobLog"))
+				{
+					DataView view = (DataView)Find<DataGrid>(host, "dataGrid_ColorUsageJobLog").DataSource;
+					Assert.Equal(4, view.Count);
+					Assert.Equal("carla", view[0]["User"]);
+					view.Sort = "User";
+				}
+				using (Form host = devices.Host("ColorUsageJobLog"))
+				{
+					DataView view = (DataView)Find<DataGrid>(host, "dataGrid_ColorUsageJobLog").DataSource;
+					Assert.Equal("User", view.Sort);
+					Assert.Equal("anna", view[0]["User"]);
+				}
+			}
+		}
+
+		[Fact]
+		public void PrintInfoPagesAndCleanPostTheirCodeToTheDevice()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			{
+				using (Form host = devices.Host("PrintInfoPages"))
+					Assert.True(Answer(DialogResult.OK, Find<Button>(host, "button_PrintDemo").PerformClick));
+				using (Form host = devices.Host("Troubleshooting"))
+					Assert.True(Answer(DialogResult.OK, Find<Button>(host, "btnCleaningPageClean").PerformClick));
+				Assert.Equal("/hp/device/set_config.html?SpecialPages=2\n/hp/device/set_config.html?CleaningMode=1\n",
+					standIn.Document("/posts.log"));
+			}
+		}
+
+		[Fact]
+		public void APageOfAPrinterThatDoesNotAnswerKeepsTheDeviceError()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			{
+				standIn.Printer.Stop();
+				using (Form host = devices.Host("DeviceStatus"))
+					Assert.Equal("904", ((IDeviceError)host.Controls[0]).RetrieveError());
+			}
+		}
+
+		[Fact]
+		public void RawPrintToAPrinterThisMachineDoesNotHaveFails()
+		{
+			string file = Path.GetTempFileName();
+			try
+			{
+				Assert.False(RawPrinterHelper.SendFileToPrinter("NoSuchPrinter_" + Guid.NewGuid().ToString("N"), file));
+			}
+			finally
+			{
+				File.Delete(file);
+			}
+		}
+
+		class Devices : IDisposable
+		{
+			readonly DeviceEnumList _list = new DeviceEnumList();
+			readonly ClientDevice _device;
+
+			public Devices(StandIn standIn)
+			{
+				_list.InitializeModule(new Hashtable());
+				_device = _list[standIn.PortName];
+			}
+
+			/// <summary>The page as the main window shows it: made by the device's ViewProcessor.</summary>
+			public Form Host(string pageName)
+			{
+				ViewProcessor vp = (ViewProcessor)_device["ViewProcessor"];
+				vp.InitializeView(_device.Model);
+				Form host = new Form();
+				Control page = (Control)vp.GetPageObject(pageName);
+				page.Dock = DockStyle.Fill;
+				host.Controls.Add(page);
+				host.Show();
+				Application.DoEvents();
+				return host;
+			}
+
+			public void Dispose()
+			{
+				_list.ShutDown();
+			}
+		}
+
+		static T Find<T>(Control parent, string name) where T : Control
+		{
+			return (T)parent.Controls.Find(name, true)[0];
+		}
+
+		static object Field(object o, string name)
+		{
+			return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+		}
+
+		/// <summary>Runs action, answering the message box it shows; false when it showed none.</summary>
+		static bool Answer(DialogResult answer, MethodInvoker action)
+		{
+			bool shown = false;
+			Timer timer = new Timer();
+			timer.Interval = 100;
+			timer.Tick += delegate
+			{
+				foreach (Form f in new ArrayList(Application.OpenForms))
+				{
+					if (f.Modal)
+					{
+						shown = true;
+						f.DialogResult = answer;
+					}
+				}
+			};
+			timer.Start();
+			try
+			{
+				action();
+			}
+			finally
+			{
+				timer.Stop();
+				timer.Dispose();
+			}
+			return shown;
+		}
+	}
+}
