@@ -181,7 +181,8 @@ namespace Com.HP.App.HPAppTools
 
         /// <summary>
         /// Shows a help file (Help.ShowHelp); Mono shows none, so on Unix the file is opened at the
-        /// topic's anchor.
+        /// topic's anchor. xdg-open opens a file:/// address as a file, without its anchor; a file:/
+        /// address it hands whole to the handler of the file scheme.
         /// </summary>
         public static void ShowHelp(System.Windows.Forms.Control parent, string url)
         {
@@ -193,7 +194,10 @@ namespace Com.HP.App.HPAppTools
             if (Environment.OSVersion.Platform != PlatformID.Unix)
                 System.Windows.Forms.Help.ShowHelp(parent, url, command, parameter);
             else
-                OpenAddress(new Uri(Path.GetFullPath(url.Replace('\\', '/'))).AbsoluteUri + (parameter == null ? "" : "#" + parameter));
+            {
+                Uri file = new Uri(Path.GetFullPath(url.Replace('\\', '/')));
+                OpenAddress(parameter == null ? file.AbsoluteUri : "file:" + file.AbsolutePath + "#" + parameter);
+            }
         }
 
         /// <summary>Reads "key=value" lines ('#' starts a comment line); null when the file is missing.</summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using Com.HP.App.HPTools.HPDebug;
@@ -64,6 +65,12 @@ namespace Com.HP.App.HPAppTools
         /// <summary>Draws one page of the grid; true when rows are left for another page.</summary>
         public bool DrawDataGrid(Graphics g)
         {
+            // The grid is laid out in 1/100 inch (the printer graphics' Display unit), but Mono's printer graphics place
+            // text drawn in that unit as if it were points (away from its cell, or clipped off): draw in points, scaled
+            // back to 1/100 inch, where text and lines agree.
+            GraphicsState state = g.Save();
+            g.PageUnit = GraphicsUnit.Point;
+            g.ScaleTransform(72f / 100f, 72f / 100f);
             try
             {
                 Rectangle bounds = _printDocument.DefaultPageSettings.Bounds;
@@ -85,16 +92,15 @@ namespace Com.HP.App.HPAppTools
                 float scale = (gridWidth > width && gridWidth > 0) ? (float)width / gridWidth : 1f;
 
                 Font font = _dataGrid.Font;
-                int rowHeight = (int)font.GetHeight(g) + 4;
-                // NoClip: Mono's printer graphics clip text drawn in a layout rectangle away (nothing prints).
-                StringFormat format = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip);
+                int rowHeight = (int)font.GetHeight(100f) + 4;
+                StringFormat format = new StringFormat(StringFormatFlags.NoWrap);
                 format.LineAlignment = StringAlignment.Center;
                 format.Trimming = StringTrimming.EllipsisCharacter;
 
                 // Column headers in a shaded band, as ListViewPrinter prints them.
                 using (Font headerFont = new Font(font, FontStyle.Bold))
                 {
-                    int bandHeight = (int)headerFont.GetHeight(g) + 10;
+                    int bandHeight = (int)headerFont.GetHeight(100f) + 10;
                     g.FillRectangle(Brushes.Gray, left, y, (int)(gridWidth * scale), bandHeight);
                     float x = left;
                     foreach (DataGridColumnStyle column in columns)
@@ -133,6 +139,10 @@ namespace Com.HP.App.HPAppTools
             {
                 ErrorLog.WriteEvent(Com.HP.App.AppConstants.IAssembly_Errors.HPAppTools_ErrorVer, IHPAppTools_ErrorConstants.Draw_Data_Grid_Error, "DataGridPrinter error: {0}", exc.Message);
                 return false;
+            }
+            finally
+            {
+                g.Restore(state);
             }
         }
     }

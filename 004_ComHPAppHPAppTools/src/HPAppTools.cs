@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.Windows.Forms;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Text;
 using System.Threading;
 using System.IO;
@@ -541,6 +542,13 @@ namespace Com.HP.App.HPAppTools
         /// </summary>
         public void DrawHeader(Graphics g)
         {
+            // The layout is in 1/100 inch on a print page (its Display unit), but Mono's printer graphics place text
+            // drawn in that unit as if it were points: draw in points, scaled back to 1/100 inch, where text, image and
+            // line agree.
+            GraphicsState state = g.Save();
+            g.PageUnit = GraphicsUnit.Point;
+            g.ScaleTransform(72f / 100f, 72f / 100f);
+
             StringFormat sf = new StringFormat();
             sf.Trimming = StringTrimming.EllipsisCharacter;
             sf.FormatFlags = (StringFormatFlags.NoWrap | StringFormatFlags.LineLimit);
@@ -600,6 +608,7 @@ namespace Com.HP.App.HPAppTools
                 int y2 = y1;
                 g.DrawLine(lineColor, x1, y1, x2, y2);
             }
+            g.Restore(state);
         }
         #endregion
 

@@ -1,6 +1,7 @@
 using System;
 using System.Resources;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -137,6 +138,12 @@ namespace Com.HP.App.HPAppTools
         {
             bool result = false;
 
+            // The list is laid out in 1/100 inch (the printer graphics' Display unit), but Mono's printer graphics place
+            // text drawn in that unit as if it were points: draw in points, scaled back to 1/100 inch, where text and
+            // lines agree.
+            GraphicsState state = _eventArgs.Graphics.Save();
+            _eventArgs.Graphics.PageUnit = GraphicsUnit.Point;
+            _eventArgs.Graphics.ScaleTransform(72f / 100f, 72f / 100f);
             try
             {
                 // Rows are drawn only after the header fits; a false result means the caller
@@ -149,6 +156,10 @@ namespace Com.HP.App.HPAppTools
             {
                 ErrorLog.WriteEvent(AppConstants.IAssembly_Errors.HPAppTools_ErrorVer, IHPAppTools_ErrorConstants.ListView_Error,"ListViewPrinter error: {0}", exc.Message);
 
+            }
+            finally
+            {
+                _eventArgs.Graphics.Restore(state);
             }
             return result;
         }

@@ -29,7 +29,7 @@ namespace Stubs
 			WorkFolder = Path.GetFullPath(workFolder ?? Path.Combine(Path.GetTempPath(), "PrinterStandIn-" + Guid.NewGuid().ToString("N")));
 			Directory.CreateDirectory(WorkFolder);
 			if (Directory.GetFiles(WorkFolder, "*", SearchOption.AllDirectories).Length == 0)
-				CopyTree(Path.GetFullPath(documentsFolder), WorkFolder);
+				CopyDocuments(this.documentsFolder);
 		}
 
 		public static void Main(string[] args)
@@ -64,6 +64,46 @@ namespace Stubs
 				foreach (var c in clients) c.Close();
 				clients.Clear();
 			}
+		}
+
+		// base.txt in a model's documents folder names the model folder beside it whose documents the model shares: they
+		// are copied first; a document of the model's own that the base also has overlays it (each top-level element
+		// replaces the base's element of that name, or is added), any other is copied.
+		void CopyDocuments(string folder)
+		{
+			string list = Path.Combine(folder, "base.txt");
+			if (!File.Exists(list))
+			{
+				CopyTree(folder, WorkFolder);
+				return;
+			}
+			CopyDocuments(Path.GetFullPath(Path.Combine(folder, "..", File.ReadAllLines(list)[0].Trim())));
+			foreach (var file in Directory.GetFiles(folder, "*", SearchOption.AllDirectories))
+			{
+				var target = Path.Combine(WorkFolder, file.Substring(folder.Length).TrimStart(Path.DirectorySeparatorChar));
+				Directory.CreateDirectory(Path.GetDirectoryName(target));
+				if (!File.Exists(target) || !Overlay(file, target))
+					File.Copy(file, target, true);
+			}
+		}
+
+		// False (copy the file instead) when the two are not XML documents of the same root.
+		static bool Overlay(string file, string target)
+		{
+			var stored = new XmlDocument { PreserveWhitespace = true };
+			var own = new XmlDocument();
+			try { stored.Load(target); own.Load(file); } catch (Exception) { return false; }
+			if (stored.DocumentElement.LocalName != own.DocumentElement.LocalName) return false;
+			foreach (XmlNode node in own.DocumentElement.ChildNodes)
+			{
+				var e = node as XmlElement;
+				if (e == null) continue;
+				var match = stored.DocumentElement[e.LocalName, e.NamespaceURI];
+				if (match != null) stored.DocumentElement.ReplaceChild(stored.ImportNode(e, true), match);
+				else stored.DocumentElement.AppendChild(stored.ImportNode(e, true));
+			}
+			using (var w = new StreamWriter(target, false, Utf8NoBom)) stored.Save(w);
+			return true;
 		}
 
 		static void CopyTree(string from, string to)
@@ -230,18 +270,20 @@ namespace Stubs
 			}
 		}
 
-		// restore.txt in the documents folder, lines "name=value /url": a form post of that pair (a "restore defaults"
-		// request) puts the document at /url back as the documents folder holds it, the device's defaults.
+		// restore.txt in the documents folder, lines "name=value /url [source]": a form post of that pair (a "restore
+		// defaults" or "clear" request) puts the document at /url back as the documents folder holds it, the device's
+		// defaults, or as the documents folder holds the file source (a path in it), e.g. an emptied log.
 		void RestoreDefaults(string pair)
 		{
 			string list = Path.Combine(documentsFolder, "restore.txt");
 			if (!File.Exists(list)) return;
 			foreach (var line in File.ReadAllLines(list))
 			{
-				int space = line.IndexOf(' ');
-				if (line.StartsWith("#") || space < 0 || line.Substring(0, space) != pair) continue;
-				string path = line.Substring(space + 1).Trim().TrimStart('/').Replace('/', Path.DirectorySeparatorChar);
-				File.Copy(Path.Combine(documentsFolder, path), Path.Combine(WorkFolder, path), true);
+				var fields = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+				if (line.StartsWith("#") || fields.Length < 2 || fields[0] != pair) continue;
+				string path = fields[1].TrimStart('/').Replace('/', Path.DirectorySeparatorChar);
+				string source = fields.Length > 2 ? fields[2].TrimStart('/').Replace('/', Path.DirectorySeparatorChar) : path;
+				File.Copy(Path.Combine(documentsFolder, source), Path.Combine(WorkFolder, path), true);
 			}
 		}
 

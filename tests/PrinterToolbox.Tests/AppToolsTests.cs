@@ -2,8 +2,10 @@ using System.Collections;
 using System.Collections.Specialized;
 using System.Globalization;
 using System.IO;
+using System.Windows.Forms;
 using Com.HP.App.AppConstants;
 using Com.HP.App.Enumeration.DeviceEnumeration;
+using Com.HP.App.FrameworkUI;
 using Com.HP.App.HPAppTools;
 using Com.HP.App.HPToolkit;
 using Com.HP.App.HPToolkit.HPDevice;
@@ -47,6 +49,60 @@ namespace PrinterToolbox.Tests
 				Assert.True(AppUtilities.SetDynamicElements(list[standIn.PortName], values, -1, out error));
 				Assert.Equal("/hp/device/set_config.html?FirmwareDatecode=20270101\n", standIn.Document("/posts.log"));
 				list.ShutDown();
+			}
+		}
+
+		[Fact]
+		public void PasswordPageAsksForTheDevicePasswordUntilItIsGiven()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			{
+				DeviceEnumList list = new DeviceEnumList();
+				list.InitializeModule(new Hashtable());
+				ClientDevice device = list[standIn.PortName];
+				ViewProcessor vp = (ViewProcessor)device["ViewProcessor"];
+				vp.InitializeView(device.Model);
+				PageType printing = vp.GetPage("Printing");
+				// without a device password the page opens without asking
+				Assert.Equal("opened", Check(vp, printing, "any"));
+				string error;
+				Assert.True(AppUtilities.SetDynamicElements(device, "SecurityOption=secret", -1, out error));
+
+				Assert.Equal("asked, refused", Check(vp, printing, "wrong"));
+				Assert.Equal("asked, opened", Check(vp, printing, "secret"));
+				Assert.Equal("opened", Check(vp, printing, "any"));
+				list.ShutDown();
+			}
+		}
+
+		/// <summary>CheckPassword of the page, entering password into the password page when it asks.</summary>
+		static string Check(ViewProcessor vp, PageType page, string password)
+		{
+			bool asked = false;
+			Timer timer = new Timer();
+			timer.Interval = 100;
+			timer.Tick += delegate
+			{
+				foreach (Form form in new ArrayList(Application.OpenForms))
+				{
+					if (form.Modal && form is PasswordForm)
+					{
+						asked = true;
+						form.Controls.Find("textBox_Password", false)[0].Text = password;
+						((Button)form.AcceptButton).PerformClick();
+					}
+				}
+			};
+			timer.Start();
+			try
+			{
+				bool opened = vp.CheckPassword(page);
+				return (asked ? "asked, " : "") + (opened ? "opened" : "refused");
+			}
+			finally
+			{
+				timer.Stop();
+				timer.Dispose();
 			}
 		}
 

@@ -9,6 +9,7 @@ using Com.HP.App.Enumeration.DeviceEnumeration;
 using Com.HP.App.HPAppTools;
 using Com.HP.App.HPToolkit.HPDevice;
 using Xunit;
+using static PrinterToolbox.Tests.MessageBoxes;
 
 namespace PrinterToolbox.Tests
 {
@@ -122,6 +123,21 @@ namespace PrinterToolbox.Tests
 		}
 
 		[Fact]
+		public void ColourUsageJobLogClearEmptiesTheLogOnTheDevice()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			using (Form host = devices.Host("ColorUsageJobLog"))
+			{
+				DataGrid grid = Find<DataGrid>(host, "dataGrid_ColorUsageJobLog");
+				Assert.Equal(4, ((DataView)grid.DataSource).Count);
+				Find<Button>(host, "oovButton_Clear").PerformClick();
+				Assert.Empty((DataView)grid.DataSource);
+				Assert.Equal("/hp/device/set_config.html?ClearColorUsageLog=1\n", standIn.Document("/posts.log"));
+			}
+		}
+
+		[Fact]
 		public void PrintInfoPagesAndCleanPostTheirCodeToTheDevice()
 		{
 			using (StandIn standIn = new StandIn("BeldaFen"))
@@ -201,36 +217,6 @@ namespace PrinterToolbox.Tests
 		static object Field(object o, string name)
 		{
 			return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-		}
-
-		/// <summary>Runs action, answering the message box it shows; false when it showed none.</summary>
-		static bool Answer(DialogResult answer, MethodInvoker action)
-		{
-			bool shown = false;
-			Timer timer = new Timer();
-			timer.Interval = 100;
-			timer.Tick += delegate
-			{
-				foreach (Form f in new ArrayList(Application.OpenForms))
-				{
-					if (f.Modal)
-					{
-						shown = true;
-						f.DialogResult = answer;
-					}
-				}
-			};
-			timer.Start();
-			try
-			{
-				action();
-			}
-			finally
-			{
-				timer.Stop();
-				timer.Dispose();
-			}
-			return shown;
 		}
 	}
 }

@@ -185,6 +185,33 @@ namespace PrinterToolbox.Tests
 			}
 		}
 
+		[Fact]
+		public void PhoneBookPageAddsAnEntryInTheFirstEmptySlotAndApplyWritesIt()
+		{
+			using (StandIn standIn = new StandIn("ZenvaRex"))
+			{
+				ClientDevice device;
+				Hashtable modules = Start(standIn, out device);
+				Control page = Page(modules, device, "FaxPhoneBook");
+				Assert.Null(((IDeviceError)page).RetrieveError());
+				Assert.Equal("4", Find<TextBox>(page, "EntryNumTextBox").Text);
+				Find<TextBox>(page, "ContactNameTextBox").Text = "Lee Park";
+				Find<TextBox>(page, "FaxNumberTextBox").Text = "555 0144";
+				Find<Button>(page, "AddButton").PerformClick();
+				Assert.Equal("6", Find<TextBox>(page, "EntryNumTextBox").Text);
+
+				Find<Button>(page, "ApplyButton").PerformClick();
+				string entry = "<SpeedDialEntry EntryID=\"4\"><Name>Lee Park</Name><FaxNumber>555 0144</FaxNumber>";
+				for (int i = 0; i < 100 && !standIn.Document("/hp/device/FaxPhoneBook.xml").Contains(entry); i++)
+				{
+					Application.DoEvents();
+					Thread.Sleep(100);
+				}
+				Assert.Contains(entry, standIn.Document("/hp/device/FaxPhoneBook.xml"));
+				Program.ShutDown(modules);
+			}
+		}
+
 		static ImportPhoneBookEntry[] Import(IPhoneBookImport parser, string file)
 		{
 			Assert.True(parser.ParsePhoneBook(Path.Combine(Bin, "..", "tests", "PrinterToolbox.Tests", "data", "PhoneBookImport", file)));

@@ -1,7 +1,9 @@
 using System;
+using System.Collections;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Windows.Forms;
 using Com.HP.App.HPTools;
 
 namespace PrinterToolbox.Tests
@@ -45,6 +47,50 @@ namespace PrinterToolbox.Tests
 		public void Dispose()
 		{
 			Printer.Stop();
+		}
+	}
+
+	/// <summary>Answers the modal message boxes a page shows (tests name it with "using static").</summary>
+	public static class MessageBoxes
+	{
+		/// <summary>
+		/// Runs action, answering the message box it shows with the button of that answer; false when it showed
+		/// none or one without that button (closed then as cancelled).
+		/// </summary>
+		public static bool Answer(DialogResult answer, MethodInvoker action)
+		{
+			bool answered = false;
+			Timer timer = new Timer();
+			timer.Interval = 100;
+			timer.Tick += delegate
+			{
+				foreach (Form box in new ArrayList(Application.OpenForms))
+				{
+					if (!box.Modal)
+						continue;
+					foreach (Control button in box.Controls)
+					{
+						if (button is Button && button.Text == answer.ToString())
+						{
+							answered = true;
+							((Button)button).PerformClick();
+							return;
+						}
+					}
+					box.DialogResult = DialogResult.Cancel;
+				}
+			};
+			timer.Start();
+			try
+			{
+				action();
+			}
+			finally
+			{
+				timer.Stop();
+				timer.Dispose();
+			}
+			return answered;
 		}
 	}
 }

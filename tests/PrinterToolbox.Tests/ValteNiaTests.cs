@@ -7,6 +7,7 @@ using Com.HP.App.FrameworkUI;
 using Com.HP.App.HPAppTools;
 using Com.HP.App.HPToolkit.HPDevice;
 using Xunit;
+using static PrinterToolbox.Tests.MessageBoxes;
 
 namespace PrinterToolbox.Tests
 {
@@ -176,46 +177,6 @@ namespace PrinterToolbox.Tests
 		static T Find<T>(Control parent, string name) where T : Control
 		{
 			return (T)parent.Controls.Find(name, true)[0];
-		}
-
-		/// <summary>
-		/// Runs action, answering the message box it shows with the button of that answer; false when it showed
-		/// none or one without that button (closed then as cancelled).
-		/// </summary>
-		static bool Answer(DialogResult answer, MethodInvoker action)
-		{
-			bool answered = false;
-			Timer timer = new Timer();
-			timer.Interval = 100;
-			timer.Tick += delegate
-			{
-				foreach (Form box in new ArrayList(Application.OpenForms))
-				{
-					if (!box.Modal)
-						continue;
-					foreach (Control button in box.Controls)
-					{
-						if (button is Button && button.Text == answer.ToString())
-						{
-							answered = true;
-							((Button)button).PerformClick();
-							return;
-						}
-					}
-					box.DialogResult = DialogResult.Cancel;
-				}
-			};
-			timer.Start();
-			try
-			{
-				action();
-			}
-			finally
-			{
-				timer.Stop();
-				timer.Dispose();
-			}
-			return answered;
 		}
 	}
 }
