@@ -273,9 +273,13 @@ namespace Stubs
 		// restore.txt in the documents folder, lines "name=value /url [source]": a form post of that pair (a "restore
 		// defaults" or "clear" request) puts the document at /url back as the documents folder holds it, the device's
 		// defaults, or as the documents folder holds the file source (a path in it), e.g. an emptied log.
+		// A model without its own restore.txt takes its base model's (base.txt), with the base's documents.
 		void RestoreDefaults(string pair)
 		{
-			string list = Path.Combine(documentsFolder, "restore.txt");
+			string folder = documentsFolder;
+			while (!File.Exists(Path.Combine(folder, "restore.txt")) && File.Exists(Path.Combine(folder, "base.txt")))
+				folder = Path.GetFullPath(Path.Combine(folder, "..", File.ReadAllLines(Path.Combine(folder, "base.txt"))[0].Trim()));
+			string list = Path.Combine(folder, "restore.txt");
 			if (!File.Exists(list)) return;
 			foreach (var line in File.ReadAllLines(list))
 			{
@@ -283,7 +287,7 @@ namespace Stubs
 				if (line.StartsWith("#") || fields.Length < 2 || fields[0] != pair) continue;
 				string path = fields[1].TrimStart('/').Replace('/', Path.DirectorySeparatorChar);
 				string source = fields.Length > 2 ? fields[2].TrimStart('/').Replace('/', Path.DirectorySeparatorChar) : path;
-				File.Copy(Path.Combine(documentsFolder, source), Path.Combine(WorkFolder, path), true);
+				File.Copy(Path.Combine(folder, source), Path.Combine(WorkFolder, path), true);
 			}
 		}
 
