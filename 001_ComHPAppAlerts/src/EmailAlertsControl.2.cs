@@ -157,7 +157,7 @@ namespace Com.HP.App.Alerts
                 {
                     // If MachineName throws, this fixed name is used so the test message can still
                     // be sent.
-                    machineName = "Printer ToolboxFX";
+                    machineName = "HP ToolboxFX";
                     DebugOutput.WriteLine("btnTestEmail_Click exception: {0}", 5, ex.Message);
                 }
 

@@ -691,7 +691,7 @@ namespace ValteNia
 				if(result < beg || result > end)
 				{
 					string msg = _resourceMgr.GetString("res_invalid_errors");
-					OOVMessageBox.Show(_resourceMgr.GetString("res_PrinterToolboxFX"), msg, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Error);
+					OOVMessageBox.Show(_resourceMgr.GetString("res_HPToolboxFX"), msg, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Error);
 					txtNumCopies.Focus();
 					txtNumCopies.SelectAll();
 					return;
@@ -702,7 +702,7 @@ namespace ValteNia
 			{
 				DebugOutput.WriteLine("MemoryCardControl.btnApply_Click(), invalid characters: {0}", 1, new object[] { ex.Message });
 				string msg = _resourceMgr.GetString("res_err_invChars2");
-				OOVMessageBox.Show(_resourceMgr.GetString("res_PrinterToolboxFX"), msg, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Error);
+				OOVMessageBox.Show(_resourceMgr.GetString("res_HPToolboxFX"), msg, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Error);
 				txtNumCopies.Focus();
 				txtNumCopies.SelectAll();
 				return;

@@ -842,7 +842,7 @@ namespace BeldaFen
                 {
                     string message = _resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
                     OOVMessageBox.Show(
-                        _resourceMgr.GetString("res_PrinterToolboxFX"),
+                        _resourceMgr.GetString("res_HPToolboxFX"),
                         message,
                         OOVMessageBoxButtons.OK,
                         OOVMessageBoxImageType.Information);
@@ -858,7 +858,7 @@ namespace BeldaFen
                 DebugOutput.WriteLine("PCL5cControl.btnApply_Click(), invalid characters: {0}", 1, er1.Message);
                 string message = _resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
                 OOVMessageBox.Show(
-                    _resourceMgr.GetString("res_PrinterToolboxFX"),
+                    _resourceMgr.GetString("res_HPToolboxFX"),
                     message,
                     OOVMessageBoxButtons.OK,
                     OOVMessageBoxImageType.Information);
@@ -888,7 +888,7 @@ namespace BeldaFen
                 {
                     string message = _resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
                     OOVMessageBox.Show(
-                        _resourceMgr.GetString("res_PrinterToolboxFX"),
+                        _resourceMgr.GetString("res_HPToolboxFX"),
                         message,
                         OOVMessageBoxButtons.OK,
                         OOVMessageBoxImageType.Information);
@@ -902,7 +902,7 @@ namespace BeldaFen
                 DebugOutput.WriteLine("PCL5cControl.btnApply_Click(), invalid characters: {0}", 1, er2.Message);
                 string message = _resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
                 OOVMessageBox.Show(
-                    _resourceMgr.GetString("res_PrinterToolboxFX"),
+                    _resourceMgr.GetString("res_HPToolboxFX"),
                     message,
                     OOVMessageBoxButtons.OK,
                     OOVMessageBoxImageType.Information);
@@ -925,7 +925,7 @@ namespace BeldaFen
                 {
                     string message = _resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
                     OOVMessageBox.Show(
-                        _resourceMgr.GetString("res_PrinterToolboxFX"),
+                        _resourceMgr.GetString("res_HPToolboxFX"),
                         message,
                         OOVMessageBoxButtons.OK,
                         OOVMessageBoxImageType.Information);
@@ -940,7 +940,7 @@ namespace BeldaFen
                 DebugOutput.WriteLine("PCL5cControl.btnApply_Click(), invalid characters: {0}", 1, er3.Message);
                 string message = _resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
                 OOVMessageBox.Show(
-                    _resourceMgr.GetString("res_PrinterToolboxFX"),
+                    _resourceMgr.GetString("res_HPToolboxFX"),
                     message,
                     OOVMessageBoxButtons.OK,
                     OOVMessageBoxImageType.Information);
@@ -960,7 +960,7 @@ namespace BeldaFen
 
                     string message = _resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
                     OOVMessageBox.Show(
-                        _resourceMgr.GetString("res_PrinterToolboxFX"),
+                        _resourceMgr.GetString("res_HPToolboxFX"),
                         message,
                         OOVMessageBoxButtons.OK,
                         OOVMessageBoxImageType.Information);
@@ -974,7 +974,7 @@ namespace BeldaFen
                 DebugOutput.WriteLine("PCL5cControl.btnApply_Click(), invalid characters: {0}", 1, er4.Message);
                 string message = _resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
                 OOVMessageBox.Show(
-                    _resourceMgr.GetString("res_PrinterToolboxFX"),
+                    _resourceMgr.GetString("res_HPToolboxFX"),
                     message,
                     OOVMessageBoxButtons.OK,
                     OOVMessageBoxImageType.Information);

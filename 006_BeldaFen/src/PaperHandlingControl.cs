@@ -1753,7 +1753,7 @@ namespace BeldaFen
 					string message = _resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
 
 					OOVMessageBox.Show(
-						_resourceMgr.GetString("res_PrinterToolboxFX"),
+						_resourceMgr.GetString("res_HPToolboxFX"),
 						message,
 						OOVMessageBoxButtons.OK,
 						OOVMessageBoxImageType.Warning
@@ -1778,7 +1778,7 @@ namespace BeldaFen
 
 
 					OOVMessageBox.Show(
-						_resourceMgr.GetString("res_PrinterToolboxFX"),
+						_resourceMgr.GetString("res_HPToolboxFX"),
 						message,
 						OOVMessageBoxButtons.OK,
 						OOVMessageBoxImageType.Warning

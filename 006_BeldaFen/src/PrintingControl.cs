@@ -603,7 +603,7 @@ namespace BeldaFen
             {
                string msg = this._resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
 
-               OOVMessageBox.Show (this._resourceMgr.GetString("res_PrinterToolboxFX"), msg, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning);
+               OOVMessageBox.Show (this._resourceMgr.GetString("res_HPToolboxFX"), msg, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning);
                this.textBox_Copies.Focus ();
                textBox_Copies.SelectAll ();
                return;          
@@ -615,7 +615,7 @@ namespace BeldaFen
 
             string msg = this._resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
 
-            OOVMessageBox.Show (this._resourceMgr.GetString("res_PrinterToolboxFX"), msg, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning);
+            OOVMessageBox.Show (this._resourceMgr.GetString("res_HPToolboxFX"), msg, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning);
             this.textBox_Copies.Focus ();
             textBox_Copies.SelectAll ();
             return;

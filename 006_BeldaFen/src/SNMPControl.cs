@@ -588,7 +588,7 @@ namespace BeldaFen
 			{
 				if(!(textBox_ConfirmSetCommunityValue.Text.Equals(textBox_SetCommunityValue.Text)))
 				{
-					OOVMessageBox.Show(_resourceMgr.GetString("res_PrinterToolboxFX"), _resourceMgr.GetString("res_net_set_com_err_descr"), OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Error);
+					OOVMessageBox.Show(_resourceMgr.GetString("res_HPToolboxFX"), _resourceMgr.GetString("res_net_set_com_err_descr"), OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Error);
 				}
 			}
 
@@ -596,7 +596,7 @@ namespace BeldaFen
 			{
 				if(!(textBox_ConfirmGetCommunityValue.Text.Equals(textBox_GetCommunityValue.Text)))
 				{
-					OOVMessageBox.Show(_resourceMgr.GetString("res_PrinterToolboxFX"), _resourceMgr.GetString("res_net_get_com_err_descr"), OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Error);
+					OOVMessageBox.Show(_resourceMgr.GetString("res_HPToolboxFX"), _resourceMgr.GetString("res_net_get_com_err_descr"), OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Error);
 				}
 			}
 
@@ -753,7 +753,7 @@ namespace BeldaFen
 				{		
 					string err  = _resourceMgr.GetString("res_err_invChars2");
 
-					OOVMessageBox.Show(_resourceMgr.GetString("res_PrinterToolboxFX"), err, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Error);		
+					OOVMessageBox.Show(_resourceMgr.GetString("res_HPToolboxFX"), err, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Error);		
 					
 
 					textBox.Focus();

@@ -823,7 +823,7 @@ namespace BeldaFen
                 if ((decimal)connTimeout < connectionTimeoutMin || (decimal)connTimeout > connectionTimeoutMax)
                 {
                     String message = _resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
-                    OOVMessageBox.Show(_resourceMgr.GetString("res_PrinterToolboxFX"), message, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning);
+                    OOVMessageBox.Show(_resourceMgr.GetString("res_HPToolboxFX"), message, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning);
 
                     //Select the intended data, for the user, to be corrected
                     this.tboConnectionTimeout.Focus();
@@ -843,7 +843,7 @@ namespace BeldaFen
 
                 //Display to user an error message signifying bad selection
                 String message = _resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
-                OOVMessageBox.Show(_resourceMgr.GetString("res_PrinterToolboxFX"), message, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning);
+                OOVMessageBox.Show(_resourceMgr.GetString("res_HPToolboxFX"), message, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning);
 
                 //Select the intended data, for the user, to be corrected
                 this.tboConnectionTimeout.Focus();
@@ -865,7 +865,7 @@ namespace BeldaFen
                     if ((decimal)carLowThreshold < cartLowMinPercentage || (decimal)carLowThreshold > cartLowMaxPercentage)
                     {
                         String message = _resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
-                        OOVMessageBox.Show(_resourceMgr.GetString("res_PrinterToolboxFX"), message, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning);
+                        OOVMessageBox.Show(_resourceMgr.GetString("res_HPToolboxFX"), message, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning);
 
                         //Select the intended data, for the user, to be corrected
                         this.textbox_cartridgeLow.Focus();
@@ -883,7 +883,7 @@ namespace BeldaFen
 
                     //Display to user an error message signifying bad selection
                     String message = _resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
-                    OOVMessageBox.Show(_resourceMgr.GetString("res_PrinterToolboxFX"), message, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning);
+                    OOVMessageBox.Show(_resourceMgr.GetString("res_HPToolboxFX"), message, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning);
 
                     //Select the intended data, for the user, to be corrected
                     this.textbox_cartridgeLow.Focus();

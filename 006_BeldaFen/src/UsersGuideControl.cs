@@ -323,7 +323,7 @@ namespace BeldaFen
       }
       catch (Exception fileException)
       {
-        String captionString = _resourceMgr.GetString("res_PrinterToolboxFX");
+        String captionString = _resourceMgr.GetString("res_HPToolboxFX");
         
         StringBuilder messageFormat = new StringBuilder();
         messageFormat.Append(_resourceMgr.GetString("res_no_pdf_reader"));

@@ -1162,7 +1162,7 @@ namespace ZenvaRex
 				OOVMessageBoxButtons buttons = OOVMessageBoxButtons.OK;
 				msg = this._resourceMgr.GetString("res_NoDestinationsToDelete");
 				
-				OOVMessageBox.Show( _resourceMgr.GetString("res_PrinterToolboxFX"),  msg, buttons, OOVMessageBoxImageType.Exclamation );
+				OOVMessageBox.Show( _resourceMgr.GetString("res_HPToolboxFX"),  msg, buttons, OOVMessageBoxImageType.Exclamation );
 
 				return;
 			}
@@ -1170,7 +1170,7 @@ namespace ZenvaRex
 			if(selArrayList.Count > 0)
 			{
 				OOVMessageBoxButtons yesNoCancel = OOVMessageBoxButtons.YesNo;
-				DialogResult returnValue = OOVMessageBox.Show( _resourceMgr.GetString("res_PrinterToolboxFX"),  msg, yesNoCancel, OOVMessageBoxImageType.Information );
+				DialogResult returnValue = OOVMessageBox.Show( _resourceMgr.GetString("res_HPToolboxFX"),  msg, yesNoCancel, OOVMessageBoxImageType.Information );
 
 				if(returnValue == DialogResult.Yes)
 				{
@@ -1549,7 +1549,7 @@ namespace ZenvaRex
 			{
 				pos = AppUtilities.FindInvalidGeckoChar(this.ContactNameTextBox.Text);
 
-				string title = _resourceMgr.GetString("res_PrinterToolboxFX");
+				string title = _resourceMgr.GetString("res_HPToolboxFX");
 				string msg = _resourceMgr.GetString("res_err_invDialPrefix2") + "\r\n\r\n" + _resourceMgr.GetString("res_invalid_char") + ' ' + this.ContactNameTextBox.Text[pos];
 				OOVMessageBox.Show( title, msg, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning );
 			
@@ -1563,7 +1563,7 @@ namespace ZenvaRex
 			string faxNumber = this.FaxNumberTextBox.Text;
 			if( AppUtilities.DoesStringHaveInvalidFaxNumChars(faxNumber) )
 			{
-				string title = _resourceMgr.GetString("res_PrinterToolboxFX");
+				string title = _resourceMgr.GetString("res_HPToolboxFX");
 				string msg = _resourceMgr.GetString("res_err_invFaxNum2"); 
 				OOVMessageBox.Show( title, msg, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning );
 				
@@ -1641,7 +1641,7 @@ namespace ZenvaRex
 							Rectangle cellBounds = PhoneBookDataGrid.GetCellBounds( rowNum, 3 );
 							FaxNumColumnStyle cBox = (FaxNumColumnStyle)ts2.GridColumnStyles[3];
 
-							string dialogTitle = _resourceMgr.GetString("res_PrinterToolboxFX");
+							string dialogTitle = _resourceMgr.GetString("res_HPToolboxFX");
 							string dialogMessage = _resourceMgr.GetString("res_err_invFaxNum2"); 
 							OOVMessageBox.Show( dialogTitle, dialogMessage, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning );
 				
@@ -1669,7 +1669,7 @@ namespace ZenvaRex
 						Rectangle cellBounds = this.PhoneBookDataGrid.GetCellBounds( rowNum, 2 );
 						ContactNameColumnStyle cBox = (ContactNameColumnStyle)ts2.GridColumnStyles[2];
 
-						string dialogTitle = _resourceMgr.GetString("res_PrinterToolboxFX");
+						string dialogTitle = _resourceMgr.GetString("res_HPToolboxFX");
 						string dialogMessage = _resourceMgr.GetString("res_err_invDialPrefix2") + "\r\n\r\n" + _resourceMgr.GetString("res_invalid_char") + ' ' + name[pos];
 						OOVMessageBox.Show( dialogTitle, dialogMessage, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning );
 				
@@ -1906,7 +1906,7 @@ namespace ZenvaRex
 					1, 
 					ex.Message );
 
-				string hint = _resourceMgr.GetString("res_PrinterToolboxFX");
+				string hint = _resourceMgr.GetString("res_HPToolboxFX");
 				string msg = _resourceMgr.GetString("res_fax_pb_enter_num_between_msg");
 				OOVMessageBox.Show( hint, string.Format( msg, this._phoneBook.SpeedDials.Length), OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning );
 				textBox.Focus();

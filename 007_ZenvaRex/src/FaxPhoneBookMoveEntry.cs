@@ -582,7 +582,7 @@ namespace ZenvaRex
 					if (group == false && faxNum.Equals(string.Empty))
 					{
 						string cantMoveMsg = _resourceMgr.GetString("res_fax_pb_entry_empty_msg");
-						OOVMessageBox.Show(_resourceMgr.GetString("res_PrinterToolboxFX"), 
+						OOVMessageBox.Show(_resourceMgr.GetString("res_HPToolboxFX"), 
 							cantMoveMsg, OOVMessageBoxButtons.OK, 
 							OOVMessageBoxImageType.Exclamation);
 						moveRowFromTextBox.Focus();
@@ -598,7 +598,7 @@ namespace ZenvaRex
 					DebugOutput.WriteLine("FaxPhoneBookMoveEntry.OKButton_Click(), " + 
 						"invalid entry in movefrom text box: {0}", 1, ex.Message);
 					string moveErrorMsg = _resourceMgr.GetString("res_fax_pb_entry_valid_number_msg");
-					OOVMessageBox.Show(_resourceMgr.GetString("res_PrinterToolboxFX"), 
+					OOVMessageBox.Show(_resourceMgr.GetString("res_HPToolboxFX"), 
 						moveErrorMsg, OOVMessageBoxButtons.OK, 
 						OOVMessageBoxImageType.Exclamation);
 					moveRowFromTextBox.Focus();
@@ -611,7 +611,7 @@ namespace ZenvaRex
 				// missing "from" entry number
 				string noFromNumberMsg = _resourceMgr.
 					GetString("res_fax_pb_entry_valid_number_msg");
-				OOVMessageBox.Show(_resourceMgr.GetString("res_PrinterToolboxFX"), 
+				OOVMessageBox.Show(_resourceMgr.GetString("res_HPToolboxFX"), 
 					noFromNumberMsg, OOVMessageBoxButtons.OK, 
 					OOVMessageBoxImageType.Exclamation);
 
@@ -637,7 +637,7 @@ namespace ZenvaRex
 					{
 						string existingMsg = _resourceMgr.
 							GetString("res_fax_pb_entry_existing_msg");
-						OOVMessageBox.Show(_resourceMgr.GetString("res_PrinterToolboxFX"), 
+						OOVMessageBox.Show(_resourceMgr.GetString("res_HPToolboxFX"), 
 							existingMsg, OOVMessageBoxButtons.OK, 
 							OOVMessageBoxImageType.Exclamation);
 						moveRowToTextBox.Focus();
@@ -657,7 +657,7 @@ namespace ZenvaRex
 						"invalid entry in movefrom text box: {0}", 1, ex.Message);
 					string moveErrorMsg = _resourceMgr.
 						GetString("res_fax_pb_entry_valid_number_msg");
-					OOVMessageBox.Show(_resourceMgr.GetString("res_PrinterToolboxFX"), 
+					OOVMessageBox.Show(_resourceMgr.GetString("res_HPToolboxFX"), 
 						moveErrorMsg, OOVMessageBoxButtons.OK, 
 						OOVMessageBoxImageType.Exclamation);
 					moveRowToTextBox.Focus();
@@ -672,7 +672,7 @@ namespace ZenvaRex
 				// missing "to" entry number
 				string noToNumberMsg = _resourceMgr.
 					GetString("res_fax_pb_entry_valid_number_msg");
-				OOVMessageBox.Show(_resourceMgr.GetString("res_PrinterToolboxFX"), 
+				OOVMessageBox.Show(_resourceMgr.GetString("res_HPToolboxFX"), 
 					noToNumberMsg, OOVMessageBoxButtons.OK, 
 					OOVMessageBoxImageType.Exclamation);
 				moveRowToTextBox.Focus();

@@ -678,7 +678,7 @@ namespace ZenvaRex
 		{
 			int numBytes = 0;
 			int numDays = 0;
-            String messageBoxCaption = _resourceMgr.GetString("res_PrinterToolboxFX");
+            String messageBoxCaption = _resourceMgr.GetString("res_HPToolboxFX");
 
 			// Do some validation on textbox entries.
 			if( numBytesCheckBox.Checked )

@@ -860,7 +860,7 @@ namespace ZenvaRex
 					if(this.txtFaxForwardNumber.Text.Equals(string.Empty) ||
                         AppUtilities.DoesStringHaveInvalidFaxNumChars(this.txtFaxForwardNumber.Text))
 					{
-						String faxToolbox = _resourceMgr.GetString("res_PrinterToolboxFX");
+						String faxToolbox = _resourceMgr.GetString("res_HPToolboxFX");
 						String invalidFaxNum = _resourceMgr.GetString("res_err_invFaxNum2");
 						OOVMessageBox.Show(faxToolbox, invalidFaxNum, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.ErrorMajor);
 						this.txtFaxForwardNumber.Focus();

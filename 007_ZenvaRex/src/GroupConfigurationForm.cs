@@ -842,7 +842,7 @@ namespace ZenvaRex
             {
                 string message = _resourceMgr.GetString("res_FSW_Invalid_Entry_Intro");
 
-                Com.HP.App.HPAppTools.OOVMessageBox.Show( _resourceMgr.GetString( "res_PrinterToolboxFX" ) ,
+                Com.HP.App.HPAppTools.OOVMessageBox.Show( _resourceMgr.GetString( "res_HPToolboxFX" ) ,
                     message , 
                     Com.HP.App.HPAppTools.OOVMessageBoxButtons.OK ,
                     Com.HP.App.HPAppTools.OOVMessageBoxImageType.ERR );
@@ -858,7 +858,7 @@ namespace ZenvaRex
                 // One index serves both the message and the selection below. The first invalid
                 // character is quoted in the message and highlighted in the box.
                 index = Com.HP.App.HPAppTools.AppUtilities.FindInvalidGeckoChar(this.txtBoxGroupName.Text);
-                string myCaption = _resourceMgr.GetString("res_PrinterToolboxFX");
+                string myCaption = _resourceMgr.GetString("res_HPToolboxFX");
                 string myMessage = _resourceMgr.GetString("res_err_invDialPrefix2")
                                         + "\r\n\r\n"
                                         + _resourceMgr.GetString("res_invalid_char")
@@ -876,7 +876,7 @@ namespace ZenvaRex
             if (lstViewEntriesInGroup.Items.Count == 0)
             {
                 string message = _resourceMgr.GetString("res_fax_pb_group_select_group_entry");
-                Com.HP.App.HPAppTools.OOVMessageBox.Show(_resourceMgr.GetString("res_PrinterToolboxFX"),
+                Com.HP.App.HPAppTools.OOVMessageBox.Show(_resourceMgr.GetString("res_HPToolboxFX"),
                     message,
                     Com.HP.App.HPAppTools.OOVMessageBoxButtons.OK,
                     Com.HP.App.HPAppTools.OOVMessageBoxImageType.ERR);
