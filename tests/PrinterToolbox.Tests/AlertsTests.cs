@@ -17,6 +17,8 @@ using Com.HP.App.HPTools;
 using Microsoft.Win32;
 using Xunit;
 
+using static PrinterToolbox.Tests.Pages;
+
 namespace PrinterToolbox.Tests
 {
 	/// <summary>
@@ -97,7 +99,7 @@ namespace PrinterToolbox.Tests
 			using (StandIn standIn = new StandIn("BeldaFen"))
 			{
 				Hashtable modules = Program.CreateModules();
-				using (Form host = Host(modules, standIn, "AlertsConfig"))
+				using (Form host = Host(modules, ((DeviceEnumList)modules["Enumeration"])[standIn.PortName], "AlertsConfig"))
 				{
 					Find<CheckBox>(host, "checkAlertDesktop").Checked = true;
 					Find<CheckBox>(host, "checkAlertPopup").Checked = false;
@@ -121,7 +123,7 @@ namespace PrinterToolbox.Tests
 				try
 				{
 					Hashtable modules = Program.CreateModules();
-					using (Form host = Host(modules, standIn, "EmailAlerts"))
+					using (Form host = Host(modules, ((DeviceEnumList)modules["Enumeration"])[standIn.PortName], "EmailAlerts"))
 					{
 						Find<RadioButton>(host, "radioTurnOnEmailAlerts").Checked = true;
 						Find<TextBox>(host, "txtBoxSMTPServer").Text = "127.0.0.1";
@@ -286,32 +288,6 @@ namespace PrinterToolbox.Tests
 		static StateManager Manager(Hashtable modules)
 		{
 			return ((InitAlerts)modules["Alerts"]).GetMasterManager;
-		}
-
-		/// <summary>The page as the view processor builds it, shown in a window.</summary>
-		static Form Host(Hashtable modules, StandIn standIn, string pageName)
-		{
-			ClientDevice device = ((DeviceEnumList)modules["Enumeration"])[standIn.PortName];
-			ViewProcessor vp = (ViewProcessor)device["ViewProcessor"];
-			vp.StartupModules = modules;
-			vp.InitializeView(device.Model);
-			Form host = new Form();
-			Control page = (Control)vp.GetPageObject(pageName);
-			page.Dock = DockStyle.Fill;
-			host.Controls.Add(page);
-			host.Show();
-			Application.DoEvents();
-			return host;
-		}
-
-		static T Find<T>(Control parent, string name) where T : Control
-		{
-			return (T)parent.Controls.Find(name, true)[0];
-		}
-
-		static object Field(object o, string name)
-		{
-			return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 		}
 
 		static NotifyIcon TrayIcon(StateManager manager)

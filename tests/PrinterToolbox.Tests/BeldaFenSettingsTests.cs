@@ -11,6 +11,8 @@ using Com.HP.App.HPToolkit.HPDevice;
 using Xunit;
 using static PrinterToolbox.Tests.MessageBoxes;
 
+using static PrinterToolbox.Tests.Pages;
+
 namespace PrinterToolbox.Tests
 {
 	/// <summary>The settings and network pages of part 006 and the save and restore of device settings, against the
@@ -154,46 +156,6 @@ namespace PrinterToolbox.Tests
 				Assert.False(polling.IsPollingTurnedOn(standIn.PortName));
 				Assert.False(off.Enabled);
 			}
-		}
-
-		/// <summary>The stand-in's device with the polling switch module; pages made the way the view processor makes them.</summary>
-		class Devices : IDisposable
-		{
-			readonly DeviceEnumList _list = new DeviceEnumList();
-			public readonly Hashtable Modules = new Hashtable();
-			public readonly ClientDevice Device;
-
-			public Devices(StandIn standIn)
-			{
-				Modules["Enumeration"] = _list;
-				Modules["MasterPollingSwitch"] = new DevicePollingMasterSwitchManager();
-				_list.InitializeModule(Modules);
-				Device = _list[standIn.PortName];
-			}
-
-			public Form Host(string pageName)
-			{
-				ViewProcessor vp = (ViewProcessor)Device["ViewProcessor"];
-				vp.StartupModules = Modules;
-				vp.InitializeView(Device.Model);
-				Form host = new Form();
-				Control page = (Control)vp.GetPageObject(pageName);
-				page.Dock = DockStyle.Fill;
-				host.Controls.Add(page);
-				host.Show();
-				Application.DoEvents();
-				return host;
-			}
-
-			public void Dispose()
-			{
-				_list.ShutDown();
-			}
-		}
-
-		static T Find<T>(Control parent, string name) where T : Control
-		{
-			return (T)parent.Controls.Find(name, true)[0];
 		}
 	}
 }

@@ -11,6 +11,8 @@ using Com.HP.App.HPToolkit.HPDevice;
 using Xunit;
 using static PrinterToolbox.Tests.MessageBoxes;
 
+using static PrinterToolbox.Tests.Pages;
+
 namespace PrinterToolbox.Tests
 {
 	/// <summary>The status and information pages of part 006 against the BeldaFen stand-in printer.</summary>
@@ -176,47 +178,6 @@ namespace PrinterToolbox.Tests
 			{
 				File.Delete(file);
 			}
-		}
-
-		class Devices : IDisposable
-		{
-			readonly DeviceEnumList _list = new DeviceEnumList();
-			readonly ClientDevice _device;
-
-			public Devices(StandIn standIn)
-			{
-				_list.InitializeModule(new Hashtable());
-				_device = _list[standIn.PortName];
-			}
-
-			/// <summary>The page as the main window shows it: made by the device's ViewProcessor.</summary>
-			public Form Host(string pageName)
-			{
-				ViewProcessor vp = (ViewProcessor)_device["ViewProcessor"];
-				vp.InitializeView(_device.Model);
-				Form host = new Form();
-				Control page = (Control)vp.GetPageObject(pageName);
-				page.Dock = DockStyle.Fill;
-				host.Controls.Add(page);
-				host.Show();
-				Application.DoEvents();
-				return host;
-			}
-
-			public void Dispose()
-			{
-				_list.ShutDown();
-			}
-		}
-
-		static T Find<T>(Control parent, string name) where T : Control
-		{
-			return (T)parent.Controls.Find(name, true)[0];
-		}
-
-		static object Field(object o, string name)
-		{
-			return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 		}
 	}
 }

@@ -3,8 +3,13 @@ using System.Collections;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
+using Com.HP.App.Enumeration.DeviceEnumeration;
+using Com.HP.App.FrameworkUI;
+using Com.HP.App.HPAppTools;
 using Com.HP.App.HPTools;
+using Com.HP.App.HPToolkit.HPDevice;
 
 namespace PrinterToolbox.Tests
 {
@@ -91,6 +96,60 @@ namespace PrinterToolbox.Tests
 				timer.Dispose();
 			}
 			return answered;
+		}
+	}
+
+	/// <summary>
+	/// The stand-in's device in the program's own module table (Program.CreateModules); its pages made the way
+	/// the view processor makes them for the main window.
+	/// </summary>
+	public class Devices : IDisposable
+	{
+		public readonly Hashtable Modules = Program.CreateModules();
+		public readonly ClientDevice Device;
+
+		public Devices(StandIn standIn)
+		{
+			Device = ((DeviceEnumList)Modules["Enumeration"])[standIn.PortName];
+		}
+
+		public Form Host(string pageName)
+		{
+			return Pages.Host(Modules, Device, pageName);
+		}
+
+		public void Dispose()
+		{
+			Program.ShutDown(Modules);
+		}
+	}
+
+	/// <summary>Pages and their controls (tests name it with "using static").</summary>
+	public static class Pages
+	{
+		/// <summary>The page as the view processor builds it, shown in a window.</summary>
+		public static Form Host(Hashtable modules, ClientDevice device, string pageName)
+		{
+			ViewProcessor vp = (ViewProcessor)device["ViewProcessor"];
+			vp.StartupModules = modules;
+			vp.InitializeView(device.Model);
+			Form host = new Form();
+			Control page = (Control)vp.GetPageObject(pageName);
+			page.Dock = DockStyle.Fill;
+			host.Controls.Add(page);
+			host.Show();
+			Application.DoEvents();
+			return host;
+		}
+
+		public static T Find<T>(Control parent, string name) where T : Control
+		{
+			return (T)parent.Controls.Find(name, true)[0];
+		}
+
+		public static object Field(object o, string name)
+		{
+			return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 		}
 	}
 }

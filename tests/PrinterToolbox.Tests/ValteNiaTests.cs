@@ -9,6 +9,8 @@ using Com.HP.App.HPToolkit.HPDevice;
 using Xunit;
 using static PrinterToolbox.Tests.MessageBoxes;
 
+using static PrinterToolbox.Tests.Pages;
+
 namespace PrinterToolbox.Tests
 {
 	/// <summary>The photo card model's memory card and print density pages (part 003) against its stand-in printer.</summary>
@@ -141,42 +143,6 @@ namespace PrinterToolbox.Tests
 				Assert.NotNull(((IDeviceError)host.Controls[0]).RetrieveError());
 				Assert.Equal("5", Find<ComboBox>(host, "cboCyanDensityContrast").Text);
 			}
-		}
-
-		/// <summary>The program's modules with the stand-in's device; pages made the way the view processor makes them.</summary>
-		class Devices : IDisposable
-		{
-			readonly Hashtable _modules = Program.CreateModules();
-			readonly ClientDevice _device;
-
-			public Devices(StandIn standIn)
-			{
-				_device = ((DeviceEnumList)_modules["Enumeration"])[standIn.PortName];
-			}
-
-			public Form Host(string pageName)
-			{
-				ViewProcessor vp = (ViewProcessor)_device["ViewProcessor"];
-				vp.StartupModules = _modules;
-				vp.InitializeView(_device.Model);
-				Form host = new Form();
-				Control page = (Control)vp.GetPageObject(pageName);
-				page.Dock = DockStyle.Fill;
-				host.Controls.Add(page);
-				host.Show();
-				Application.DoEvents();
-				return host;
-			}
-
-			public void Dispose()
-			{
-				Program.ShutDown(_modules);
-			}
-		}
-
-		static T Find<T>(Control parent, string name) where T : Control
-		{
-			return (T)parent.Controls.Find(name, true)[0];
 		}
 	}
 }
