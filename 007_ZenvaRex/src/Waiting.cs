@@ -56,6 +56,9 @@ namespace ZenvaRex
 
 			closeWindow = new CloseWindowCallback( CloseWindow );
 			setError = new SetErrorCallback( SetError );
+			// The window handle is made before the device call starts, so the call's Invoke of Close
+			// finds it even when the call ends before ShowDialog shows the window.
+			IntPtr handle = this.Handle;
 		}
 
         public Waiting(ClientDevice device, string name, string msg)
