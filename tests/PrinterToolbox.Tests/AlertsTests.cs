@@ -3,7 +3,6 @@ using System.Collections;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -58,14 +57,14 @@ namespace PrinterToolbox.Tests
 				Hashtable modules = Program.CreateModules();
 				StateManager manager = Manager(modules);
 				manager.UpdateAlertsSettingsForADevice(standIn.PortName, true, true, true, true, true, true, true);
-				Post(standIn, "DeviceReady=0&Code=1015");
+				standIn.Post("DeviceReady=0&Code=1015");
 				queue.Print();
 
 				Assert.True(Until(() => Open<Com.HP.App.HPTools.PopupAlert>().Length == 1 && Open<DesktopAlertWindow>().Length == 1, 20));
 				Assert.Contains("Tray 1 is out of paper", Texts(Open<Com.HP.App.HPTools.PopupAlert>()[0]));
 				Assert.Equal("Tray 1 is out of paper", TrayIcon(manager).Text);
 
-				Post(standIn, "DeviceReady=1&Code=1000");
+				standIn.Post("DeviceReady=1&Code=1000");
 				Assert.True(Until(() => Open<Com.HP.App.HPTools.PopupAlert>().Length == 0, 20));
 				Assert.Equal("Printer Toolbox", TrayIcon(manager).Text);
 				ShutDown(modules);
@@ -139,7 +138,7 @@ namespace PrinterToolbox.Tests
 					Assert.True(Until(() => Mails(smtp).Length == 1, 10));
 					Assert.Contains("Subject: Printer Toolbox test e-mail", Mails(smtp)[0]);
 
-					Post(standIn, "DeviceReady=0&Code=1015");
+					standIn.Post("DeviceReady=0&Code=1015");
 					Assert.True(Until(() => Mails(smtp).Length == 2, 20));
 					Assert.Contains("Subject: Printer Toolbox: Tray 1 is out of paper", Mails(smtp)[1]);
 					ShutDown(modules);
@@ -165,7 +164,7 @@ namespace PrinterToolbox.Tests
 				using (MainForm form = new MainForm(modules))
 				{
 					form.HandOn(new string[] { "/notifications:DevAddr=" + standIn.PortName, "DevMon=On", "DevHostId=HOST42" });
-					Post(standIn, "ScanToHostID=HOST42&ScanToDeviceDisplay=Scan to PC");
+					standIn.Post("ScanToHostID=HOST42&ScanToDeviceDisplay=Scan to PC");
 					Assert.True(Until(() => ScanLog().Skip(start).Any(l => l.EndsWith("/DevAddr " + standIn.PortName + " /Task 13 /DevDest \"Scan to PC\"")), 20));
 
 					form.HandOn(new string[] { "/notifications:DevAddr=" + standIn.PortName, "DevMon=Off" });
@@ -218,7 +217,7 @@ namespace PrinterToolbox.Tests
 			using (StandIn standIn = new StandIn("BeldaFen"))
 			{
 				Hashtable modules = Program.CreateModules();
-				Post(standIn, "DeviceReady=0&Code=1013");
+				standIn.Post("DeviceReady=0&Code=1013");
 				Manager(modules).TestHarnessPrintJobIntercept(standIn.PortName);
 				Assert.Empty(Open<Com.HP.App.HPTools.PopupAlert>());
 				ShutDown(modules);
@@ -232,7 +231,7 @@ namespace PrinterToolbox.Tests
 			{
 				Hashtable modules = Program.CreateModules();
 				StateDevice sd = Manager(modules).GetStateDevice(standIn.PortName);
-				Post(standIn, "DeviceReady=0&Code=1015");
+				standIn.Post("DeviceReady=0&Code=1015");
 				Manager(modules).TestHarnessPrintJobIntercept(standIn.PortName);
 				Form popup = Open<Com.HP.App.HPTools.PopupAlert>().Single();
 				Assert.Single(popup.Controls.OfType<LinkLabel>(), l => "AlertsConfig".Equals(l.Tag));
@@ -315,12 +314,6 @@ namespace PrinterToolbox.Tests
 				Thread.Sleep(20);
 			}
 			return condition();
-		}
-
-		static void Post(StandIn standIn, string form)
-		{
-			using (WebClient web = new WebClient())
-				web.UploadString("http://127.0.0.1:" + standIn.Port + "/hp/device/set_config.html", form);
 		}
 
 		static string[] Mails(Stubs.SmtpStandIn smtp)

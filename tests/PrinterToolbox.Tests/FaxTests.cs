@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Threading;
 using System.Windows.Forms;
 using Com.HP.App.Enumeration.DeviceEnumeration;
@@ -15,6 +14,7 @@ using Com.HP.App.HPToolkit.HPDevice;
 using Microsoft.Win32;
 using Xunit;
 using ZenvaRex;
+using static PrinterToolbox.Tests.Pages;
 
 namespace PrinterToolbox.Tests
 {
@@ -44,17 +44,6 @@ namespace PrinterToolbox.Tests
 			vp.StartupModules = modules;
 			vp.InitializeView(device.Model);
 			return (Control)vp.GetPageObject(name);
-		}
-
-		static T Find<T>(Control page, string name) where T : Control
-		{
-			return (T)page.Controls.Find(name, true)[0];
-		}
-
-		static void Post(StandIn standIn, string form)
-		{
-			using (WebClient web = new WebClient())
-				web.UploadString("http://127.0.0.1:" + standIn.Port + "/hp/device/set_config.html", form);
 		}
 
 		[Fact]
@@ -99,9 +88,9 @@ namespace PrinterToolbox.Tests
 				Assert.True(((FaxReceiveSettings)PersistenceManager.GetObject(standIn.PortName, "FaxReceiveSettings")).ReceiveToPC);
 
 				// The device gets a fax to upload: its notifications go to upload mode, upload needed
-				Post(standIn, "FaxReceiveFunction=4");
+				standIn.Post("FaxReceiveFunction=4");
 				Thread.Sleep(6000);
-				Post(standIn, "FaxUploadState=6");
+				standIn.Post("FaxUploadState=6");
 				FaxLogProcessor flp = (FaxLogProcessor)modules["FaxLogProcessor"];
 				string pdf = Path.Combine(flp.FaxLogFolder(standIn.PortName), "Received", "7", "FaxPage.pdf");
 				File.Delete(pdf);

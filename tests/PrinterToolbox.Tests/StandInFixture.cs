@@ -35,6 +35,13 @@ namespace PrinterToolbox.Tests
 			Preferences.SetElement("Devices", PortName + "," + model.ToUpper() + " DRIVER,127.0.0.1," + Port);
 		}
 
+		/// <summary>Posts a form to the printer's configuration form, as a page or the printer's panel would.</summary>
+		public void Post(string form)
+		{
+			using (WebClient web = new WebClient())
+				web.UploadString("http://127.0.0.1:" + Port + "/hp/device/set_config.html", form);
+		}
+
 		public string Document(string url)
 		{
 			return File.ReadAllText(Printer.WorkFolder + url);
