@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
+using BeldaFen;
 using Com.HP.App.Enumeration.DeviceEnumeration;
 using Com.HP.App.FrameworkUI;
 using Com.HP.App.HPAppTools;
@@ -149,28 +150,35 @@ namespace PrinterToolbox.Tests
 		}
 
 		[Fact]
-		public void PhoneBookIsGivenToOtherProgramsAndRestored()
+		public void PhoneBookIsGivenToOtherProgramsAndRestoredFromSavedSettings()
 		{
 			using (StandIn standIn = new StandIn("ZenvaRex"))
+			using (Devices devices = new Devices(standIn))
 			{
-				ClientDevice device;
-				Hashtable modules = Start(standIn, out device);
-				string error;
-				string data = new FaxPhoneBookRetriever().GetApplicationData(device, out error);
-				Assert.StartsWith("{1~Jo Smith~0~555 0100}{2~Ana Lima~0~555 0177}", data);
-				Assert.Contains("{5~Sales Team~1~1,2}", data);
-				Assert.EndsWith("\"", data);
+				// As another program asks the running program (ApplicationDataRetriever's ExternalApplicationData)
+				ExternalApplicationData request = new ExternalApplicationData();
+				request.DeviceReference = standIn.PortName;
+				request.DataType = "PhoneBook";
+				request.GetRequestedData();
+				Assert.StartsWith("{1~Jo Smith~0~555 0100}{2~Ana Lima~0~555 0177}", request.Data);
+				Assert.Contains("{5~Sales Team~1~1,2}", request.Data);
+				Assert.EndsWith("\"", request.Data);
+				Assert.Null(request.LastError);
 
-				string saved = "<FaxPhoneBook xmlns=\"http://www.vendor.example/schemas/imaging/pls/dev/1.0\"><SpeedDials>"
-					+ "<SpeedDialEntry EntryID=\"4\"><Name>Lee Park</Name><FaxNumber>5550144</FaxNumber><Group>false</Group></SpeedDialEntry>"
-					+ "<SpeedDialEntry EntryID=\"6\"><Name>Partners</Name><FaxNumber /><GroupEntries>2,4</GroupEntries><Group>true</Group></SpeedDialEntry>"
-					+ "</SpeedDials></FaxPhoneBook>";
-				Assert.Null(new FaxPhoneBookSetter().SetElements(device, saved));
-				string book = standIn.Document("/hp/device/FaxPhoneBook.xml");
-				Assert.Contains("<Name>Lee Park</Name>", book);
-				Assert.Contains("<GroupEntries>2,4</GroupEntries>", book);
-				Assert.Contains("<Name>Jo Smith</Name>", book);
-				Program.ShutDown(modules);
+				MemoryStream saved = new MemoryStream();
+				StoreSettingsToHost store = new StoreSettingsToHost(devices.Device);
+				store.Save(saved);
+				Assert.Null(store.getLastError());
+				string book = standIn.Printer.WorkFolder + "/hp/device/FaxPhoneBook.xml";
+				File.WriteAllText(book, File.ReadAllText(book).Replace("Jo Smith", "Jo Brown").Replace(">1,2<", ">2,3<"));
+				new DeviceSettingsRestorer(devices.Device, Path.GetTempPath()).RestoreTrees(new MemoryStream(saved.ToArray()));
+				Assert.Contains("<Name>Jo Smith</Name>", standIn.Document("/hp/device/FaxPhoneBook.xml"));
+				Assert.Contains("<GroupEntries>1,2</GroupEntries>", standIn.Document("/hp/device/FaxPhoneBook.xml"));
+
+				standIn.Printer.Stop();
+				request.GetRequestedData();
+				Assert.Null(request.Data);
+				Assert.Equal("904", request.LastError);
 			}
 		}
 
