@@ -34,6 +34,39 @@ namespace PrinterToolbox.Tests
 		}
 
 		[Fact]
+		public void DeviceStatusShowsBothLinesOfAJamCode()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			{
+				standIn.Post("DeviceReady=0&Code=1077");
+				using (Form host = devices.Host("DeviceStatus"))
+				{
+					Assert.Equal("Paper jam in tray 1", Find<Label>(host, "lblStatusMsg1").Text);
+					Assert.Equal("Remove the jammed paper from tray 1.", Find<Label>(host, "lblStatusMsg3").Text);
+				}
+			}
+		}
+
+		[Fact]
+		public void EveryStatusCodeOfTheDeviceHasAFirstLineText()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			using (Form host = devices.Host("DeviceStatus"))
+			{
+				Phx tree = (Phx)Field(host.Controls[0], "_staticTree");
+				foreach (FieldInfo field in typeof(DeviceStatusDefinitions).GetFields())
+				{
+					if (field.FieldType != typeof(short))
+						continue;
+					string line = new DeviceStatusProcessor(devices.Device, (short)field.GetValue(tree.DeviceStatusSupport), tree).StatusMessages[0];
+					Assert.False(line == "" || line.Contains("not found"), field.Name);
+				}
+			}
+		}
+
+		[Fact]
 		public void SuppliesStatusShowsEachSupplyAndRefreshRereadsIt()
 		{
 			using (StandIn standIn = new StandIn("BeldaFen"))

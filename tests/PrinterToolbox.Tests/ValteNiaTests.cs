@@ -102,6 +102,23 @@ namespace PrinterToolbox.Tests
 		}
 
 		[Fact]
+		public void AnimationsPageShowsTheAnimationLinksOfTheModel()
+		{
+			using (StandIn standIn = new StandIn("ValteNia"))
+			using (Devices devices = new Devices(standIn))
+			using (Form host = devices.Host("Animations"))
+			{
+				ArrayList links = new ArrayList();
+				foreach (Control panel in ((Panel)Field(host.Controls[0], "mainPanel")).Controls)
+					foreach (Control link in panel.Controls)
+						if (link is LinkLabel && File.Exists((string)((LinkLabel)link).Links[0].LinkData))
+							links.Add(link.Text);
+				links.Sort();
+				Assert.Equal(new object[] { "Clear a paper jam", "Load paper" }, links.ToArray());
+			}
+		}
+
+		[Fact]
 		public void PagesOfALostPrinterOpenAndGiveTheirReadError()
 		{
 			using (StandIn standIn = new StandIn("ValteNia"))
