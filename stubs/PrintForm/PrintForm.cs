@@ -159,7 +159,10 @@ namespace TMGDevelopment.PrintForm
                 int rows = Math.Max(1, Math.Min(room, _bodyImage.Height - _bodyPrinted));
                 Rectangle source = new Rectangle(0, _bodyPrinted, Math.Min(_bodyImage.Width, (int)(page.Width / scale)), rows);
                 Rectangle target = new Rectangle(left, top, (int)(source.Width * scale), (int)(rows * scale));
-                g.DrawImage(_bodyImage, target, source, GraphicsUnit.Pixel);
+                // Drawn from a copy of that part: Mono takes DrawImage's target beside a source rectangle in the
+                // printer's 1/72 inch, not in the page unit.
+                using (Bitmap part = _bodyImage.Clone(source, _bodyImage.PixelFormat))
+                    g.DrawImage(part, target.X, target.Y, source.Width * scale, rows * scale);
                 if ((_printBorders & PageElement.Body) != 0)
                     g.DrawRectangle(Pens.Black, target);
 

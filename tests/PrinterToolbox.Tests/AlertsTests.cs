@@ -1,6 +1,9 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -147,6 +150,47 @@ namespace PrinterToolbox.Tests
 				{
 					smtp.Stop();
 				}
+			}
+		}
+
+		[Fact]
+		public void EmailPagePrintsAtItsSizeDownToItsButtons()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			using (Form host = devices.Host("EmailAlerts"))
+			{
+				TMGDevelopment.PrintForm.PrintForm printForm = (TMGDevelopment.PrintForm.PrintForm)Field(host.Controls[0], "printForm");
+				PrintedPages printed = new PrintedPages();
+				printForm.PrintController = printed;
+				printForm.Print();
+
+				// the Test button's dark blue face, where it lands on the sheets in 1/100 inch
+				Rectangle face = Rectangle.Empty;
+				foreach (Bitmap page in printed.Pages)
+					for (int y = 0; y < page.Height; y++)
+						for (int x = 0; x < page.Width; x++)
+							if (page.GetPixel(x, y).ToArgb() == Color.FromArgb(0, 84, 153).ToArgb())
+								face = face.IsEmpty ? new Rectangle(x, y, 1, 1) : Rectangle.Union(face, new Rectangle(x, y, 1, 1));
+				Assert.Equal(Find<Button>(host, "btnTestEmail").Size, face.Size);
+			}
+		}
+
+		/// <summary>Sheets printed as bitmaps of 1/100 inch pixels; as on a printer, the page unit is not the device unit.</summary>
+		class PrintedPages : PrintController
+		{
+			public readonly List<Bitmap> Pages = new List<Bitmap>();
+
+			public override Graphics OnStartPage(PrintDocument document, PrintPageEventArgs e)
+			{
+				Bitmap page = new Bitmap(e.PageBounds.Width, e.PageBounds.Height);
+				page.SetResolution(100, 100);
+				Pages.Add(page);
+				Graphics g = Graphics.FromImage(page);
+				g.Clear(Color.White);
+				g.PageUnit = GraphicsUnit.Inch;
+				g.ScaleTransform(0.01f, 0.01f);
+				return g;
 			}
 		}
 
