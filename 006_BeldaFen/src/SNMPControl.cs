@@ -122,8 +122,7 @@ namespace BeldaFen
 			
 			/// <summary>
 			/// Fills the boxes, checkbox and radio choice from _networkSNMPConfig. It never calls
-			/// the enable/disable helpers, so which fields are enabled changes only through the
-			/// radio Click handlers.
+			/// the enable/disable helpers: the radio handlers do, when a radio is checked.
 			/// </summary>
 			private void ProcessUIElements()
 			{			
@@ -625,16 +624,22 @@ namespace BeldaFen
 			private void radioButton_EnableSNMP2_CheckedChanged(object sender, System.EventArgs e)
 			{
 				button1.Enabled = true;
+				if (radioButton_EnableSNMP2.Checked)
+					DisableEnableSNMPv1RWAccess();
 			}
 
 			private void radioButton_DisableSNMPv1_CheckedChanged(object sender, System.EventArgs e)
 			{
 				button1.Enabled = true;
+				if (radioButton_DisableSNMPv1.Checked)
+					DisableSNMPv1();
 			}
 
 			private void radioButton_EnableSNMP_CheckedChanged(object sender, System.EventArgs e)
 			{
 				button1.Enabled = true;
+				if (radioButton_EnableSNMP.Checked)
+					EnableEnableSNMPv1RWAccess();
 			}
 
 			private void checkBox_DisableSNMP_CheckedChanged(object sender, System.EventArgs e)

@@ -204,7 +204,7 @@ namespace Stubs
 						int eq = pair.IndexOf('=');
 						string name = Decode(eq < 0 ? pair : pair.Substring(0, eq)), value = eq < 0 ? "" : Decode(pair.Substring(eq + 1));
 						SetElements(name, value);
-						RestoreDefaults(name + "=" + value);
+						RestoreDefaults(name + "=" + value, documentsFolder);
 					}
 				}
 				return Encoding.ASCII.GetBytes("<Result>OK</Result>");
@@ -273,12 +273,12 @@ namespace Stubs
 		// restore.txt in the documents folder, lines "name=value /url [source]": a form post of that pair (a "restore
 		// defaults" or "clear" request) puts the document at /url back as the documents folder holds it, the device's
 		// defaults, or as the documents folder holds the file source (a path in it), e.g. an emptied log.
-		// A model without its own restore.txt takes its base model's (base.txt), with the base's documents.
-		void RestoreDefaults(string pair)
+		// A model with a base model (base.txt) takes the base's restore.txt first, with the base's documents, then its own.
+		void RestoreDefaults(string pair, string folder)
 		{
-			string folder = documentsFolder;
-			while (!File.Exists(Path.Combine(folder, "restore.txt")) && File.Exists(Path.Combine(folder, "base.txt")))
-				folder = Path.GetFullPath(Path.Combine(folder, "..", File.ReadAllLines(Path.Combine(folder, "base.txt"))[0].Trim()));
+			string basis = Path.Combine(folder, "base.txt");
+			if (File.Exists(basis))
+				RestoreDefaults(pair, Path.GetFullPath(Path.Combine(folder, "..", File.ReadAllLines(basis)[0].Trim())));
 			string list = Path.Combine(folder, "restore.txt");
 			if (!File.Exists(list)) return;
 			foreach (var line in File.ReadAllLines(list))

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml;
@@ -109,6 +110,43 @@ namespace PrinterToolbox.Tests
 				Assert.Equal("1", document.SelectSingleNode("//*[local-name()='CardStockMediaType']/*[local-name()='Fusing']").InnerText);
 				Assert.Equal("7", document.SelectSingleNode("//*[local-name()='FuserTempOptimize']").InnerText);
 				Assert.Contains("CardStockMediaTypeFusing=1", standIn.Document("/posts.log"));
+			}
+		}
+
+		[Fact]
+		public void SnmpOpenedDisabledOrReadOnlyGreysTheCommunityNamesThatModeTakesNot()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			{
+				standIn.Post("SNMPEnable=1");
+				using (Form host = devices.Host("SNMP"))
+				{
+					Assert.True(Find<RadioButton>(host, "radioButton_DisableSNMPv1").Checked);
+					Assert.False(Find<TextBox>(host, "textBox_GetCommunityValue").Enabled);
+					Assert.False(Find<CheckBox>(host, "checkBox_DisableSNMP").Enabled);
+				}
+				standIn.Post("SNMPEnable=3");
+				using (Form host = devices.Host("SNMP"))
+				{
+					Assert.True(Find<RadioButton>(host, "radioButton_EnableSNMP2").Checked);
+					Assert.False(Find<TextBox>(host, "textBox_SetCommunityValue").Enabled);
+					Assert.True(Find<TextBox>(host, "textBox_GetCommunityValue").Enabled);
+				}
+			}
+		}
+
+		[Fact]
+		public void SuppliesStatusScrollsDownToTheDrumSection()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			using (Form host = devices.Host("SuppliesStatus"))
+			{
+				ScrollableControl page = (ScrollableControl)host.Controls[0];
+				Control drum = Find<Panel>(host, "imagingDrumPanel");
+				page.ScrollControlIntoView(drum);
+				Assert.True(page.PointToClient(drum.PointToScreen(Point.Empty)).Y < page.ClientSize.Height);
 			}
 		}
 

@@ -72,9 +72,6 @@ namespace PrinterToolbox.Tests
 				Assert.Contains("<CyanContrast>8</CyanContrast>", document);
 				Assert.Contains("<BlackShadowDensity>3</BlackShadowDensity>", document);
 
-				// the device puts its defaults back when it takes the form value
-				string file = standIn.Printer.WorkFolder + "/hp/device/Density.xml";
-				File.WriteAllText(file, File.ReadAllText(file).Replace("<CyanContrast>8<", "<CyanContrast>5<"));
 				Find<CheckBox>(host, "chkRestoreDefaults").Checked = true;
 				Find<Button>(host, "btnApply").PerformClick();
 				Assert.Equal("/hp/device/set_config.html?RestoreDensity=1\n", standIn.Document("/posts.log"));
