@@ -963,7 +963,7 @@ namespace Com.HP.App.Alerts
       StateDevice sd = (StateDevice)_printerList[pji.DevPortName];
       if ((sd != null) && (sd.IsDeviceConnected))
       {
-        if (sd.IsPrintingAlerts || sd.IsSuppliesAlertsErrors || sd.IsSuppliesAlertsWarnings)
+        if (sd.IsAlertSystemOn && (sd.IsPrintingAlerts || sd.IsSuppliesAlertsErrors || sd.IsSuppliesAlertsWarnings))
         {
           HPDebug.DebugOutput.WriteLine("StateManager() BeginAlertsSequence :: We are in the green to call the device for further alerts processing", 3);
           sd.BeginAlertsSequence(false);
@@ -985,7 +985,7 @@ namespace Com.HP.App.Alerts
       if ((sd != null) && (sd.IsDeviceConnected))
       {
         HPDebug.DebugOutput.WriteLine("StateManager() BeginAlertsSequence :: We are in the green to call the device for further alerts processing", 3);
-        if (sd.IsPrintingAlerts || sd.IsSuppliesAlertsErrors || sd.IsSuppliesAlertsWarnings)
+        if (sd.IsAlertSystemOn && (sd.IsPrintingAlerts || sd.IsSuppliesAlertsErrors || sd.IsSuppliesAlertsWarnings))
         {
           sd.BeginAlertsSequence(true);
         }

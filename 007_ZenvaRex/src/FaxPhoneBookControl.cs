@@ -1188,6 +1188,9 @@ namespace ZenvaRex
 						curRow["GroupEntries"] = string.Empty;
 						curRow["Dirty"]=true;
 					}
+					// Mono's DataGrid is told of a row changed in its table only while it edits a row; the
+					// rows changed here are redrawn.
+					this.PhoneBookDataGrid.Invalidate();
 					// Afterwards the last deleted slot is selected.
 					this.HandleSelectedRow(row);
 					this.ApplyButton.Enabled = true;  
@@ -1249,6 +1252,9 @@ namespace ZenvaRex
 										nextRow["Dirty"] = true;
 									}
 								}
+								// Mono's DataGrid is told of a row changed in its table only while it edits a row; the
+								// rows changed here are redrawn.
+								this.PhoneBookDataGrid.Invalidate();
 								this.ApplyButton.Enabled = true;
 
 							}
@@ -1332,6 +1338,9 @@ namespace ZenvaRex
 					int copyToRow = int.Parse( form._moveToID ) - 1;
 					DataRow copyFromDataRow = (DataRow)this.phoneBookTable.Rows[copyFromIndex];
 					this.MoveRowTo( copyFromDataRow, copyToRow );
+					// Mono's DataGrid is told of a row changed in its table only while it edits a row; the
+					// rows changed here are redrawn.
+					this.PhoneBookDataGrid.Invalidate();
 					this.ApplyButton.Enabled = true;
 				}
 			}

@@ -75,6 +75,27 @@ namespace PrinterToolbox.Tests
 		}
 
 		[Fact]
+		public void PrintJobShowsNoAlertForADeviceWithAlertsOffWhileAnotherHasThemOn()
+		{
+			using (StandIn other = new StandIn("BeldaFen"))
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (CupsQueue queue = new CupsQueue(standIn.PortName))
+			{
+				Preferences.SetElement("Devices", Preferences.GetValue("Devices") + ";" + other.PortName + ",BELDAFEN DRIVER,127.0.0.1," + other.Port);
+				Hashtable modules = Program.CreateModules();
+				StateManager manager = Manager(modules);
+				manager.UpdateAlertsSettingsForADevice(standIn.PortName, false, false, false, false, false, false, false);
+				standIn.Post("DeviceReady=0&Code=1015");
+				queue.Print();
+
+				Assert.True(Until(() => ((Hashtable)Field(manager, "_currentWMIPrintJobs")).ContainsValue(standIn.PortName), 20));
+				Assert.Empty(Open<Com.HP.App.HPTools.PopupAlert>());
+				Assert.Equal("Printer Toolbox", TrayIcon(manager).Text);
+				ShutDown(modules);
+			}
+		}
+
+		[Fact]
 		public void TrayMenuTurnsTheDevicesAlertsOffAndOn()
 		{
 			using (StandIn standIn = new StandIn("BeldaFen"))

@@ -209,6 +209,47 @@ namespace PrinterToolbox.Tests
 			}
 		}
 
+		[Fact]
+		public void PhoneBookPageRedrawsTheRowsItDeletes()
+		{
+			using (StandIn standIn = new StandIn("ZenvaRex"))
+			{
+				ClientDevice device;
+				Hashtable modules = Start(standIn, out device);
+				// the page at its full size in the screen's corner, clear of the message box (centred)
+				using (Form host = new Form())
+				{
+					host.StartPosition = FormStartPosition.Manual;
+					host.Bounds = new System.Drawing.Rectangle(0, 0, 620, 620);
+					Control page = Page(modules, device, "FaxPhoneBook");
+					page.Dock = DockStyle.Fill;
+					host.Controls.Add(page);
+					host.Show();
+					DataGrid grid = Find<DataGrid>(host, "PhoneBookDataGrid");
+					DataTable table = (DataTable)grid.DataSource;
+					// dark pixels on screen in entry 2's name cell (Ana Lima), once the page has drawn
+					Func<int> ink = delegate
+					{
+						for (int i = 0; i < 20; i++) { Application.DoEvents(); Thread.Sleep(50); }
+						System.Drawing.Rectangle cell = grid.RectangleToScreen(grid.GetCellBounds(1, 2));
+						using (System.Drawing.Bitmap shot = new System.Drawing.Bitmap(cell.Width, cell.Height))
+						{
+							using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(shot))
+								g.CopyFromScreen(cell.Location, System.Drawing.Point.Empty, cell.Size);
+							return Enumerable.Range(0, cell.Width * cell.Height).Count(p => shot.GetPixel(p % cell.Width, p / cell.Width).GetBrightness() < 0.3);
+						}
+					};
+					Assert.NotEqual(0, ink());
+					table.Rows[1]["Select"] = true;
+					table.Rows[2]["Select"] = true;
+					Assert.True(MessageBoxes.Answer(DialogResult.Yes, delegate { Find<Button>(host, "DeleteButton").PerformClick(); }));
+					Assert.Equal("", table.Rows[1]["Name"]);
+					Assert.Equal(0, ink());
+				}
+				Program.ShutDown(modules);
+			}
+		}
+
 		static ImportPhoneBookEntry[] Import(IPhoneBookImport parser, string file)
 		{
 			Assert.True(parser.ParsePhoneBook(Path.Combine(Bin, "..", "tests", "PrinterToolbox.Tests", "data", "PhoneBookImport", file)));
