@@ -15,7 +15,8 @@ namespace Com.HP.App.FrameworkUI
 {
 	/// <summary>
 	/// The main window: a navigation tree holding each device's pages (from its ViewProcessor and the
-	/// model's ui_config), the page chosen there, and Refresh, Print and Help acting on that page.
+	/// model's ui_config), the page chosen there, and Refresh, Print and Help acting on that page (Help
+	/// opens the program's own help where the page has none).
 	/// </summary>
 	public class MainForm : RTLForm
 	{
@@ -209,7 +210,6 @@ namespace Com.HP.App.FrameworkUI
 		{
 			_refresh.Enabled = _page is IRefreshable;
 			_print.Enabled = _page is IPrintablePage;
-			_help.Enabled = _page is INeedsHelp;
 		}
 
 		private void OnRefresh(object sender, EventArgs e)
@@ -222,9 +222,14 @@ namespace Com.HP.App.FrameworkUI
 			((IPrintablePage)_page).PrintPage();
 		}
 
+		/// <summary>The page's help, or the program's own help where the page shown has none.</summary>
 		private void OnHelp(object sender, EventArgs e)
 		{
-			((INeedsHelp)_page).DisplayHelp();
+			INeedsHelp page = _page as INeedsHelp;
+			if (page != null)
+				page.DisplayHelp();
+			else
+				AppUtilities.ShowHelp(this, new DocumentationList().GetFrameworkDocumentFileName());
 		}
 
 		/// <summary>

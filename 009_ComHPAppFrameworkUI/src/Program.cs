@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using Com.HP.App.Alerts;
 using Com.HP.App.AppConstants;
@@ -35,6 +36,7 @@ namespace Com.HP.App.FrameworkUI
 			}
 
 			Application.EnableVisualStyles();
+			Application.ThreadException += new ThreadExceptionEventHandler(OnThreadException);
 			// "/language": the user picks the language before any window or device strings are made
 			if (Array.IndexOf(args, "/language") >= 0)
 			{
@@ -51,6 +53,19 @@ namespace Com.HP.App.FrameworkUI
 			instance.Stop();
 			form.Dispose();
 			ShutDown(modules);
+		}
+
+		/// <summary>
+		/// An exception in an event handler shows the exception dialog and the program goes on, as .NET does
+		/// without a handler (Mono ends the program there); Quit ends the program.
+		/// </summary>
+		private static void OnThreadException(object sender, ThreadExceptionEventArgs e)
+		{
+			using (ThreadExceptionDialog dialog = new ThreadExceptionDialog(e.Exception))
+			{
+				if (dialog.ShowDialog() == DialogResult.Abort)
+					Application.Exit();
+			}
 		}
 
 		/// <summary>The error log, which every part writes to, with the texts of its message box.</summary>

@@ -1,11 +1,13 @@
 using System;
 using System.Collections;
+using System.IO;
 using System.Windows.Forms;
 using Com.HP.App.Enumeration.DeviceEnumeration;
 using Com.HP.App.FrameworkUI;
 using Com.HP.App.HPAppTools;
 using Com.HP.App.HPTools;
 using Xunit;
+using static PrinterToolbox.Tests.Pages;
 
 namespace PrinterToolbox.Tests
 {
@@ -96,6 +98,71 @@ namespace PrinterToolbox.Tests
 				}
 				instance.Stop();
 				Program.ShutDown(modules);
+			}
+		}
+
+		[Fact]
+		public void HelpOnAPageWithoutItsOwnOpensTheProgramsHelp()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			using (MainForm form = new MainForm(devices.Modules))
+			{
+				form.Show();
+				form.NavigationTree.SelectedNode = Find(form.NavigationTree.Nodes[0], "UsersGuide");
+				ToolStripButton help = (ToolStripButton)Field(form, "_help");
+				Assert.True(help.Enabled);
+
+				// xdg-open without a display hands the address to $BROWSER: curl copies the page it opens
+				string opened = Path.Combine(PersistenceManager.StorageDirectory, "opened.html");
+				string display = Environment.GetEnvironmentVariable("DISPLAY");
+				Environment.SetEnvironmentVariable("DISPLAY", "");
+				Environment.SetEnvironmentVariable("BROWSER", "curl -s -o " + opened + " %s");
+				help.PerformClick();
+				Environment.SetEnvironmentVariable("DISPLAY", display);
+				Environment.SetEnvironmentVariable("BROWSER", null);
+				DateTime end = DateTime.Now.AddSeconds(10);
+				while (!(File.Exists(opened) && File.ReadAllText(opened).Contains("</html>")) && DateTime.Now < end)
+					System.Threading.Thread.Sleep(100);
+				Assert.Contains("<title>Printer Toolbox help</title>", File.ReadAllText(opened));
+			}
+		}
+
+		[Fact]
+		public void ExceptionInAnEventHandlerShowsTheDialogAndTheProgramGoesOn()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			{
+				Preferences.SetElement("InstancePort", StandIn.FreePort());
+				bool shown = false, goesOn = false;
+				Timer answer = new Timer();
+				answer.Tick += delegate
+				{
+					foreach (Form dialog in new ArrayList(Application.OpenForms))
+					{
+						if (dialog is ThreadExceptionDialog)
+						{
+							shown = true;
+							dialog.DialogResult = DialogResult.Ignore;
+						}
+					}
+				};
+				Timer start = new Timer();
+				start.Tick += delegate
+				{
+					start.Stop();
+					MainForm form = (MainForm)Array.Find(new ArrayList(Application.OpenForms).ToArray(), delegate(object f) { return f is MainForm; });
+					answer.Start();
+					// where the framework hands an exception thrown in an event handler
+					Application.OnThreadException(new NullReferenceException());
+					answer.Stop();
+					goesOn = form.Visible;
+					form.HandOn(new string[] { "/shutdown" });
+				};
+				start.Start();
+				Program.Main(new string[0]);
+				Assert.True(shown);
+				Assert.True(goesOn);
 			}
 		}
 
