@@ -71,13 +71,13 @@ namespace Stubs
 		// replaces the base's element of that name, or is added), any other is copied.
 		void CopyDocuments(string folder)
 		{
-			string list = Path.Combine(folder, "base.txt");
-			if (!File.Exists(list))
+			string basis = BaseFolder(folder);
+			if (basis == null)
 			{
 				CopyTree(folder, WorkFolder);
 				return;
 			}
-			CopyDocuments(Path.GetFullPath(Path.Combine(folder, "..", File.ReadAllLines(list)[0].Trim())));
+			CopyDocuments(basis);
 			foreach (var file in Directory.GetFiles(folder, "*", SearchOption.AllDirectories))
 			{
 				var target = Path.Combine(WorkFolder, file.Substring(folder.Length).TrimStart(Path.DirectorySeparatorChar));
@@ -85,6 +85,13 @@ namespace Stubs
 				if (!File.Exists(target) || !Overlay(file, target))
 					File.Copy(file, target, true);
 			}
+		}
+
+		// The model folder that base.txt in folder names, or null for a model without a base.
+		static string BaseFolder(string folder)
+		{
+			string list = Path.Combine(folder, "base.txt");
+			return File.Exists(list) ? Path.GetFullPath(Path.Combine(folder, "..", File.ReadAllLines(list)[0].Trim())) : null;
 		}
 
 		// False (copy the file instead) when the two are not XML documents of the same root.
@@ -276,9 +283,9 @@ namespace Stubs
 		// A model with a base model (base.txt) takes the base's restore.txt first, with the base's documents, then its own.
 		void RestoreDefaults(string pair, string folder)
 		{
-			string basis = Path.Combine(folder, "base.txt");
-			if (File.Exists(basis))
-				RestoreDefaults(pair, Path.GetFullPath(Path.Combine(folder, "..", File.ReadAllLines(basis)[0].Trim())));
+			string basis = BaseFolder(folder);
+			if (basis != null)
+				RestoreDefaults(pair, basis);
 			string list = Path.Combine(folder, "restore.txt");
 			if (!File.Exists(list)) return;
 			foreach (var line in File.ReadAllLines(list))
