@@ -137,7 +137,7 @@ namespace PrinterToolbox.Tests
 		}
 
 		[Fact]
-		public void SuppliesStatusScrollsDownToTheDrumSection()
+		public void SuppliesStatusScrollsDownToTheDrumSectionAndEachListShowsAllItsRows()
 		{
 			using (StandIn standIn = new StandIn("BeldaFen"))
 			using (Devices devices = new Devices(standIn))
@@ -147,6 +147,11 @@ namespace PrinterToolbox.Tests
 				Control drum = Find<Panel>(host, "imagingDrumPanel");
 				page.ScrollControlIntoView(drum);
 				Assert.True(page.PointToClient(drum.PointToScreen(Point.Empty)).Y < page.ClientSize.Height);
+				foreach (string name in new[] { "blackCartridgeListView", "cyanCartridgeListView", "magentaCartridgeListView", "yellowCartridgeListView", "drumListView" })
+				{
+					ListView list = Find<ListView>(host, name);
+					Assert.True(list.GetItemRect(list.Items.Count - 1).Bottom <= list.ClientSize.Height, name);
+				}
 			}
 		}
 
