@@ -74,7 +74,7 @@ namespace TMGDevelopment.PrintForm
             set { _printBorders = value; }
         }
 
-        /// <summary>A control printed the simple way: its frame and its text, not its own painting.</summary>
+        /// <summary>A control printed the simple way: its frame and its text (a list view's rows), not its own painting.</summary>
         public void SetUseLegacyPrinting(Control control, bool useLegacyPrinting)
         {
             if (useLegacyPrinting)
@@ -281,6 +281,29 @@ namespace TMGDevelopment.PrintForm
             Rectangle text = Rectangle.Inflate(bounds, -3, -1);
             using (Brush fore = new SolidBrush(control.ForeColor))
                 g.DrawString(control.Text, control.Font, fore, text, format);
+
+            // A list view has no text of its own: its rows as the page shows them, each item's text and
+            // sub-items in their columns.
+            ListView list = control as ListView;
+            if (list == null)
+                return;
+            System.Drawing.Drawing2D.GraphicsState state = g.Save();
+            g.SetClip(bounds);
+            using (Brush fore = new SolidBrush(list.ForeColor))
+            {
+                foreach (ListViewItem item in list.Items)
+                {
+                    Rectangle row = item.Bounds;
+                    int left = bounds.X + row.X;
+                    for (int i = 0; i < list.Columns.Count && i < item.SubItems.Count; i++)
+                    {
+                        Rectangle cell = new Rectangle(left, bounds.Y + row.Y, list.Columns[i].Width, row.Height);
+                        g.DrawString(item.SubItems[i].Text, item.Font, fore, Rectangle.Inflate(cell, -3, 0), format);
+                        left += list.Columns[i].Width;
+                    }
+                }
+            }
+            g.Restore(state);
         }
     }
 }
