@@ -173,11 +173,13 @@ namespace BeldaFen
                     if (d > 0)
                     {
                         radioButton_AutoNegotiation.Select();
+                        radioButton_AutoNegotiation.Checked = true;
                         DisableManualNegotiation();
                     }
                     else
                     {
                         radioButton_ManualNegotiation.Select();
+                        radioButton_ManualNegotiation.Checked = true;
                         EnableManualNegotiation();
                     }
                     radioButton_Enable.Text = this._resourceMgr.GetString("res_net_axover_en");
@@ -187,10 +189,12 @@ namespace BeldaFen
                     if (_networkAdvancedConfig.AutomaticCrossover == true)
                     {
                         radioButton_Enable.Select();
+                        radioButton_Enable.Checked = true;
                     }
                     else
                     {
                         radioButton_Disable.Select();
+                        radioButton_Disable.Checked = true;
                     }
 
                     // Buttons
@@ -600,20 +604,24 @@ namespace BeldaFen
                     if (d > 0)
                     {
                         radioButton_AutoNegotiation.Select();
+                        radioButton_AutoNegotiation.Checked = true;
                         DisableManualNegotiation();
                     }
                     else
                     {
                         radioButton_ManualNegotiation.Select();
+                        radioButton_ManualNegotiation.Checked = true;
                         EnableManualNegotiation();
                     }
                     if (_networkAdvancedConfig.AutomaticCrossover == true)
                     {
                         radioButton_Enable.Select();
+                        radioButton_Enable.Checked = true;
                     }
                     else
                     {
                         radioButton_Disable.Select();
+                        radioButton_Disable.Checked = true;
                     }
                     // As in the constructor, reloading the controls fires the change handlers, so
                     // Apply is cleared after them.

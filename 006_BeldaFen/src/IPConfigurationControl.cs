@@ -529,6 +529,7 @@ namespace BeldaFen
 		protected void DisableManualIP()
 		{
 			this.radioButton_AutoIP.Select();
+			this.radioButton_AutoIP.Checked = true;
 			this.label_IPAddress.Enabled = false;
 			this.textBox_IPAdd1.Enabled = false;
 			this.textBox_IPAdd2.Enabled = false;
@@ -556,6 +557,7 @@ namespace BeldaFen
 		protected void DisableAutomaticIP()
 		{
 			this.radioButton_ManualIP.Select();
+			this.radioButton_ManualIP.Checked = true;
 			this.label_IPAddress.Enabled = true;
 			this.textBox_IPAdd1.Enabled = true;
 			this.textBox_IPAdd2.Enabled = true;

@@ -201,14 +201,17 @@ namespace BeldaFen
 				{					
 					case 1:
 						radioButton_DisableSNMPv1.Select();
+						radioButton_DisableSNMPv1.Checked = true;
 						break;
 
 					case 2:
 						radioButton_EnableSNMP.Select();
+						radioButton_EnableSNMP.Checked = true;
 						break;
 
 					case 3:
 						radioButton_EnableSNMP2.Select();
+						radioButton_EnableSNMP2.Checked = true;
 						break;
 				}
 

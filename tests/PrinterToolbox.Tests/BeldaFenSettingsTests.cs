@@ -125,6 +125,12 @@ namespace PrinterToolbox.Tests
 					Assert.True(Find<RadioButton>(host, "radioButton_DisableSNMPv1").Checked);
 					Assert.False(Find<TextBox>(host, "textBox_GetCommunityValue").Enabled);
 					Assert.False(Find<CheckBox>(host, "checkBox_DisableSNMP").Enabled);
+
+					// a mode changed on the device while the page is shown, on Refresh
+					standIn.Post("SNMPEnable=2");
+					((IRefreshable)host.Controls[0]).RefreshSettings();
+					Assert.True(Find<RadioButton>(host, "radioButton_EnableSNMP").Checked);
+					Assert.True(Find<TextBox>(host, "textBox_GetCommunityValue").Enabled);
 				}
 				standIn.Post("SNMPEnable=3");
 				using (Form host = devices.Host("SNMP"))
