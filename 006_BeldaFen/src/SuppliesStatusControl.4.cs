@@ -514,6 +514,7 @@ namespace BeldaFen {
             this.blackCartridgeListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
                                                                                                      this.blackCartridgeInfo,
                                                                                                      this.blackCartridgeValues});
+            this.blackCartridgeListView.HeaderStyle = System.Windows.Forms.ColumnHeaderStyle.None;
             this.blackCartridgeListView.MultiSelect = false;
             this.blackCartridgeListView.Name = "blackCartridgeListView";
             this.printForm.SetUseLegacyPrinting(this.blackCartridgeListView, true);
