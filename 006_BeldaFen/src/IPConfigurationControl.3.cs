@@ -52,8 +52,8 @@ namespace BeldaFen
             manualIPInitialized = false;
          }
 
-         // 0 marks manual configuration. The Apply handler uses this value to decide whether the
-         // manual addresses are saved or cleared.
+         // 0 marks manual configuration. Apply sets the value again from the radio shown, since
+         // every Apply re-reads _networkIPConfig from the device.
          _networkIPConfig.IPConfMethod = 0;
       }
 
@@ -200,6 +200,13 @@ namespace BeldaFen
          //If no error occurs after validating the IP addresses, set the values to be saved.
          if (!invalidIPSetting)
          {
+            // The mode is the radio's on screen: manual is 0, automatic keeps the device's value
+            // above 0, or 1 where it had none.
+            if (radioButton_ManualIP.Checked)
+               _networkIPConfig.IPConfMethod = 0;
+            else if (_networkIPConfig.IPConfMethod <= 0)
+               _networkIPConfig.IPConfMethod = 1;
+
             //Save all the IP addresses
             if (_networkIPConfig.IPConfMethod.Equals((sbyte)0))
             {

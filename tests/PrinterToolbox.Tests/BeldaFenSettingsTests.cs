@@ -84,6 +84,13 @@ namespace PrinterToolbox.Tests
 				string document = standIn.Document("/hp/device/NetIPConfig.xml");
 				Assert.Contains("<ManualIPAddress>192.168.1.51</ManualIPAddress>", document);
 				Assert.Contains("<HostName>printer-7</HostName>", document);
+
+				// after an Apply answered No, the next Apply writes the mode that the page shows
+				Find<RadioButton>(host, "radioButton_AutoIP").PerformClick();
+				Assert.True(Answer(DialogResult.No, Find<Button>(host, "button_Apply").PerformClick));
+				Find<CheckBox>(host, "checkbox_BOOTP").Checked = true;
+				Assert.True(Answer(DialogResult.Yes, Find<Button>(host, "button_Apply").PerformClick));
+				Assert.Contains("<IPConfMethod>1</IPConfMethod>", standIn.Document("/hp/device/NetIPConfig.xml"));
 			}
 		}
 
