@@ -81,6 +81,12 @@ namespace PrinterToolbox.Tests
 				File.WriteAllText(file, File.ReadAllText(file).Replace("<PercentRemaining>62<", "<PercentRemaining>40<"));
 				((IRefreshable)host.Controls[0]).RefreshSettings();
 				Assert.Equal("40%", Find<Label>(host, "blackCartridgePercentLabel").Text);
+
+				// a refilled black supply keeps its list, and the panels keep their width
+				int width = Find<Panel>(host, "cyanCartridgeInfoPanel").Width;
+				File.WriteAllText(file, new System.Text.RegularExpressions.Regex("<SuppliesStatus>0<").Replace(File.ReadAllText(file), "<SuppliesStatus>6<", 1));
+				((IRefreshable)host.Controls[0]).RefreshSettings();
+				Assert.Equal(width, Find<Panel>(host, "cyanCartridgeInfoPanel").Width);
 			}
 		}
 
