@@ -457,7 +457,7 @@ namespace Com.HP.App.Alerts
 		{
 			// The getter returns upper case, while the setter stores the value as given. For
 			// example, "en" reads back as "EN".
-			get{return cpLanguage.ToUpper();}
+			get{return cpLanguage == null ? null : cpLanguage.ToUpper();}
 			set{cpLanguage=value;}
 		}
 
