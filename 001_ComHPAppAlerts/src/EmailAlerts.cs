@@ -130,6 +130,13 @@ namespace Com.HP.App.Alerts
                         }
                     }
                 }
+            }
+            catch (HttpException e) {
+                HPD.DebugOutput.WriteLine("HttpException caught in EmailAlerts.SendEmail(): {0}", (int) HPD.Level.INFO, e.Message);
+                HPD.DebugOutput.PrintStackTrace(e, (int)HPD.Level.INFO);
+            }
+            try {
+                HPAT.AlertTreeEmailAlerts emailAlertInfo = token.EmailAlertInfo;
                 if (emailAlertInfo.AlertsEnabled.EmailAddr2Alerts != 0 && emailAlertInfo.EmailAddr2 != null) {
                     foreach (short errorCode in token.ErrorCodes) {
                         string alertName = GetAlertCategoryName(errorCode);
