@@ -195,11 +195,16 @@ namespace Com.HP.App.Alerts
         }
 
         /// <summary>
-        /// The answer is not used, so leaving the control always shows the warning and never
-        /// blocks.
+        /// The warning is only shown when the page has unsaved changes. The answer is not used,
+        /// so leaving the control never blocks.
         /// </summary>
         private void EmailAlertsControl_Leave(object sender, System.EventArgs e)
         {
+            if (!_isPageChanged)
+            {
+                return;
+            }
+
             DialogResult res = DialogResult.None;
             res = OOVMessageBox.Show(_resourceMgr.GetString("res_HP_ToolboxFX"), _resourceMgr.GetString("res_page_changes_not_saved"), OOVMessageBoxButtons.YesNo, OOVMessageBoxImageType.Warning);
         }
