@@ -558,8 +558,8 @@ public partial class EmailAlertsControl : UserControl, IRefreshable, IPrintableP
                 
     /// <summary>
     /// Empty text skips validation but still counts as a change. An invalid address leaves any
-    /// earlier stored entry in place, shows a warning and returns focus with the text selected so
-    /// it can be retyped.
+    /// earlier stored entry in place. When the box is not being typed in, it also shows a warning
+    /// and returns focus with the text selected so it can be retyped.
     /// </summary>
     private void AddressTextChanged(object sender, EventArgs e) {
         if (sender is TextBox) {
@@ -568,7 +568,7 @@ public partial class EmailAlertsControl : UserControl, IRefreshable, IPrintableP
                 bool validflag = IsValidEmail(textbox.Text);
                 if (validflag == true) {
                     this._alertAddresses[textbox.Name] = textbox;
-                } else {
+                } else if (!textbox.Focused) {
                     // let the user know their email wasn't valid!
                     OOVMessageBox.Show(this._resourceMgr.GetString("res_HP_ToolboxFX"), this._resourceMgr.GetString("res_Invalid_Email_Address_Reenter"), OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Warning);
                     textbox.Focus();
