@@ -649,11 +649,11 @@ namespace Com.HP.App.Alerts
 				DebugOutput.WriteLine("StateDevice(" + this.DevPort + ") PollingSwitchHandler :: Someone is UNREGISTERING for PollingSwitchHandler", 3);
 
 				this._pollingSwitchEvent -= value;
-				// The unregister request goes out only when the last subscriber leaves and at
-				// least one alert or e-mail option is off.
+				// The unregister request goes out only when the last subscriber leaves and
+				// every alert and e-mail option is off.
 				if (this._pollingSwitchEvent == null)
 				{
-					if (this.IsPrintingAlerts == false || this.IsEmail == false || this.IsSuppliesAlertsErrors == false || this.IsSuppliesAlertsWarnings == false)
+					if (this.IsPrintingAlerts == false && this.IsEmail == false && this.IsSuppliesAlertsErrors == false && this.IsSuppliesAlertsWarnings == false)
 					{
 						this.FireMasterSwitchUnregisterEvent(this.DevPort);
 					}
@@ -701,6 +701,7 @@ namespace Com.HP.App.Alerts
 				// begin tracking printed faxes.
 				if (this._faxPrintedEvent == null)
 				{
+					this.CreateNotificationTimer();
 					this.IsMonitorFaxPrinted = true;
 
 					this.IsInitialized = true;
