@@ -320,7 +320,7 @@ namespace Com.HP.App.Alerts
       {
 
         // If the setting is unchanged this method does nothing. When only the SMTP server differs,
-        // the new server is stored but not persisted.
+        // the new server is stored and persisted.
         if (sd.IsEmail != turnEmailAlertsOn || !String.Equals(sd.SMTPServer, smtpServer))
         {
           if (sd.IsEmail != turnEmailAlertsOn)
@@ -358,6 +358,7 @@ namespace Com.HP.App.Alerts
             }
           }
           sd.SMTPServer = smtpServer;
+          PersistenceManager.SetObject(sd.DevPort, "SMTPServer", new PersistedString(smtpServer));
         }
       }
       AppUtilities.RefreshMemory();
@@ -378,13 +379,14 @@ namespace Com.HP.App.Alerts
 
         if (!AlertsOn)
         {
+          bool wasCounted = sd.IsAlertSystemOn && sd.IsInitialized && (sd.IsPrintingAlerts || sd.IsSuppliesAlertsErrors || sd.IsSuppliesAlertsWarnings);
           sd.IsAlertSystemOn = AlertsOn;
           PersistenceManager.SetObject(sd.DevPort, "StateDevice", sd);
 
-          // Decrements the shared alert count without checking that this device had added to it;
+          // Decrements the shared alert count only when this device had added to it;
           // it stops at 0 and never goes negative.
           int refCount = IsAlertSystemOn;
-          if (refCount != 0)
+          if (wasCounted && refCount != 0)
           {
             refCount--;
             IsAlertSystemOn = refCount;
@@ -752,7 +754,7 @@ namespace Com.HP.App.Alerts
       // only when it is false, which keeps the alert count balanced across repeated calls.
       if (sd != null && sd.IsInitialized)
       {
-        if (sd.IsPrintingAlerts || sd.IsSuppliesAlertsErrors || sd.IsSuppliesAlertsWarnings)
+        if (sd.IsAlertSystemOn && (sd.IsPrintingAlerts || sd.IsSuppliesAlertsErrors || sd.IsSuppliesAlertsWarnings))
         {
           int refCount = IsAlertSystemOn;
           if (refCount != 0)
@@ -825,7 +827,7 @@ namespace Com.HP.App.Alerts
 
       if (sd != null && !sd.IsInitialized)
       {
-        if (sd.IsPrintingAlerts || sd.IsSuppliesAlertsErrors || sd.IsSuppliesAlertsWarnings)
+        if (sd.IsAlertSystemOn && (sd.IsPrintingAlerts || sd.IsSuppliesAlertsErrors || sd.IsSuppliesAlertsWarnings))
         {
           if (IsAlertSystemOn == 0 && !_isRegisteredwithPrintMonitor)
           {
@@ -1057,7 +1059,7 @@ namespace Com.HP.App.Alerts
         if (sd.IsPrintingAlerts || sd.IsSuppliesAlertsErrors || sd.IsSuppliesAlertsWarnings)
         {
           int refCount = IsAlertSystemOn;
-          if (refCount != 0)
+          if (sd.IsAlertSystemOn && refCount != 0)
           {
             refCount--;
             IsAlertSystemOn = refCount;
