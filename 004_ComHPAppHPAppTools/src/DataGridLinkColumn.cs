@@ -13,8 +13,8 @@ namespace Com.HP.App.HPAppTools
     public sealed class DataGridLinkColumn : DataGridColumnStyle
     {
         /// <summary>
-        /// LinkLabels keyed by row number; once made, a label is reused and never removed, so its
-        /// text does not follow later changes in the row's value.
+        /// LinkLabels keyed by row number; once made, a label is reused and never removed, and its
+        /// text and link data are refreshed from the row each time it is painted.
         /// </summary>
         Hashtable links = new Hashtable();
         public event LinkLabelLinkClickedEventHandler LinkClicked;
@@ -128,6 +128,13 @@ namespace Com.HP.App.HPAppTools
                 if (Link.Bounds != bounds)
                 {
                     Link.Bounds = bounds;
+                }
+                object rowData = source.List[rowNum];
+                if (Link.Text != s || Link.Links.Count != 1 || Link.Links[0].LinkData != rowData)
+                {
+                    Link.Text = s;
+                    Link.Links.Clear();
+                    Link.Links.Add(0, s.Length, rowData);
                 }
                 // Shown again here because scrolling hides every label; only the rows painted
                 // after the scroll come back into view.
