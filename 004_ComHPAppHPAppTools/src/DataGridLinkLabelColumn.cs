@@ -74,12 +74,14 @@ namespace Com.HP.App.HPAppTools
 		protected override void Paint(Graphics g, Rectangle bounds, CurrencyManager source, int rowNum, Brush backBrush, Brush foreBrush, bool alignToRight) 
 		{
 			g.FillRectangle(backBrush, bounds);
-			string foo = (string) this.GetColumnValueAtRow(source, rowNum);
+			object cell = this.GetColumnValueAtRow(source, rowNum);
+			string foo = cell is System.DBNull ? null : (string) cell;
 
 			if(foo != null)
 			{
 				Font font = new Font("Verdana",9.75f,FontStyle.Bold, GraphicsUnit.Point, 0);
 				float size = font.Size;
+				font.Dispose();
 				float halfSizeOfFont = size / 2;
 
 				int y = (bounds.Bottom-bounds.Top)/2 + bounds.Top;
