@@ -52,7 +52,8 @@ namespace Com.HP.App.HPAppTools
 		{
 			string concatAssemblyNumberAndErrorNumber = assemblyNumber + errorNumber;
 			WriteLineMessageBox();
-			m_errorOutput.WriteLine(concatAssemblyNumberAndErrorNumber, errorDescription);
+			if(m_errorOutput != null)
+				m_errorOutput.WriteLine(concatAssemblyNumberAndErrorNumber, errorDescription);
 			if(m_debugState)
 				DebugOutput.WriteLine(concatAssemblyNumberAndErrorNumber + " : " + errorDescription, WARNING_LEVEL);
 		}
@@ -69,7 +70,8 @@ namespace Com.HP.App.HPAppTools
         {
             string concatAssemblyNumberAndErrorNumber = assemblyNumber + errorNumber;
             WriteLineMessageBox();
-            m_errorOutput.WriteLine(concatAssemblyNumberAndErrorNumber, errorDescription, formatParams);
+            if (m_errorOutput != null)
+                m_errorOutput.WriteLine(concatAssemblyNumberAndErrorNumber, errorDescription, formatParams);
             if (m_debugState)
                 DebugOutput.WriteLine(concatAssemblyNumberAndErrorNumber + " : " + errorDescription, WARNING_LEVEL, formatParams);
         }
@@ -85,7 +87,8 @@ namespace Com.HP.App.HPAppTools
         public static void WriteEvent(string assemblyNumber, string errorNumber, string errorDescription)
         {
             string concatAssemblyNumberAndErrorNumber = assemblyNumber + errorNumber;
-            m_errorOutput.WriteLine(concatAssemblyNumberAndErrorNumber, errorDescription);
+            if (m_errorOutput != null)
+                m_errorOutput.WriteLine(concatAssemblyNumberAndErrorNumber, errorDescription);
             if (m_debugState)
                 DebugOutput.WriteLine(concatAssemblyNumberAndErrorNumber + " : " + errorDescription, WARNING_LEVEL);
         }
@@ -101,7 +104,8 @@ namespace Com.HP.App.HPAppTools
         public static void WriteEvent(string assemblyNumber, string errorNumber, string errorDescription, params object[] formatParams)
         {
             string concatAssemblyNumberAndErrorNumber = assemblyNumber + errorNumber;
-            m_errorOutput.WriteLine(concatAssemblyNumberAndErrorNumber, errorDescription, formatParams);
+            if (m_errorOutput != null)
+                m_errorOutput.WriteLine(concatAssemblyNumberAndErrorNumber, errorDescription, formatParams);
             if (m_debugState)
                 DebugOutput.WriteLine(concatAssemblyNumberAndErrorNumber + " : " + errorDescription, WARNING_LEVEL, formatParams);
         }
@@ -109,7 +113,8 @@ namespace Com.HP.App.HPAppTools
 		public static void PrintStackTrace(string assemblyNumber, string errorNumber, Exception e, int level)
 		{
 			string concatAssemblyNumberAndErrorNumber = assemblyNumber + errorNumber;
-			m_errorOutput.WriteLine(concatAssemblyNumberAndErrorNumber, e.StackTrace);
+			if(m_errorOutput != null)
+				m_errorOutput.WriteLine(concatAssemblyNumberAndErrorNumber, e.StackTrace);
 			if(m_debugState)
 				DebugOutput.WriteLine(e.StackTrace, WARNING_LEVEL);
 		}
