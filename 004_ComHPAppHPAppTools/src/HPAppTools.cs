@@ -393,10 +393,13 @@ namespace Com.HP.App.HPAppTools
             // passed to setFaxLinkRead must be built the same way under the same culture.
             if( linksRead[(indexVals.ToLongDateString() + " " + indexVals.ToLongTimeString())] != null && (string)linksRead[(indexVals.ToLongDateString() + " " + indexVals.ToLongTimeString())] == "faxRead")
             {
+                sb.Dispose();
                 sb = new SolidBrush(Color.Gray);
             }
             
             g.DrawString(Convert.ToString(value), font, sb, intX-w, intY-arcDiv );
+            sb.Dispose();
+            font.Dispose();
 
         }
 
