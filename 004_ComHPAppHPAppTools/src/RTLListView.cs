@@ -49,7 +49,8 @@ namespace Com.HP.App.HPAppTools
 		{
 			try
 			{
-				this.Clear();
+				if(!this.RecreatingHandle)
+					this.Clear();
 				base.OnHandleDestroyed(e);
 			}
 			catch(System.Exception ex)
