@@ -94,8 +94,12 @@ namespace Com.HP.App.HPAppTools
         public void ProcessView(String displayContextName, String pageName, String modelName) {
 
             // The display is looked up again on every call. If no display matches the view and
-            // model, GetViewDisplay returns null and the next line throws.
+            // model, GetViewDisplay returns null and the call is logged and ends.
             UIConfigurationViewDisplay viewDisplay = GetViewDisplay(_uiConfig, ViewName, modelName);
+            if (viewDisplay == null) {
+                ErrorLog.WriteEvent(IAssembly_Errors.HPAppTools_ErrorVer, IHPAppTools_ErrorConstants.Could_Not_Get_ViewDisplay_Error, "ProcessView error for modelName: " + modelName);
+                return;
+            }
             _displayContexts = viewDisplay.DisplayContextList;
             
             // This can be null for an unknown context name. Later steps such as
@@ -159,6 +163,10 @@ namespace Com.HP.App.HPAppTools
         public virtual void ProcessView(string displayContextName, string modelName) {
             
             UIConfigurationViewDisplay viewDisplay = GetViewDisplay(_uiConfig, ViewName, modelName);
+            if (viewDisplay == null) {
+                ErrorLog.WriteEvent(IAssembly_Errors.HPAppTools_ErrorVer, IHPAppTools_ErrorConstants.Could_Not_Get_ViewDisplay_Error, "ProcessView error for modelName: " + modelName);
+                return;
+            }
             _displayContexts = viewDisplay.DisplayContextList;
             
             // No page is given, so only the context defaults are applied. No category, position or
@@ -449,7 +457,7 @@ namespace Com.HP.App.HPAppTools
             if (dataType.Equals("boolean"))
                 convertedValue = Boolean.Parse(val);
             else if (dataType.Equals("double"))
-                convertedValue = Double.Parse(val);
+                convertedValue = Double.Parse(val, CultureInfo.InvariantCulture);
             else if (dataType.Equals("integer"))
                 convertedValue = Int32.Parse(val);
             else if (dataType.Equals("short"))
@@ -488,7 +496,7 @@ namespace Com.HP.App.HPAppTools
                 string viewModelName = viewList.modelName;
 
                 // A model-specific list is used only on an exact match. A list with no model name
-                // always searches the first view list, not the current one.
+                // is searched for any model.
                 if (viewModelName != null) {
 
                     if (viewModelName.Equals(modelName)) {
@@ -504,9 +512,8 @@ namespace Com.HP.App.HPAppTools
                 }
                 else {// just grab the first one
                     
-                    // This takes viewLists[0] even when the list being looped is a later one. If
-                    // the first list belongs to another model, its displays are still searched.
-                    UIConfigurationViewDisplay[] viewDisplays = viewLists[0].ViewDisplay;
+                    // The displays of the list being looped are searched.
+                    UIConfigurationViewDisplay[] viewDisplays = viewList.ViewDisplay;
 
                     foreach (UIConfigurationViewDisplay viewDisplay in viewDisplays) {
 
@@ -781,8 +788,8 @@ namespace Com.HP.App.HPAppTools
 
                             object[] menuItems = positionItem.Items;
 
-                            // Menu entries are skipped. Only Page children of a Position are
-                            // matched, so "Menu" is never set.
+                            // Page children of a Position are matched directly, and Menu
+                            // entries are matched through their page, which sets "Menu".
                             foreach (Object menuObj in menuItems) {
                                 UIConfigurationViewDisplayDisplayContextCategoryPositionMenu menuItem = menuObj as UIConfigurationViewDisplayDisplayContextCategoryPositionMenu;
 
@@ -802,6 +809,13 @@ namespace Com.HP.App.HPAppTools
                                         // overwrites these entries.
                                         break;
                                     }
+                                }
+                                else if (menuItem.Page != null && menuItem.Page.name.Equals(pageName)) {
+                                    returnCollection["Category"] = categoryItem.id;
+                                    returnCollection["Position"] = positionItem.id;
+                                    returnCollection["Menu"] = menuItem.id;
+                                    returnCollection["Page"] = menuItem.Page;
+                                    break;
                                 }
                             }
                         }
