@@ -120,10 +120,13 @@ namespace Com.HP.App.HPFaxUtilities
 
 					LastError = err;
 				}
-				NameValueCollection PostBody = new NameValueCollection();
-				PostBody[IFaxConstants.FaxUploadConfirmID] = _faxJobIdentifier.FileHandleID.ToString();
-				PostBody[IFaxConstants.FaxUploadConfirmPageNum] = pageNum.ToString();
-				PostConfirmation(IFaxConstants.FaxUploadConfirmLocation, PostBody);
+				if (err == null)
+				{
+					NameValueCollection PostBody = new NameValueCollection();
+					PostBody[IFaxConstants.FaxUploadConfirmID] = _faxJobIdentifier.FileHandleID.ToString();
+					PostBody[IFaxConstants.FaxUploadConfirmPageNum] = pageNum.ToString();
+					PostConfirmation(IFaxConstants.FaxUploadConfirmLocation, PostBody);
+				}
 			}
 		}
 
