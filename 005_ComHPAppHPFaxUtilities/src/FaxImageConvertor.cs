@@ -35,9 +35,21 @@ namespace Com.HP.App.HPFaxUtilities
             string pWriteFormat = string.Empty;
             StringBuilder formatString = new StringBuilder();
             int j = 1;
-            // Hashtable key order is not fixed, so which format becomes the main OutType and names
-            // the output file can vary between runs.
-            foreach (string s in imgFormats.Keys)
+            // Hashtable key order is not fixed, so the formats are sorted and PDF, when present,
+            // is placed first to become the main OutType and name the output file.
+            ArrayList keys = new ArrayList(imgFormats.Keys);
+            keys.Sort();
+            for (int i = 0; i < keys.Count; i++)
+            {
+                if (String.Compare((string)keys[i], "pdf", true) == 0)
+                {
+                    object pdfKey = keys[i];
+                    keys.RemoveAt(i);
+                    keys.Insert(0, pdfKey);
+                    break;
+                }
+            }
+            foreach (string s in keys)
             {
                 formatString.Append('/');
                 if (j == 1)
