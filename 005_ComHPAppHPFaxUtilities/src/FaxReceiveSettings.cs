@@ -166,7 +166,6 @@ namespace Com.HP.App.HPFaxUtilities
 					frs.DisplayMsgWhenFaxActivity)
 				{
 					SetFaxUploadPollingState(device, frs);  //call first so alerts manager is created
-					RegisterForMsgDisplayWhenFaxPrinted(device.PortName, frs);
 
 					//savedSettings is only set if this logic is being executed via
 					//the device coming back online.
@@ -176,6 +175,7 @@ namespace Com.HP.App.HPFaxUtilities
 						frs.RegisteredToShutOffPolling			= savedSettings.RegisteredToShutOffPolling;
 						frs.RegisteredForFaxMasterHostChange	= savedSettings.RegisteredForFaxMasterHostChange;
 						frs.RegisteredToDisplayMsgWhenFaxPrinted= savedSettings.RegisteredToDisplayMsgWhenFaxPrinted;
+						frs.RegisteredForFaxForwardEnabled		= savedSettings.RegisteredForFaxForwardEnabled;
 					}
 					else
 					{
@@ -187,7 +187,9 @@ namespace Com.HP.App.HPFaxUtilities
 						} 
 					}
 
-					// This call is not guarded by savedSettings, and its flag is not copied above,
+					RegisterForMsgDisplayWhenFaxPrinted(device.PortName, frs);
+
+					// This call is not guarded by savedSettings; its flag is copied above,
 					// so it relies on RegisteredForFaxForwardEnabled alone.
 					RegisterForFaxForwardEnabled(device.PortName, frs);
 				} 
@@ -331,6 +333,7 @@ namespace Com.HP.App.HPFaxUtilities
 				   localFrs.DisplayMsgWhenFaxActivity) )							
 			{
 				RegisterForMsgDisplayWhenFaxPrinted(device.PortName, localFrs);
+				UnRegisterForMsgDisplayWhenFaxPrinted(device.PortName, localFrs);
 				
 				if (IsMasterHost(device.PortName, localFrs))
 				{
@@ -655,13 +658,17 @@ namespace Com.HP.App.HPFaxUtilities
 											"masterHostID = " + newMasterHostID, 3);
 			
 			FaxReceiveSettings frs = GetSettings(deviceAddress);
+			if (frs == null)
+			{
+				return;
+			}
 
 			// Set this device up to upload it's new incoming fax logs
 			bool masterHostIDChanged = false;
 			
-			// MasterHostID must be non-null here; TurnOffDevicePolling sets it to string.Empty
-			// rather than null.
-			if (!frs.MasterHostID.Equals(newMasterHostID))
+			// MasterHostID may be null when read from the device; TurnOffDevicePolling sets it
+			// to string.Empty rather than null.
+			if (!String.Equals(frs.MasterHostID, newMasterHostID))
 			{
 				masterHostIDChanged = true;
 			}
@@ -1043,9 +1050,13 @@ namespace Com.HP.App.HPFaxUtilities
 			string newLineKey = "\r\n";
 			char colon = ':';
 			int keyPos = record.IndexOf(key);
+			if (keyPos < 0)
+				return string.Empty;
 			string keyStr = record.Substring(keyPos);
 			int KeyColonPos = keyStr.IndexOf(colon);
 			int keyNewLinePos = keyStr.IndexOf(newLineKey);
+			if (keyNewLinePos < 0)
+				keyNewLinePos = keyStr.Length - 1;
 			string value = keyStr.Substring(KeyColonPos + 1,keyNewLinePos-KeyColonPos);
 			
 			return value.Trim();
