@@ -124,8 +124,9 @@ namespace Com.HP.App.HPFaxUtilities
 				
 				    int start=tmpRec.IndexOf(COLON);
 				    int end=tmpRec.IndexOf(END);
-				    // A matched key with no newline after it makes end -1, and Substring then
-				    // throws, which ParsePhoneBook catches as a failed parse.
+				    // A matched key with no newline after it takes the value to the end of the record.
+				    if (end < 0)
+					    end=tmpRec.Length;
 				    fieldValue=tmpRec.Substring(start+1,end-start-1);
 			    }
 		    }
