@@ -91,9 +91,9 @@ namespace Com.HP.App.HPFaxUtilities
                     HandleNumberOfDaysToDelete(faxLogEntry);
                 }
 
-                // The limit is in megabytes, e.g. 50 gives 52,428,800 bytes. The product is int,
-                // so limits of 2048 and up overflow.
-                if (_numBytes != -1 && _numBytes > 0 && _totalNumBytes >= (_numBytes * 1024 * 1024))
+                // The limit is in megabytes, e.g. 50 gives 52,428,800 bytes. The product is long,
+                // so large limits do not overflow.
+                if (_numBytes != -1 && _numBytes > 0 && _totalNumBytes >= ((long)_numBytes * 1024 * 1024))
                 {
                     HandleNumberOfBytesToDelete(faxLogEntry);
                 }
