@@ -471,13 +471,13 @@ namespace BeldaFen
 		/// flag is false, the element is left out on writing, and a value of 0 means the element
 		/// was absent rather than a zero count.
 		/// </summary>
-		public short Total_Page_Count;		
+		public int Total_Page_Count;		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public bool Total_Page_CountSpecified;		
-		public sbyte Color_Count;		
+		public int Color_Count;		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public bool Color_CountSpecified;		
-		public sbyte BW_Count;		
+		public int BW_Count;		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public bool BW_CountSpecified;		
 		[System.Xml.Serialization.XmlElementAttribute("Page_Count")]
@@ -550,7 +550,7 @@ namespace BeldaFen
 		public short Info;		
 		public int Install_Date;		
 		public int Last_Use_Date;		
-		public  bool Job_Count;		
+		public  int Job_Count;		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		public  bool Job_CountSpecified;		
 		public sbyte Usage_Units;		
@@ -645,7 +645,7 @@ namespace BeldaFen
 	}
 
 	public class PrintersDevice_ConfigurationMemory {		
-		public sbyte Total_Memory;
+		public int Total_Memory;
 	    
 		public PrintersDevice_ConfigurationMemory() {
 		}
