@@ -562,7 +562,10 @@ namespace BeldaFen
             }
 
             // Sizes the panel to fit all rows plus the header
-            this.installedPersonalitiesandOptionsListViewPanel.Height = installedPersonalitiesandOptionsListView.Items[0].Bounds.Height * (installedPersonalitiesandOptionsListView.Items.Count + 1); ;
+            if (installedPersonalitiesandOptionsListView.Items.Count > 0)
+            {
+                this.installedPersonalitiesandOptionsListViewPanel.Height = installedPersonalitiesandOptionsListView.Items[0].Bounds.Height * (installedPersonalitiesandOptionsListView.Items.Count + 1); ;
+            }
         }
     }
 }
