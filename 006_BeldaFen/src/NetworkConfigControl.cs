@@ -1672,7 +1672,7 @@ namespace BeldaFen
 		/// <summary>
 		/// Returns the localized label with the language's colon appended unless it already ends in
 		/// one, and widens the shared first-column width to fit it. _gr must already exist, so this
-		/// is only usable after the constructor creates it.
+		/// is only usable after the constructor or RefreshSettings creates it.
 		/// </summary>
 		string getColumnString(string key)
 		{
@@ -1753,6 +1753,8 @@ namespace BeldaFen
                 _networkConfig = (NetConfig)AppUtilities.GetDynamicObject(_theDevice, "NetConfig", -1, out _error);
                 if (_error == null)
                 {
+                    if (_gr == null)
+                        _gr = this.CreateGraphics();
                     InitializeNetworkHardwareConfig(_staticTree, _networkConfig, _dsm);
                     InitializeEnableFeatures(_staticTree, _networkConfig, _dsm);
                     InitializeTCPIP(_staticTree, _networkConfig, _dsm);
