@@ -30,7 +30,7 @@ namespace BeldaFen
         private Hashtable _symbolSetMapper;
         private ComboBoxEnumEntryMapper _mapper;
         /// <summary>
-        /// Holds the device's allowed ranges as read at construction. Apply validates against it.
+        /// Holds the device's allowed ranges as last read at construction or refresh. Apply validates against it.
         /// </summary>
         private Phx _staticTree;
         private IContainer components;
@@ -830,8 +830,8 @@ namespace BeldaFen
             {
                 // Font Number               
                 short i = Int16.Parse(txtFontNumber.Text);
-                // The bounds come from _staticTree, which is read once in the constructor.
-                // RefreshSettings updates the range labels but not these bounds.
+                // The bounds come from _staticTree, which is read in the constructor.
+                // RefreshSettings updates it together with the range labels.
                 decimal lowBound = this._staticTree.PrintSettings.Pcl.FontNumber.dataRangeBegin;
                 decimal highBound = this._staticTree.PrintSettings.Pcl.FontNumber.dataRangeEnd;
 
@@ -1115,6 +1115,7 @@ namespace BeldaFen
                 this._pcl5c = (Pcl) AppUtilities.GetDynamicObject(this._theDevice, "Pcl", -1, out this._error);
                 if (_error == null)
                 {
+                    this._staticTree = staticTree;
                     // clear out the lists first
                     this.cmbSymbolSet.Items.Clear();
                     this.cmbAppendCR.Items.Clear();
