@@ -97,7 +97,7 @@ namespace BeldaFen
       {
         //Ask them if they want to go to new page or save settings
         DialogResult result = OOVMessageBox.Show(_resourceMgr.GetString("res_HP_ToolboxFX"), _resourceMgr.GetString("res_page_changes_not_saved"), OOVMessageBoxButtons.OKCancel, OOVMessageBoxImageType.Warning);
-        if (result == DialogResult.No)
+        if (result == DialogResult.Cancel || result == DialogResult.No)
         {
           return false;
         }
