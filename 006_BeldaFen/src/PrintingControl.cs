@@ -716,6 +716,7 @@ namespace BeldaFen
 
          if (_error == null)
          {
+            _staticTree = staticTree;
             _printSettings = (Printing) AppUtilities.GetDynamicObject (this._theDevice, "Printing", -1, out _error);
             if (_error == null)
             {
