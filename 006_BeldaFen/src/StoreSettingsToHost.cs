@@ -27,8 +27,8 @@ namespace BeldaFen
             m_device = device;
             m_lastError = null;
 
-            // This is null when no definition file exists for the model, and Save would then fail
-            // on the null tree list.
+            // This is null when no definition file exists for the model, and Save then writes no
+            // trees and records an error.
             m_devTreeDefinition = GetDeviceTreesDefinition(device);
         }
 
@@ -133,7 +133,8 @@ namespace BeldaFen
             // After the first tree read fails, later trees are skipped. That failing tree's
             // element stays open and is closed by the final WriteEndElement, so the file stays
             // well-formed but holds nothing after the error.
-            m_lastError = null;
+            m_lastError = (devTrees == null) ? IHPToolkit_ErrorConstants.ProxyNoDeviceObject : null;
+            if (devTrees != null)
             foreach (DeviceTreesTree deviceTree in devTrees.Tree)
             {
                 DebugOutput.WriteLine("StoreDeviceTrees(): tree = " + deviceTree.name.ToString(), 3 ) ;
