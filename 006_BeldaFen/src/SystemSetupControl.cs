@@ -982,8 +982,8 @@ namespace BeldaFen
 			//initialize our error to be no error
 			_error = null;
 
-			// This tree is local. Apply still validates against _staticTree, which was read in the
-			// constructor.
+			// Apply validates against _staticTree, which is replaced by this tree once the read
+			// below succeeds.
 			Phx staticTree = (Phx)AppUtilities.GetStaticTreeObject(_theDevice, -1, out _error);
 			if(_error == null)
 			{
@@ -1000,6 +1000,12 @@ namespace BeldaFen
 				this.combobox_jamRecovery.Items.Clear();
 				this.combobox_autoContinue.Items.Clear();
 				this.cboFFPO.Items.Clear();
+
+				_staticTree = staticTree;
+				if (_mapper == null)
+				{
+					_mapper = new ComboBoxEnumEntryMapper(_theDevice, new DeviceStringMap(_theDevice), _resourceMgr);
+				}
 
 				sbyte jamRecovery = _sysSetup.JamRecovery;
 				_JamRecoveryMapper = _mapper.ProcessComboBoxList(combobox_jamRecovery,
