@@ -42,6 +42,11 @@ namespace BeldaFen
 		private string _error = null;
 
 		/// <summary>
+		/// The worker, started once the form has loaded.
+		/// </summary>
+		private Thread _readThread = null;
+
+		/// <summary>
 		/// The default constructor.
 		/// </summary>
 		public Waiting()
@@ -63,10 +68,10 @@ namespace BeldaFen
 
 			_data = elements;
 
-			// The worker starts inside the constructor and reads _theDevice and _data, so both
-			// must be assigned before this line.
+			// The worker reads _theDevice and _data, so both must be assigned before this line;
+			// it starts once the form has loaded.
 			Thread thrd = new Thread(new ThreadStart(SetData));
-			thrd.Start();
+			_readThread = thrd;
 		}
 
 		/// <summary>
@@ -93,7 +98,21 @@ namespace BeldaFen
 			// _theDevice and _pageName must be set before the worker starts, because ReadObject
 			// reads them as soon as it runs.
 			Thread thrd = new Thread(new ThreadStart(ReadObject));
-			thrd.Start();
+			_readThread = thrd;
+		}
+
+		/// <summary>
+		/// Starts the pending read worker once the form's handle exists.
+		/// </summary>
+		protected override void OnLoad(EventArgs e)
+		{
+			base.OnLoad(e);
+			if (_readThread != null)
+			{
+				Thread thrd = _readThread;
+				_readThread = null;
+				thrd.Start();
+			}
 		}
 
 		/// <summary>
@@ -119,7 +138,7 @@ namespace BeldaFen
 			// _theDevice and _dynObj must be set before the worker starts, because SetObject reads
 			// them as soon as it runs.
 			Thread thrd = new Thread(new ThreadStart(SetObject));
-			thrd.Start();
+			_readThread = thrd;
 		}
 
 		/// <summary>
@@ -158,7 +177,7 @@ namespace BeldaFen
 			// Close runs whether or not the read reported an error, so callers must check
 			// LastError instead of relying on the dialog staying open.
 			_dynObj = AppUtilities.GetDynamicObject(_theDevice, _pageName, -1, out _error);
-			Close();
+			BeginInvoke(new MethodInvoker(Close));
 		}
 
 		/// <summary>
@@ -169,7 +188,7 @@ namespace BeldaFen
 		private void SetObject()
 		{
 			AppUtilities.SetDynamicXMLElements(_theDevice, _dynObj, -1, out _error);
-			Close();
+			BeginInvoke(new MethodInvoker(Close));
 		}
 
 		/// <summary>
@@ -180,7 +199,7 @@ namespace BeldaFen
 		private void ReadXMLDocument()
 		{
 			_dynXml = AppUtilities.GetDynamicXML(_theDevice, _pageName, -1, out _error);
-			Close();
+			BeginInvoke(new MethodInvoker(Close));
 		}
 
 		/// <summary>
@@ -191,7 +210,7 @@ namespace BeldaFen
 		private void SetXMLDocument()
 		{
 			AppUtilities.SetDynamicXMLElements(_theDevice, _dynObj, -1, out _error);
-			Close();
+			BeginInvoke(new MethodInvoker(Close));
 		}
 
 		/// <summary>
@@ -202,7 +221,7 @@ namespace BeldaFen
 		{
 			AppUtilities.SetDynamicElements(_theDevice, _data, -1, out _error);
 
-			Close();
+			BeginInvoke(new MethodInvoker(Close));
 		}
 
 		/// <summary>
