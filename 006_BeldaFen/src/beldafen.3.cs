@@ -28,6 +28,9 @@ namespace BeldaFen
 		private int m_beginDataIndex;
 		private string m_dataString;
 		private string m_fileName;
+		private byte[] m_pendingBytes = new byte[0];
+		private int m_pendingIndex;
+		private System.Text.Encoder m_encoder;
 		#endregion
 		#region Construction
 		public RestoreFilterStream(Stream sink)
@@ -110,9 +113,23 @@ namespace BeldaFen
 
 		public override int Read( byte[] buffer, int offset, int count )
 		{
-			// Bytes come straight from the underlying stream, with no decoding or boundary
-			// filtering.
-			int nBytesRead = m_sink.BaseStream.Read( buffer, offset, count );
+			// Bytes come from the reader, re-encoded in its encoding so that data it has already
+			// buffered is included, with no boundary filtering.
+			if (m_pendingIndex >= m_pendingBytes.Length)
+			{
+				if (m_encoder == null)
+				{
+					m_encoder = m_sink.CurrentEncoding.GetEncoder();
+				}
+				char[] chars = new char[count];
+				int nChars = m_sink.Read(chars, 0, count);
+				m_pendingBytes = new byte[m_encoder.GetByteCount(chars, 0, nChars, nChars == 0)];
+				m_encoder.GetBytes(chars, 0, nChars, m_pendingBytes, 0, nChars == 0);
+				m_pendingIndex = 0;
+			}
+			int nBytesRead = Math.Min(count, m_pendingBytes.Length - m_pendingIndex);
+			Array.Copy(m_pendingBytes, m_pendingIndex, buffer, offset, nBytesRead);
+			m_pendingIndex += nBytesRead;
 			return nBytesRead;
 		}
 
