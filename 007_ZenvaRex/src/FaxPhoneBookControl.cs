@@ -1743,6 +1743,13 @@ namespace ZenvaRex
 		{
 			Waiting wait = new Waiting( _theDevice,"FaxPhoneBook", _resourceMgr.GetString("res_loading_pb") );
 			wait.ShowDialog();
+			if( wait.LastError != null )
+			{
+				this._error = wait.LastError;
+				ErrorManager.ShowAndLogError( int.Parse( _error ), _theDevice.Model );
+				return;
+			}
+			this._error = null;
 			this._phoneBook = (FaxPhoneBook) wait.DynamicObject;
 			// Rows are cleared before repopulating. If the device returns no phone book, the grid
 			// stays empty.
