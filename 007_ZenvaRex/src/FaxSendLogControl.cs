@@ -621,7 +621,8 @@ namespace ZenvaRex
         }
 
         // The sort order is keyed by port name, so each device keeps its own.
-        PersistenceManager.SetObject(_theDevice.PortName, IFaxConstants.FaxLogSendSortOrder, sortOrder);
+        PersistenceManager.SetObject(_theDevice.PortName, IFaxConstants.FaxLogSendSortOrder,
+          (_faxLogView != null) ? new PersistedString(_faxLogView.Sort) : sortOrder);
       }
     }
 
