@@ -142,7 +142,7 @@ namespace ZenvaRex
 						//HPT-193: Allow user to toggle back
 						this.rbPrintFaxes.Enabled = true;
 						this.chkPrintMessage.Enabled = true;						
-						this.rbReceiveFaxes.Enabled = true;
+						this.rbReceiveFaxes.Enabled = isNetRecFaxPCEnabled || !connection.Equals("Network");
 						this.chkReceiveFaxMessage.Enabled = true;						
 						this.rbFaxForward.Enabled = true;
 						this.lblFaxForwardNum.Enabled = true;
@@ -161,7 +161,7 @@ namespace ZenvaRex
 						//HPT-193: Allow user to toggle back
 						this.rbPrintFaxes.Enabled = true;
 						this.chkPrintMessage.Enabled = true;						
-						this.rbReceiveFaxes.Enabled = true;
+						this.rbReceiveFaxes.Enabled = isNetRecFaxPCEnabled || !connection.Equals("Network");
 						this.chkReceiveFaxMessage.Enabled = false;						
 						this.rbFaxForward.Enabled = true;
 						this.lblFaxForwardNum.Enabled = false;
@@ -998,7 +998,7 @@ namespace ZenvaRex
 
 					this.rbPrintFaxes.Enabled = true;
 					this.chkPrintMessage.Enabled = true;						
-					this.rbReceiveFaxes.Enabled = true;
+					this.rbReceiveFaxes.Enabled = isNetRecFaxPCEnabled || !connection.Equals("Network");
 					this.chkReceiveFaxMessage.Enabled = true;						
 					this.rbFaxForward.Enabled = true;
 					this.lblFaxForwardNum.Enabled = true;
@@ -1016,7 +1016,7 @@ namespace ZenvaRex
 
 					this.rbPrintFaxes.Enabled = true;
 					this.chkPrintMessage.Enabled = true;						
-					this.rbReceiveFaxes.Enabled = true;
+					this.rbReceiveFaxes.Enabled = isNetRecFaxPCEnabled || !connection.Equals("Network");
 					this.chkReceiveFaxMessage.Enabled = false;						
 					this.rbFaxForward.Enabled = true;
 					this.lblFaxForwardNum.Enabled = false;
