@@ -15,14 +15,14 @@ namespace ZenvaRex
 			col = column;
 		}
 		/// <summary>
-		/// Orders items by the integer value of their text, so 2 sorts before 10. Non-numeric text
+		/// Orders items by the integer value of the chosen column's text, so 2 sorts before 10. Non-numeric text
 		/// throws FormatException.
 		/// </summary>
 		public int Compare(object x, object y)
 		{
 			// Only interested in int values
-			int intx = int.Parse(((ListViewItem)x).Text);
-			int inty = int.Parse(((ListViewItem)y).Text);
+			int intx = int.Parse(((ListViewItem)x).SubItems[col].Text);
+			int inty = int.Parse(((ListViewItem)y).SubItems[col].Text);
 			if (intx < inty)
 			{
 				return(-1);
