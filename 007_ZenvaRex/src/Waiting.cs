@@ -42,8 +42,8 @@ namespace ZenvaRex
 		object _dynObj;
 		string _pageName;
 		/// <summary>
-		/// Set through the out parameter of the device calls, or set to "904" when the watchdog
-		/// fires.
+		/// Set through the out parameter of the device calls, set to "904" when the watchdog
+		/// fires, or set to the exception message when a phone book write throws.
 		/// </summary>
 		string _error;
 
@@ -103,6 +103,20 @@ namespace ZenvaRex
 			this.Close();
 		}
 
+		private void InvokeIfAlive(Delegate d)
+		{
+			try
+			{
+				Invoke(d);
+			}
+			catch (ObjectDisposedException)
+			{
+			}
+			catch (InvalidOperationException)
+			{
+			}
+		}
+
 		public object DynamicObject
 		{
 			get{return _dynObj;}
@@ -142,7 +156,7 @@ namespace ZenvaRex
 
 
 			// Close must run on the form's thread, so the call goes through Invoke.
-			Invoke(closeWindow);
+			InvokeIfAlive(closeWindow);
 		}
 
 		private void RegisterForTimeout(TaskInfo ti)
@@ -171,14 +185,15 @@ namespace ZenvaRex
 			}
 
 			if (!timedOut)
-				Invoke(closeWindow);
+				InvokeIfAlive(closeWindow);
 			else
-				Invoke(setError);
+				InvokeIfAlive(setError);
 		}
 
 		private void SetPhoneBook(object obj)
 		{
 			TaskInfo ti = new TaskInfo();
+			ArrayList sent = new ArrayList();
 
 			try
 			{
@@ -227,10 +242,13 @@ namespace ZenvaRex
 						se.GroupEntries = null;
 						buddy.Add(se);
 					}
-					// The flag is cleared as each row is collected, before the write. It stays
-					// false even if the write later fails.
-					row["Dirty"] = false;
+					// The row is remembered so its flag can be set again if the write fails.
+					sent.Add(row);
 				}
+
+				// The flags are cleared once every row is collected, before the writes.
+				foreach (DataRow sentRow in sent)
+					sentRow["Dirty"] = false;
 
 				// Single entries and groups are sent in separate writes, with single entries
 				// first. The group write is skipped if the first write set an error.
@@ -274,9 +292,10 @@ namespace ZenvaRex
 			}
 			catch(Exception ex)
 			{
-				// Exceptions are only logged. The window still closes, and LastError keeps
-				// whatever was last set.
+				// Exceptions are logged and their message kept in LastError. The window still
+				// closes.
 				HPDebug.DebugOutput.WriteLine("Waiting.SetPhoneBook exception: {0}",1, ex.Message);
+				_error = ex.Message;
 			}
 			finally
 			{
@@ -286,7 +305,14 @@ namespace ZenvaRex
 				}
 			}
 
-			Invoke(closeWindow);
+			// Rows of a failed write stay dirty, so the next Apply sends them again.
+			if (_error != null)
+			{
+				foreach (DataRow sentRow in sent)
+					sentRow["Dirty"] = true;
+			}
+
+			InvokeIfAlive(closeWindow);
 		}
 		/// <summary>
 		/// Clean up any resources being used.
