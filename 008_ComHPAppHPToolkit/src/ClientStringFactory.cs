@@ -40,7 +40,7 @@ namespace Com.HP.App.HPToolkit
 			if (propertiesFilename == null)
 			{
 				// For the ezHome components based upon GlobalStrings
-				propertiesFilename = new StringBuilder("GlobalStrings.resources").ToString();
+				propertiesFilename = new StringBuilder("GlobalStrings").ToString();
 			}
 				
 			if (PreferredCulture == null)
@@ -54,13 +54,14 @@ namespace Com.HP.App.HPToolkit
 			try
 			{
 				// The culture is rebuilt as language plus region, for example "fr-FR"; if that
-				// fails the locale stays null.
+				// fails the preferred culture is used as it is.
 				this.m_browserLocale = new CultureInfo(PreferredCulture.TwoLetterISOLanguageName + "-" + 
 					new RegionInfo(PreferredCulture.LCID).TwoLetterISORegionName);
 			}
 			catch (Exception e)
 			{
 				DebugOutput.WriteLine("Error: " + e.Message, 1);
+				this.m_browserLocale = PreferredCulture;
 			}
 
 			// This handles creation of the ResourceManager
@@ -80,7 +81,6 @@ namespace Com.HP.App.HPToolkit
 		/// <returns>language</returns>
 		public virtual String Language
 		{
-			// Throws if the locale could not be built in the constructor.
 			get { return this.m_browserLocale.TwoLetterISOLanguageName; }
 		}
 
@@ -163,11 +163,17 @@ namespace Com.HP.App.HPToolkit
 			CultureInfo tempLocale = null;
 			int i = 0;
 
-			// If every entry fails, the index runs past the end and throws
-			// IndexOutOfRangeException; a null locales string throws at Split.
-			while (tempLocale == null)
+			// If every entry fails, null is returned; a null locales string throws at Split.
+			while (tempLocale == null && i < countrylocales.Length)
 			{
-				tempLocale = this.RetrieveCulture(countrylocales[i]);
+				try
+				{
+					tempLocale = this.RetrieveCulture(countrylocales[i].Trim());
+				}
+				catch (ArgumentException e)
+				{
+					DebugOutput.WriteLine(e.Message, 3);
+				}
 				i++;
 			}
 			return tempLocale;
@@ -200,9 +206,10 @@ namespace Com.HP.App.HPToolkit
 		/// <param name="locale">retrieved language</param>
 		protected void SetTextDirectionBasedOnLanguage(string lang)
 		{
-			// Only a bare "ar" or "he" gives right to left; a tagged name such as "ar-SA" gives
-			// "ltr".
-			if ((lang.ToUpper().Equals("AR")) | (lang.ToUpper().Equals("HE")))
+			// Only the language part before any "-" is compared, so "ar-SA" also gives right
+			// to left.
+			string primary = lang.Split('-')[0].ToUpper();
+			if ((primary.Equals("AR")) | (primary.Equals("HE")))
 			{ 
 				this.TextDirection = "rtl"; 
 			}
