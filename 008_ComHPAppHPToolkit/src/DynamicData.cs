@@ -391,9 +391,11 @@ namespace Com.HP.App.HPToolkit {
             if( checkvar != null ){
                 // The timer disposes itself once the device answers; a later failure creates a new
                 // one.
-                if( _devicePollingTimer != null ){
-                    _devicePollingTimer.Dispose();
-                    _devicePollingTimer = null;
+                lock (this) {
+                    if( _devicePollingTimer != null ){
+                        _devicePollingTimer.Dispose();
+                        _devicePollingTimer = null;
+                    }
                 }
                 _failed = false;
             }
@@ -510,9 +512,11 @@ namespace Com.HP.App.HPToolkit {
         public void CleanUp() {
             
             // Stop and destroy the device polling timer.
-            if( _devicePollingTimer != null ){
-                _devicePollingTimer.Dispose();
-                _devicePollingTimer = null;
+            lock (this) {
+                if( _devicePollingTimer != null ){
+                    _devicePollingTimer.Dispose();
+                    _devicePollingTimer = null;
+                }
             }
 
             DeviceConnected = null;
