@@ -49,11 +49,15 @@ namespace Com.HP.App.HPToolkit
 				{
 					// Delegate removal matches both the target instance and the method, so only
 					// this fusClient's handler is detached.
+					DevicePollingEventHandler before = DevicePolling;
 					DevicePolling -= new DevicePollingEventHandler(fusClient.FUSCallBack);
-					RemoveRegistrar(fusClient.GetType().FullName);
-					DebugOutput.WriteLine("FUSManager.UnRegister(): {0} has unregistered.", 
-						(int)HPDebugLevel.HPDEBUG_LEV_WARN,
-						fusClient.GetType().FullName);
+					if (DevicePolling != before)
+					{
+						RemoveRegistrar(fusClient.GetType().FullName);
+						DebugOutput.WriteLine("FUSManager.UnRegister(): {0} has unregistered.", 
+							(int)HPDebugLevel.HPDEBUG_LEV_WARN,
+							fusClient.GetType().FullName);
+					}
 				}
 			}
 			else
