@@ -66,7 +66,7 @@ namespace Com.HP.App.HPToolkit.HPDevice
                     // Reads the "DynamicDeviceXML" entry, which may trigger the lazy definition
                     // load.
                     DynamicData dynData = (DynamicData) this["DynamicDeviceXML"];
-                    return dynData.DidDeviceConnect;
+                    return dynData != null && dynData.DidDeviceConnect;
                 }
                 return false;
             }
