@@ -199,6 +199,8 @@ namespace Com.HP.App.HPToolkit.HPProxy
 
 				DebugOutput.WriteLine("-----> HttpProxy.ProcessRequest: {0}",3,em.Message);
 				// One redirect is followed; a second 301 propagates as HttpException.
+				_actionResult = 0;
+				_contentLengthValue = -1;
 				SendHttpRequest(_theRequest);
 				response=ReceiveHttpResponse();
 			}
@@ -753,22 +755,19 @@ namespace Com.HP.App.HPToolkit.HPProxy
 				} 
 				else  
 				{
-					// With neither header, the body is read until the stream returns -1, then
-					// decoded with _charEncoding and re-encoded.
-					StringBuilder buff = new StringBuilder();
-					int last_read = 0;
-					while (last_read != -1) 
+					// With neither header, the body is read until the stream returns 0.
+					MemoryStream buff = new MemoryStream();
+					int last_read = 1;
+					while (last_read > 0) 
 					{
 						try 
 						{
 							
 							byte[] temp_arr = new byte[1000];						  
 							last_read = _streams.Read(temp_arr, 0, temp_arr.Length);
-							string temp = _charEncoding.GetString(temp_arr, 0, last_read > 0 ? last_read : 0);
-
-							if (last_read >= 0)
+							if (last_read > 0)
 							{
-								buff.Append(temp);
+								buff.Write(temp_arr, 0, last_read);
 							}
 						}
 						catch(ConnectionException ex)
@@ -778,7 +777,7 @@ namespace Com.HP.App.HPToolkit.HPProxy
 							throw new ProxyException(ErrorCodesFromProxy.errReading);
 						}
 					}
-					return _charEncoding.GetBytes(buff.ToString());
+					return buff.ToArray();
 				}
 			}			  
 		}
