@@ -55,6 +55,28 @@ namespace Org.Mentalis.Security.Ssl
         public void Connect(EndPoint remote)
         {
             _socket.Connect(remote);
+            Authenticate();
+        }
+
+        public void SetSocketOption(SocketOptionLevel level, SocketOptionName name, int value)
+        {
+            _socket.SetSocketOption(level, name, value);
+        }
+
+        public IAsyncResult BeginConnect(EndPoint remote, AsyncCallback callback, object state)
+        {
+            return _socket.BeginConnect(remote, callback, state);
+        }
+
+        // Ends the connect and shakes hands, as Connect does.
+        public void EndConnect(IAsyncResult asyncResult)
+        {
+            _socket.EndConnect(asyncResult);
+            Authenticate();
+        }
+
+        private void Authenticate()
+        {
             _ssl = new SslStream(new NetworkStream(_socket, false), false, Verify);
             _ssl.AuthenticateAsClient(_options.CommonName, null,
                 SslProtocols.Tls | SslProtocols.Tls11 | SslProtocols.Tls12, false);

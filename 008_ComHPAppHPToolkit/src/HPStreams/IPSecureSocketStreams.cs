@@ -1,7 +1,9 @@
 using System;
 using System.IO;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
+using Com.HP.App.HPTools;
 using Org.Mentalis.Security;
 using Org.Mentalis.Security.Ssl;
 using Com.HP.App.HPTools.HPDebug;
@@ -39,8 +41,20 @@ namespace Com.HP.App.HPToolkit.HPStreams
 					AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp,
 					options);
 								
-				socket.Connect(new IPEndPoint(
-					Dns.Resolve(address).AddressList[0], 443));
+				// As in IPSocketStreams, -1 means the "ConnectionTimeout" preference.
+				if (timeout == -1)
+					timeout = (int)Preferences.GetValue("ConnectionTimeout");
+				socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReceiveTimeout, timeout);
+				socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.SendTimeout, timeout);
+
+				IAsyncResult ar = socket.BeginConnect(new IPEndPoint(
+					Dns.Resolve(address).AddressList[0], 443), null, null);
+				if (!ar.AsyncWaitHandle.WaitOne(timeout > 0 ? timeout : -1, false))
+				{
+					socket.Close();
+					throw new Exception("Connect timed out.");
+				}
+				socket.EndConnect(ar);
 				
 				if (socket.Connected)
 				{
@@ -85,7 +99,9 @@ namespace Com.HP.App.HPToolkit.HPStreams
 			DebugOutput.WriteLine("\r\nServer Certificate:\r\n-------------------", (int)DebugOutput.Level.Highest);
 			DebugOutput.WriteLine(remote.ToString(true), (int)DebugOutput.Level.Highest);
 			DebugOutput.Write("\r\nServer Certificate Verification:\r\n--------------------------------\r\n    -> ", (int)DebugOutput.Level.Highest);
-			DebugOutput.WriteLine(cc.VerifyChain(socket.CommonName, AuthType.Server).ToString() + "\r\n", (int)DebugOutput.Level.Highest);	
+			SslPolicyErrors status = cc.VerifyChain(socket.CommonName, AuthType.Server);
+			DebugOutput.WriteLine(status.ToString() + "\r\n", (int)DebugOutput.Level.Highest);	
+			e.Valid = (status == SslPolicyErrors.None);
 		}
 
 
@@ -181,9 +197,13 @@ namespace Com.HP.App.HPToolkit.HPStreams
 			int rc = -1;
 			byte[] buf = new byte[1];
 			rc = Read(buf);
-			if (rc != 0)
+			if (rc > 0)
 			{
 				rc = buf[0];
+			}
+			else
+			{
+				rc = -1;
 			}
 
 			return rc;
