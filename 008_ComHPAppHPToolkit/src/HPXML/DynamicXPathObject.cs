@@ -166,9 +166,9 @@ namespace Com.HP.App.HPToolkit.HPXML
             nsmgr.AddNamespace( "plsNS", "http://schemas.example/imaging/pls/dev/1.0" );
             if ( xpathExpression[0] == '/' )
             {
-                // The leading slash is dropped before prefixing, so "/status/level" becomes
-                // "status/plsNS:level".
-                xpathExpression = xpathExpression.Substring( 1 );
+                // The leading slash is dropped and the first step prefixed, so "/status/level"
+                // becomes "plsNS:status/plsNS:level", evaluated from the document root.
+                xpathExpression = "plsNS:" + xpathExpression.Substring( 1 );
             }
             xpathExpression = xpathExpression.Replace( "/", "/plsNS:" );
             
