@@ -158,7 +158,7 @@ namespace Com.HP.App.HPToolkit.HPXML
 
 							node = node.NextSibling;
 							ParseDeviceXML( node, new StringBuilder(xmlBuf.ToString()) );
-							node = node.NextSibling;
+							node = ( node != null ) ? node.NextSibling : null;
 						}
 						else
 						{
