@@ -91,13 +91,10 @@ namespace Com.HP.App.HPToolkit.HPXML
 		{
 			if (connection is FileConnectionStreams)
 			{
-				using (FileStream fs = File.Create("C:\\test.xml"))
-				{
-					// The UTF8Encoding(true) flag affects only GetPreamble; GetBytes writes no
-					// byte order mark.
-					byte[] bytes = new UTF8Encoding(true).GetBytes(elements);
-					fs.Write(bytes, 0, bytes.Length);
-				}
+				// The UTF8Encoding(true) flag affects only GetPreamble; GetBytes writes no
+				// byte order mark.
+				byte[] bytes = new UTF8Encoding(true).GetBytes(elements);
+				m_dataContent = bytes;
 			}
 			else
 			{
