@@ -37,7 +37,7 @@ namespace Com.HP.App.HPToolkit
 
 			if (propertiesFilename == null) 
 			{
-				propertiesFilename = new System.Text.StringBuilder("GlobalStrings.properties").ToString();
+				propertiesFilename = new System.Text.StringBuilder("GlobalStrings").ToString();
 			}
 			if (locale == null) 
 			{
@@ -94,9 +94,15 @@ namespace Com.HP.App.HPToolkit
 			CultureInfo returnCulture = null;
 
 			int i=0;
-			while (returnCulture==null)
+			while (returnCulture==null && i < locs.Length)
 			{
-				returnCulture = RetrieveCulture(locs[i]);
+				try
+				{
+					returnCulture = RetrieveCulture(locs[i]);
+				}
+				catch (ArgumentException)
+				{
+				}
 				i++;
 			}
 			return returnCulture;
