@@ -104,7 +104,7 @@ namespace Com.HP.App.HPToolkit
 				}
 				// Only the first j bytes are decoded, so stale bytes left in the reused buffer
 				// from an earlier run are ignored.
-				sb.Append(Encoding.UTF8.GetChars(b, 0, j));	// the rest of the url	
+				sb.Append(Encoding.GetEncoding(encoding).GetChars(b, 0, j));	// the rest of the url	
 
 				// This is a correction to the crude solution in which
 				// the oldDelim iterator was replaced by the position
