@@ -33,7 +33,9 @@ namespace Com.HP.App.HPAppTools
 			{
 				// The whole cell is filled first so text drawn after it sits on the selection
 				// colour; drawing text before filling would hide it.
-				g.FillRectangle(new SolidBrush(DataGridTableStyle.SelectionBackColor),bounds);
+				using(SolidBrush selectionBack = new SolidBrush(DataGridTableStyle.SelectionBackColor))
+					g.FillRectangle(selectionBack,bounds);
+				SolidBrush selectionFore = new SolidBrush(DataGridTableStyle.SelectionForeColor);
 				if(alignToRight)
 				{
 					// Far on both axes puts right-aligned text in the bottom-right corner of the
@@ -41,14 +43,15 @@ namespace Com.HP.App.HPAppTools
 					StringFormat format = new StringFormat();
 					format.Alignment = StringAlignment.Far;
 					format.LineAlignment = StringAlignment.Far;
-					g.DrawString(Convert.ToString(value),this.DataGridTableStyle.DataGrid.Font,new SolidBrush(DataGridTableStyle.SelectionForeColor),bounds,format);
+					g.DrawString(Convert.ToString(value),this.DataGridTableStyle.DataGrid.Font,selectionFore,bounds,format);
 				}
 				else
 				{
 					// Left-aligned text starts 2 pixels in from the cell's top-left corner, the
 					// same offset used for rows that are not current.
-					g.DrawString(Convert.ToString(value),this.DataGridTableStyle.DataGrid.Font,new SolidBrush(DataGridTableStyle.SelectionForeColor),bounds.X + 2,bounds.Y + 2);
+					g.DrawString(Convert.ToString(value),this.DataGridTableStyle.DataGrid.Font,selectionFore,bounds.X + 2,bounds.Y + 2);
 				}
+				selectionFore.Dispose();
 			}
 			else
 			{
