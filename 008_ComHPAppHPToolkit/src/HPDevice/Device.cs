@@ -328,7 +328,7 @@ namespace Com.HP.App.HPToolkit.HPDevice
             }
             else if ( valType.dataType.Equals( "double" ) )
             {
-                value = Double.Parse( value.ToString() );
+                value = Double.Parse( value.ToString(), System.Globalization.CultureInfo.InvariantCulture );
             }
             else if ( valType.dataType.Equals( "integer" ) )
             {
