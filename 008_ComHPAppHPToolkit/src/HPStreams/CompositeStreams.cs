@@ -102,8 +102,7 @@ namespace Com.HP.App.HPToolkit.HPStreams
             {
                 byte[] bytes = new byte[1];
                 returnVal = this.Read(bytes, 0, 1);
-                if (returnVal != -1)
-                    returnVal = bytes[0];
+                returnVal = (returnVal == 1) ? bytes[0] : -1;
 
             }
 
