@@ -85,6 +85,7 @@ namespace PrinterToolbox.Tests
 				Hashtable modules = Program.CreateModules();
 				StateManager manager = Manager(modules);
 				manager.UpdateAlertsSettingsForADevice(standIn.PortName, false, false, false, false, false, false, false);
+				manager.UpdateAlertsSettingsForADevice(standIn.PortName, false, false, false, false, false, false, false);
 				standIn.Post("DeviceReady=0&Code=1015");
 				queue.Print();
 

@@ -205,6 +205,20 @@ namespace PrinterToolbox.Tests
 					Thread.Sleep(100);
 				}
 				Assert.Contains(entry, standIn.Document("/hp/device/FaxPhoneBook.xml"));
+
+				// a write the printer misses keeps the entry to send again; a refresh it misses keeps the rows
+				Func<bool> saving = () => { Application.DoEvents(); Thread.Sleep(100); return Application.OpenForms.OfType<ZenvaRex.Waiting>().Any(); };
+				for (int i = 0; i < 100 && saving(); i++) { }
+				DataTable table = (DataTable)Find<DataGrid>(page, "PhoneBookDataGrid").DataSource;
+				Find<TextBox>(page, "ContactNameTextBox").Text = "Max Roy";
+				Find<TextBox>(page, "FaxNumberTextBox").Text = "555 0155";
+				Find<Button>(page, "AddButton").PerformClick();
+				standIn.Printer.Stop();
+				Find<Button>(page, "ApplyButton").PerformClick();
+				for (int i = 0; i < 100 && saving(); i++) { }
+				Assert.True((bool)table.Rows[5]["Dirty"]);
+				Assert.True(MessageBoxes.Answer(DialogResult.OK, ((IRefreshable)page).RefreshSettings));
+				Assert.Equal("Max Roy", table.Rows[5]["Name"]);
 				Program.ShutDown(modules);
 			}
 		}
@@ -268,6 +282,10 @@ namespace PrinterToolbox.Tests
 			Assert.Equal(new[] { "Jo Smith=5550101", "Jo Smith=5550100", "Ana Lima=5550177" }, Texts(Import(new ImportOutlookExpressPhoneBook(), "outlookexpress.csv")));
 			Assert.Equal(new[] { "Jo Smith=5550101", "Jo Smith=5550100", "Ana Lima=5550177" }, Texts(Import(new ImportLotusNotesPhoneBook(), "lotusnotes.csv")));
 			Assert.Equal(new[] { "Jo Smith=5550101", "Jo Smith=5550100", "Ana M Lima=5550177" }, Texts(Import(new ImportLotusNotesPhoneBook(), "lotusnotes.txt")));
+			string file = Path.GetTempFileName();
+			File.WriteAllText(file, "FullName:  Jo Smith\r\nOfficeFAXPhoneNumber:  555 0100\r\n\f\r\n");
+			Assert.Equal(new[] { "Jo Smith=5550100" }, Texts(Import(new ImportLotusNotesPhoneBook(), file)));
+			File.Delete(file);
 		}
 
 		[Fact]
@@ -313,6 +331,9 @@ namespace PrinterToolbox.Tests
 
 			Assert.False(Directory.Exists(oldFax));
 			Assert.Null(((FaxLogEntry)log["20200101120000"]).FileReference);
+			Assert.True(File.Exists(newFax + "FaxPage1"));
+			// a limit of 2 GB or more keeps data far under it
+			new LogDataScrubber("Z", 0, 2048, folder, "pdf").DeleteOldFaxLogData(log);
 			Assert.True(File.Exists(newFax + "FaxPage1"));
 			Directory.Delete(folder, true);
 		}
