@@ -95,6 +95,8 @@ namespace BeldaFen
                     _columnWidth = blackCartridgeListView.Columns[0].Width;
                 }
 
+                if (_gr == null)
+                    _gr = this.CreateGraphics();
                 // Initialize 508 AccessibleDescriptions.
                 Initialize508Descriptions();
 
