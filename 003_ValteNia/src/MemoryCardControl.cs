@@ -608,9 +608,11 @@ namespace ValteNia
 			cboPhotoOutputColor.Items.Clear();
 
 			_error = null;
-			// Only the PhotoCard values are read again. The supported lists and the copy range
-			// still come from the static tree loaded in the constructor.
-			_photoCard = (PhotoCard)AppUtilities.GetDynamicObject(_theDevice, "PhotoCard", -1, out _error);
+			// The supported lists and the copy range come from the static tree, read again here in
+			// case the constructor could not read it.
+			_staticTree = (Phx)AppUtilities.GetStaticTreeObject(_theDevice, -1, out _error);
+			if (_error == null)
+				_photoCard = (PhotoCard)AppUtilities.GetDynamicObject(_theDevice, "PhotoCard", -1, out _error);
 
 			if (_error == null)
 			{
