@@ -115,7 +115,9 @@ namespace ValteNia
             cboBlackDensityShadow.Items.Clear();
 
             _error = null;
-            _density = (Density)AppUtilities.GetDynamicObject(_theDevice, "Density", -1, out _error);
+            _staticTree = (Phx)AppUtilities.GetStaticTreeObject(_theDevice, -1, out _error);
+            if (_error == null)
+                _density = (Density)AppUtilities.GetDynamicObject(_theDevice, "Density", -1, out _error);
 
             if (_error == null)
             {
