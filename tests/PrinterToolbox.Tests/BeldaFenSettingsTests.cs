@@ -67,6 +67,27 @@ namespace PrinterToolbox.Tests
 		}
 
 		[Fact]
+		public void SystemSetupOpenedWhileThePrinterWasOffIsWrittenAfterRefresh()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			{
+				standIn.Printer.Stop();
+				using (Devices devices = new Devices(standIn))
+				using (Form host = devices.Host("SystemSetup"))
+				{
+					standIn.Printer.Start();
+					DynamicData data = (DynamicData)devices.Device["DynamicDeviceXML"];
+					for (int i = 0; i < 150 && !data.DidDeviceConnect; i++)
+						System.Threading.Thread.Sleep(100);
+					Assert.False(Answer(DialogResult.OK, ((IRefreshable)host.Controls[0]).RefreshSettings));
+					Find<TextBox>(host, "tboConnectionTimeout").Text = "5";
+					Assert.False(Answer(DialogResult.OK, Find<Button>(host, "btnApply").PerformClick));
+					Assert.Contains("<ConnectionTimeout>5</ConnectionTimeout>", standIn.Document("/hp/device/SystemSetup.xml"));
+				}
+			}
+		}
+
+		[Fact]
 		public void IPAddressThatIsTheSubnetsBroadcastIsRefusedAndAValidOneIsWrittenWithTheHostName()
 		{
 			using (StandIn standIn = new StandIn("BeldaFen"))
