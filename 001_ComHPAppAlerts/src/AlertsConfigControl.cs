@@ -723,8 +723,8 @@ namespace Com.HP.App.Alerts
 
         	private void btnApply_Click(object sender, System.EventArgs e)
         	{
-            		string dOut;
-            		int dWight = 3;
+            		string debugMessage;
+            		int debugLevel = 3;
 
             		HPDebug.DebugOutput.WriteLine("btnApply_Click >>", 3);
 
@@ -761,8 +761,8 @@ namespace Com.HP.App.Alerts
                 		bool systrayCheckBoxes = checkAlertSysTray.Checked;
                 		bool desktopCheckBoxes = checkAlertDesktop.Checked;
 
-                		dOut = "Current settings - PopUp = {0} - Systray = {1} - Deskotp = {2}";
-                		HPDebug.DebugOutput.WriteLine(dOut, dWight, popupCheckBoxes.ToString(), systrayCheckBoxes.ToString(), desktopCheckBoxes.ToString());
+                		debugMessage = "Current settings - PopUp = {0} - Systray = {1} - Deskotp = {2}";
+                		HPDebug.DebugOutput.WriteLine(debugMessage, debugLevel, popupCheckBoxes.ToString(), systrayCheckBoxes.ToString(), desktopCheckBoxes.ToString());
                 
                 		// With alerts on, at least one display method must be chosen. The error
                 		// returns early, so the page stays changed and nothing is saved.
@@ -826,8 +826,8 @@ namespace Com.HP.App.Alerts
             		}
             		else
             		{
-                		dOut = "The alertsSettingsInfo object is null for device address - {0}.";
-                		HPDebug.DebugOutput.WriteLine(dOut, 1, _theDevice.PortName);
+                		debugMessage = "The alertsSettingsInfo object is null for device address - {0}.";
+                		HPDebug.DebugOutput.WriteLine(debugMessage, 1, _theDevice.PortName);
             		}
 
             		// This reset also runs when the device entry is missing, so Apply is disabled

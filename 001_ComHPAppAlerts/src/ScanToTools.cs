@@ -286,8 +286,8 @@ namespace Com.HP.App.Alerts
 				rkDigImg.Close();
 				foreach (string KeyName in srkDigImages)
 				{
-					string pasth = @"Software\MellaDor\DigitalImaging\" + KeyName;
-					RegistryKey rkLvl1 = Registry.LocalMachine.OpenSubKey(pasth);
+					string lvl1Path = @"Software\MellaDor\DigitalImaging\" + KeyName;
+					RegistryKey rkLvl1 = Registry.LocalMachine.OpenSubKey(lvl1Path);
 					if (rkLvl1 != null)
 					{
 						string[] srkLvl1 = rkLvl1.GetSubKeyNames();
@@ -296,17 +296,17 @@ namespace Com.HP.App.Alerts
 						{
 							if (KeyName2.Equals("DeviceInstances"))
 							{
-								string pasth2 = @"Software\MellaDor\DigitalImaging\" + KeyName + @"\" + KeyName2;
-								RegistryKey rkLvl2 = Registry.LocalMachine.OpenSubKey(pasth2);
+								string lvl2Path = @"Software\MellaDor\DigitalImaging\" + KeyName + @"\" + KeyName2;
+								RegistryKey rkLvl2 = Registry.LocalMachine.OpenSubKey(lvl2Path);
 								if (rkLvl2 != null)
 								{
 									string[] srkLvl2 = rkLvl2.GetSubKeyNames();
 									rkLvl2.Close();
 									foreach (string KeyName3 in srkLvl2)
 									{
-										string pasth3 = @"Software\MellaDor\DigitalImaging\" + KeyName + @"\" + KeyName2 + @"\" + KeyName3 + @"\" + "Functions\\Device";
+										string portKeyPath = @"Software\MellaDor\DigitalImaging\" + KeyName + @"\" + KeyName2 + @"\" + KeyName3 + @"\" + "Functions\\Device";
 
-										RegistryKey rkPort = Registry.LocalMachine.OpenSubKey(pasth3);
+										RegistryKey rkPort = Registry.LocalMachine.OpenSubKey(portKeyPath);
 										if (rkPort != null)
 										{
 											string port = (string)rkPort.GetValue("Port");
@@ -314,8 +314,8 @@ namespace Com.HP.App.Alerts
 
 											if (port != null && port.Equals(portName))
 											{
-												string pasth4 = @"Software\MellaDor\DigitalImaging\" + KeyName + @"\" + KeyName2 + @"\" + KeyName3 + @"\" + "Strings";
-												RegistryKey rkContext = Registry.LocalMachine.OpenSubKey(pasth4);
+												string contextKeyPath = @"Software\MellaDor\DigitalImaging\" + KeyName + @"\" + KeyName2 + @"\" + KeyName3 + @"\" + "Strings";
+												RegistryKey rkContext = Registry.LocalMachine.OpenSubKey(contextKeyPath);
 												if (rkContext != null)
 												{
 													string contextId = (string)rkContext.GetValue("ContextID");

@@ -75,9 +75,9 @@ namespace Com.HP.App.HPAppTools
 		{
 			g.FillRectangle(backBrush, bounds);
 			object cell = this.GetColumnValueAtRow(source, rowNum);
-			string foo = cell is System.DBNull ? null : (string) cell;
+			string cellText = cell is System.DBNull ? null : (string) cell;
 
-			if(foo != null)
+			if(cellText != null)
 			{
 				Font font = new Font("Verdana",9.75f,FontStyle.Bold, GraphicsUnit.Point, 0);
 				float size = font.Size;
@@ -87,7 +87,7 @@ namespace Com.HP.App.HPAppTools
 				int y = (bounds.Bottom-bounds.Top)/2 + bounds.Top;
 
 				g.DrawString(
-					foo, 
+					cellText, 
 					this.DataGridTableStyle.DataGrid.Font, 
 					foreBrush, 
 					bounds.X, 

@@ -44,41 +44,41 @@ namespace BeldaFen
                 // sending a blank.
                 if (_PlainChanged)
                 {
-                    object obj = comboBox_Fusing_Plain.SelectedItem;
-                    if (_PlainFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_Plain.SelectedItem;
+                    if (_PlainFusingMapper.Contains(fusing))
                     {
                         // The mapper value is unboxed straight to sbyte, so every value stored in
                         // these mappers must be boxed as sbyte; a boxed int or short would throw
                         // InvalidCastException here.
-                        _printModes.PlainMediaType.Fusing = (sbyte)_PlainFusingMapper[obj];
+                        _printModes.PlainMediaType.Fusing = (sbyte)_PlainFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_Plain.SelectedItem;
-                    if (_PlainTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_Plain.SelectedItem;
+                    if (_PlainTransferMapper.Contains(transfer))
                     {
-                        _printModes.PlainMediaType.Transfer = (sbyte)_PlainTransferMapper[obj2];
+                        _printModes.PlainMediaType.Transfer = (sbyte)_PlainTransferMapper[transfer];
                     }
                     // Toner and discharge are only read from the UI when the device reported them,
                     // but all five fields are posted regardless; for a media type without them,
                     // the model's existing value is what gets sent.
                     if (_printModes.PlainMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_Plain.SelectedItem;
-                        if (_PlainTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_Plain.SelectedItem;
+                        if (_PlainTonerMapper.Contains(toner))
                         {
-                            _printModes.PlainMediaType.Toner = (sbyte)_PlainTonerMapper[obj3];
+                            _printModes.PlainMediaType.Toner = (sbyte)_PlainTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_Plain.SelectedItem;
-                    if (_PlainDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_Plain.SelectedItem;
+                    if (_PlainDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.PlainMediaType.DuplexTransfer = (sbyte)_PlainDuplexTransferMapper[obj4];
+                        _printModes.PlainMediaType.DuplexTransfer = (sbyte)_PlainDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.PlainMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_Plain.SelectedItem;
-                        if (_PlainDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_Plain.SelectedItem;
+                        if (_PlainDischargeMapper.Contains(discharge))
                         {
-                            _printModes.PlainMediaType.Discharge = (sbyte)_PlainDischargeMapper[obj5];
+                            _printModes.PlainMediaType.Discharge = (sbyte)_PlainDischargeMapper[discharge];
                         }
                     }
                     // All five values are posted even if only one combo changed, so the device
@@ -93,35 +93,35 @@ namespace BeldaFen
                 }
                 if (_LightChanged)
                 {
-                    object obj = comboBox_Fusing_Light.SelectedItem;
-                    if (_LightFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_Light.SelectedItem;
+                    if (_LightFusingMapper.Contains(fusing))
                     {
-                        _printModes.LightMediaType.Fusing = (sbyte)_LightFusingMapper[obj];
+                        _printModes.LightMediaType.Fusing = (sbyte)_LightFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_Light.SelectedItem;
-                    if (_LightTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_Light.SelectedItem;
+                    if (_LightTransferMapper.Contains(transfer))
                     {
-                        _printModes.LightMediaType.Transfer = (sbyte)_LightTransferMapper[obj2];
+                        _printModes.LightMediaType.Transfer = (sbyte)_LightTransferMapper[transfer];
                     }
                     if (_printModes.LightMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_Light.SelectedItem;
-                        if (_LightTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_Light.SelectedItem;
+                        if (_LightTonerMapper.Contains(toner))
                         {
-                            _printModes.LightMediaType.Toner = (sbyte)_LightTonerMapper[obj3];
+                            _printModes.LightMediaType.Toner = (sbyte)_LightTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_Light.SelectedItem;
-                    if (_LightDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_Light.SelectedItem;
+                    if (_LightDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.LightMediaType.DuplexTransfer = (sbyte)_LightDuplexTransferMapper[obj4];
+                        _printModes.LightMediaType.DuplexTransfer = (sbyte)_LightDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.LightMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_Light.SelectedItem;
-                        if (_LightDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_Light.SelectedItem;
+                        if (_LightDischargeMapper.Contains(discharge))
                         {
-                            _printModes.LightMediaType.Discharge = (sbyte)_LightDischargeMapper[obj5];
+                            _printModes.LightMediaType.Discharge = (sbyte)_LightDischargeMapper[discharge];
                         }
                     }
                     nvc["LightMediaTypeFusing"] = _printModes.LightMediaType.Fusing.ToString();
@@ -132,35 +132,35 @@ namespace BeldaFen
                 }
                 if (_HeavyChanged)
                 {
-                    object obj = comboBox_Fusing_Heavy.SelectedItem;
-                    if (_HeavyFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_Heavy.SelectedItem;
+                    if (_HeavyFusingMapper.Contains(fusing))
                     {
-                        _printModes.HeavyMediaType.Fusing = (sbyte)_HeavyFusingMapper[obj];
+                        _printModes.HeavyMediaType.Fusing = (sbyte)_HeavyFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_Heavy.SelectedItem;
-                    if (_HeavyTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_Heavy.SelectedItem;
+                    if (_HeavyTransferMapper.Contains(transfer))
                     {
-                        _printModes.HeavyMediaType.Transfer = (sbyte)_HeavyTransferMapper[obj2];
+                        _printModes.HeavyMediaType.Transfer = (sbyte)_HeavyTransferMapper[transfer];
                     }
                     if (_printModes.HeavyMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_Heavy.SelectedItem;
-                        if (_HeavyTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_Heavy.SelectedItem;
+                        if (_HeavyTonerMapper.Contains(toner))
                         {
-                            _printModes.HeavyMediaType.Toner = (sbyte)_HeavyTonerMapper[obj3];
+                            _printModes.HeavyMediaType.Toner = (sbyte)_HeavyTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_Heavy.SelectedItem;
-                    if (_HeavyDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_Heavy.SelectedItem;
+                    if (_HeavyDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.HeavyMediaType.DuplexTransfer = (sbyte)_HeavyDuplexTransferMapper[obj4];
+                        _printModes.HeavyMediaType.DuplexTransfer = (sbyte)_HeavyDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.HeavyMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_Heavy.SelectedItem;
-                        if (_HeavyDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_Heavy.SelectedItem;
+                        if (_HeavyDischargeMapper.Contains(discharge))
                         {
-                            _printModes.HeavyMediaType.Discharge = (sbyte)_HeavyDischargeMapper[obj5];
+                            _printModes.HeavyMediaType.Discharge = (sbyte)_HeavyDischargeMapper[discharge];
                         }
                     }
                     nvc["HeavyMediaTypeFusing"] = _printModes.HeavyMediaType.Fusing.ToString();
@@ -174,35 +174,35 @@ namespace BeldaFen
                 // the local naming.
                 if (_CardstockChanged)
                 {
-                    object obj = comboBox_Fusing_Cardstock.SelectedItem;
-                    if (_CardstockFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_Cardstock.SelectedItem;
+                    if (_CardstockFusingMapper.Contains(fusing))
                     {
-                        _printModes.CardStockMediaType.Fusing = (sbyte)_CardstockFusingMapper[obj];
+                        _printModes.CardStockMediaType.Fusing = (sbyte)_CardstockFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_Cardstock.SelectedItem;
-                    if (_CardstockTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_Cardstock.SelectedItem;
+                    if (_CardstockTransferMapper.Contains(transfer))
                     {
-                        _printModes.CardStockMediaType.Transfer = (sbyte)_CardstockTransferMapper[obj2];
+                        _printModes.CardStockMediaType.Transfer = (sbyte)_CardstockTransferMapper[transfer];
                     }
                     if (_printModes.CardStockMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_Cardstock.SelectedItem;
-                        if (_CardstockTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_Cardstock.SelectedItem;
+                        if (_CardstockTonerMapper.Contains(toner))
                         {
-                            _printModes.CardStockMediaType.Toner = (sbyte)_CardstockTonerMapper[obj3];
+                            _printModes.CardStockMediaType.Toner = (sbyte)_CardstockTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_Cardstock.SelectedItem;
-                    if (_CardstockDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_Cardstock.SelectedItem;
+                    if (_CardstockDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.CardStockMediaType.DuplexTransfer = (sbyte)_CardstockDuplexTransferMapper[obj4];
+                        _printModes.CardStockMediaType.DuplexTransfer = (sbyte)_CardstockDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.CardStockMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_Cardstock.SelectedItem;
-                        if (_CardstockDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_Cardstock.SelectedItem;
+                        if (_CardstockDischargeMapper.Contains(discharge))
                         {
-                            _printModes.CardStockMediaType.Discharge = (sbyte)_CardstockDischargeMapper[obj5];
+                            _printModes.CardStockMediaType.Discharge = (sbyte)_CardstockDischargeMapper[discharge];
                         }
                     }
                     nvc["CardStockMediaTypeFusing"] = _printModes.CardStockMediaType.Fusing.ToString();
@@ -215,35 +215,35 @@ namespace BeldaFen
                 // model and field names.
                 if (_HPPCChanged)
                 {
-                    object obj = comboBox_Fusing_HPPC.SelectedItem;
-                    if (_HPPCFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_HPPC.SelectedItem;
+                    if (_HPPCFusingMapper.Contains(fusing))
                     {
-                        _printModes.HPPremiumCoverMediaType.Fusing = (sbyte)_HPPCFusingMapper[obj];
+                        _printModes.HPPremiumCoverMediaType.Fusing = (sbyte)_HPPCFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_HPPC.SelectedItem;
-                    if (_HPPCTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_HPPC.SelectedItem;
+                    if (_HPPCTransferMapper.Contains(transfer))
                     {
-                        _printModes.HPPremiumCoverMediaType.Transfer = (sbyte)_HPPCTransferMapper[obj2];
+                        _printModes.HPPremiumCoverMediaType.Transfer = (sbyte)_HPPCTransferMapper[transfer];
                     }
                     if (_printModes.HPPremiumCoverMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_HPPC.SelectedItem;
-                        if (_HPPCTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_HPPC.SelectedItem;
+                        if (_HPPCTonerMapper.Contains(toner))
                         {
-                            _printModes.HPPremiumCoverMediaType.Toner = (sbyte)_HPPCTonerMapper[obj3];
+                            _printModes.HPPremiumCoverMediaType.Toner = (sbyte)_HPPCTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_HPPC.SelectedItem;
-                    if (_HPPCDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_HPPC.SelectedItem;
+                    if (_HPPCDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.HPPremiumCoverMediaType.DuplexTransfer = (sbyte)_HPPCDuplexTransferMapper[obj4];
+                        _printModes.HPPremiumCoverMediaType.DuplexTransfer = (sbyte)_HPPCDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.HPPremiumCoverMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_HPPC.SelectedItem;
-                        if (_HPPCDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_HPPC.SelectedItem;
+                        if (_HPPCDischargeMapper.Contains(discharge))
                         {
-                            _printModes.HPPremiumCoverMediaType.Discharge = (sbyte)_HPPCDischargeMapper[obj5];
+                            _printModes.HPPremiumCoverMediaType.Discharge = (sbyte)_HPPCDischargeMapper[discharge];
                         }
                     }
                     nvc["HPPremiumCoverMediaTypeFusing"] = _printModes.HPPremiumCoverMediaType.Fusing.ToString();
@@ -254,35 +254,35 @@ namespace BeldaFen
                 }
                 if (_BondChanged)
                 {
-                    object obj = comboBox_Fusing_Bond.SelectedItem;
-                    if (_BondFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_Bond.SelectedItem;
+                    if (_BondFusingMapper.Contains(fusing))
                     {
-                        _printModes.BondMediaType.Fusing = (sbyte)_BondFusingMapper[obj];
+                        _printModes.BondMediaType.Fusing = (sbyte)_BondFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_Bond.SelectedItem;
-                    if (_BondTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_Bond.SelectedItem;
+                    if (_BondTransferMapper.Contains(transfer))
                     {
-                        _printModes.BondMediaType.Transfer = (sbyte)_BondTransferMapper[obj2];
+                        _printModes.BondMediaType.Transfer = (sbyte)_BondTransferMapper[transfer];
                     }
                     if (_printModes.BondMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_Bond.SelectedItem;
-                        if (_BondTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_Bond.SelectedItem;
+                        if (_BondTonerMapper.Contains(toner))
                         {
-                            _printModes.BondMediaType.Toner = (sbyte)_BondTonerMapper[obj3];
+                            _printModes.BondMediaType.Toner = (sbyte)_BondTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_Bond.SelectedItem;
-                    if (_BondDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_Bond.SelectedItem;
+                    if (_BondDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.BondMediaType.DuplexTransfer = (sbyte)_BondDuplexTransferMapper[obj4];
+                        _printModes.BondMediaType.DuplexTransfer = (sbyte)_BondDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.BondMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_Bond.SelectedItem;
-                        if (_BondDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_Bond.SelectedItem;
+                        if (_BondDischargeMapper.Contains(discharge))
                         {
-                            _printModes.BondMediaType.Discharge = (sbyte)_BondDischargeMapper[obj5];
+                            _printModes.BondMediaType.Discharge = (sbyte)_BondDischargeMapper[discharge];
                         }
                     }
                     nvc["BondMediaTypeFusing"] = _printModes.BondMediaType.Fusing.ToString();
@@ -293,35 +293,35 @@ namespace BeldaFen
                 }
                 if (_ColorChanged)
                 {
-                    object obj = comboBox_Fusing_Color.SelectedItem;
-                    if (_ColorFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_Color.SelectedItem;
+                    if (_ColorFusingMapper.Contains(fusing))
                     {
-                        _printModes.ColoredMediaType.Fusing = (sbyte)_ColorFusingMapper[obj];
+                        _printModes.ColoredMediaType.Fusing = (sbyte)_ColorFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_Color.SelectedItem;
-                    if (_ColorTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_Color.SelectedItem;
+                    if (_ColorTransferMapper.Contains(transfer))
                     {
-                        _printModes.ColoredMediaType.Transfer = (sbyte)_ColorTransferMapper[obj2];
+                        _printModes.ColoredMediaType.Transfer = (sbyte)_ColorTransferMapper[transfer];
                     }
                     if (_printModes.ColoredMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_Color.SelectedItem;
-                        if (_ColorTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_Color.SelectedItem;
+                        if (_ColorTonerMapper.Contains(toner))
                         {
-                            _printModes.ColoredMediaType.Toner = (sbyte)_ColorTonerMapper[obj3];
+                            _printModes.ColoredMediaType.Toner = (sbyte)_ColorTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_Color.SelectedItem;
-                    if (_ColorDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_Color.SelectedItem;
+                    if (_ColorDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.ColoredMediaType.DuplexTransfer = (sbyte)_ColorDuplexTransferMapper[obj4];
+                        _printModes.ColoredMediaType.DuplexTransfer = (sbyte)_ColorDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.ColoredMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_Color.SelectedItem;
-                        if (_ColorDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_Color.SelectedItem;
+                        if (_ColorDischargeMapper.Contains(discharge))
                         {
-                            _printModes.ColoredMediaType.Discharge = (sbyte)_ColorDischargeMapper[obj5];
+                            _printModes.ColoredMediaType.Discharge = (sbyte)_ColorDischargeMapper[discharge];
                         }
                     }
                     nvc["ColoredMediaTypeFusing"] = _printModes.ColoredMediaType.Fusing.ToString();
@@ -332,35 +332,35 @@ namespace BeldaFen
                 }
                 if (_PreprintedChanged)
                 {
-                    object obj = comboBox_Fusing_Preprinted.SelectedItem;
-                    if (_PreprintedFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_Preprinted.SelectedItem;
+                    if (_PreprintedFusingMapper.Contains(fusing))
                     {
-                        _printModes.PreprintedMediaType.Fusing = (sbyte)_PreprintedFusingMapper[obj];
+                        _printModes.PreprintedMediaType.Fusing = (sbyte)_PreprintedFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_Preprinted.SelectedItem;
-                    if (_PreprintedTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_Preprinted.SelectedItem;
+                    if (_PreprintedTransferMapper.Contains(transfer))
                     {
-                        _printModes.PreprintedMediaType.Transfer = (sbyte)_PreprintedTransferMapper[obj2];
+                        _printModes.PreprintedMediaType.Transfer = (sbyte)_PreprintedTransferMapper[transfer];
                     }
                     if (_printModes.PreprintedMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_Preprinted.SelectedItem;
-                        if (_PreprintedTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_Preprinted.SelectedItem;
+                        if (_PreprintedTonerMapper.Contains(toner))
                         {
-                            _printModes.PreprintedMediaType.Toner = (sbyte)_PreprintedTonerMapper[obj3];
+                            _printModes.PreprintedMediaType.Toner = (sbyte)_PreprintedTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_Preprinted.SelectedItem;
-                    if (_PreprintedDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_Preprinted.SelectedItem;
+                    if (_PreprintedDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.PreprintedMediaType.DuplexTransfer = (sbyte)_PreprintedDuplexTransferMapper[obj4];
+                        _printModes.PreprintedMediaType.DuplexTransfer = (sbyte)_PreprintedDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.PreprintedMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_Preprinted.SelectedItem;
-                        if (_PreprintedDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_Preprinted.SelectedItem;
+                        if (_PreprintedDischargeMapper.Contains(discharge))
                         {
-                            _printModes.PreprintedMediaType.Discharge = (sbyte)_PreprintedDischargeMapper[obj5];
+                            _printModes.PreprintedMediaType.Discharge = (sbyte)_PreprintedDischargeMapper[discharge];
                         }
                     }
                     nvc["PreprintedMediaTypeFusing"] = _printModes.PreprintedMediaType.Fusing.ToString();
@@ -371,35 +371,35 @@ namespace BeldaFen
                 }
                 if (_PrepunchedChanged)
                 {
-                    object obj = comboBox_Fusing_Prepunched.SelectedItem;
-                    if (_PrepunchedFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_Prepunched.SelectedItem;
+                    if (_PrepunchedFusingMapper.Contains(fusing))
                     {
-                        _printModes.PrepunchedMediaType.Fusing = (sbyte)_PrepunchedFusingMapper[obj];
+                        _printModes.PrepunchedMediaType.Fusing = (sbyte)_PrepunchedFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_Prepunched.SelectedItem;
-                    if (_PrepunchedTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_Prepunched.SelectedItem;
+                    if (_PrepunchedTransferMapper.Contains(transfer))
                     {
-                        _printModes.PrepunchedMediaType.Transfer = (sbyte)_PrepunchedTransferMapper[obj2];
+                        _printModes.PrepunchedMediaType.Transfer = (sbyte)_PrepunchedTransferMapper[transfer];
                     }
                     if (_printModes.PrepunchedMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_Prepunched.SelectedItem;
-                        if (_PrepunchedTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_Prepunched.SelectedItem;
+                        if (_PrepunchedTonerMapper.Contains(toner))
                         {
-                            _printModes.PrepunchedMediaType.Toner = (sbyte)_PrepunchedTonerMapper[obj3];
+                            _printModes.PrepunchedMediaType.Toner = (sbyte)_PrepunchedTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_Prepunched.SelectedItem;
-                    if (_PrepunchedDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_Prepunched.SelectedItem;
+                    if (_PrepunchedDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.PrepunchedMediaType.DuplexTransfer = (sbyte)_PrepunchedDuplexTransferMapper[obj4];
+                        _printModes.PrepunchedMediaType.DuplexTransfer = (sbyte)_PrepunchedDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.PrepunchedMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_Prepunched.SelectedItem;
-                        if (_PrepunchedDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_Prepunched.SelectedItem;
+                        if (_PrepunchedDischargeMapper.Contains(discharge))
                         {
-                            _printModes.PrepunchedMediaType.Discharge = (sbyte)_PrepunchedDischargeMapper[obj5];
+                            _printModes.PrepunchedMediaType.Discharge = (sbyte)_PrepunchedDischargeMapper[discharge];
                         }
                     }
                     nvc["PrepunchedMediaTypeFusing"] = _printModes.PrepunchedMediaType.Fusing.ToString();
@@ -410,35 +410,35 @@ namespace BeldaFen
                 }
                 if (_RecycledChanged)
                 {
-                    object obj = comboBox_Fusing_Recycled.SelectedItem;
-                    if (_RecycledFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_Recycled.SelectedItem;
+                    if (_RecycledFusingMapper.Contains(fusing))
                     {
-                        _printModes.RecycledMediaType.Fusing = (sbyte)_RecycledFusingMapper[obj];
+                        _printModes.RecycledMediaType.Fusing = (sbyte)_RecycledFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_Recycled.SelectedItem;
-                    if (_RecycledTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_Recycled.SelectedItem;
+                    if (_RecycledTransferMapper.Contains(transfer))
                     {
-                        _printModes.RecycledMediaType.Transfer = (sbyte)_RecycledTransferMapper[obj2];
+                        _printModes.RecycledMediaType.Transfer = (sbyte)_RecycledTransferMapper[transfer];
                     }
                     if (_printModes.RecycledMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_Recycled.SelectedItem;
-                        if (_RecycledTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_Recycled.SelectedItem;
+                        if (_RecycledTonerMapper.Contains(toner))
                         {
-                            _printModes.RecycledMediaType.Toner = (sbyte)_RecycledTonerMapper[obj3];
+                            _printModes.RecycledMediaType.Toner = (sbyte)_RecycledTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_Recycled.SelectedItem;
-                    if (_RecycledDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_Recycled.SelectedItem;
+                    if (_RecycledDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.RecycledMediaType.DuplexTransfer = (sbyte)_RecycledDuplexTransferMapper[obj4];
+                        _printModes.RecycledMediaType.DuplexTransfer = (sbyte)_RecycledDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.RecycledMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_Recycled.SelectedItem;
-                        if (_RecycledDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_Recycled.SelectedItem;
+                        if (_RecycledDischargeMapper.Contains(discharge))
                         {
-                            _printModes.RecycledMediaType.Discharge = (sbyte)_RecycledDischargeMapper[obj5];
+                            _printModes.RecycledMediaType.Discharge = (sbyte)_RecycledDischargeMapper[discharge];
                         }
                     }
                     nvc["RecycledMediaTypeFusing"] = _printModes.RecycledMediaType.Fusing.ToString();
@@ -451,35 +451,35 @@ namespace BeldaFen
                 // use LightGlossy.
                 if (_LightGlossChanged)
                 {
-                    object obj = comboBox_Fusing_LG.SelectedItem;
-                    if (_LightGlossyFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_LG.SelectedItem;
+                    if (_LightGlossyFusingMapper.Contains(fusing))
                     {
-                        _printModes.LightGlossyMediaType.Fusing = (sbyte)_LightGlossyFusingMapper[obj];
+                        _printModes.LightGlossyMediaType.Fusing = (sbyte)_LightGlossyFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_LG.SelectedItem;
-                    if (_LightGlossyTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_LG.SelectedItem;
+                    if (_LightGlossyTransferMapper.Contains(transfer))
                     {
-                        _printModes.LightGlossyMediaType.Transfer = (sbyte)_LightGlossyTransferMapper[obj2];
+                        _printModes.LightGlossyMediaType.Transfer = (sbyte)_LightGlossyTransferMapper[transfer];
                     }
                     if (_printModes.LightGlossyMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_LG.SelectedItem;
-                        if (_LightGlossyTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_LG.SelectedItem;
+                        if (_LightGlossyTonerMapper.Contains(toner))
                         {
-                            _printModes.LightGlossyMediaType.Toner = (sbyte)_LightGlossyTonerMapper[obj3];
+                            _printModes.LightGlossyMediaType.Toner = (sbyte)_LightGlossyTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_LG.SelectedItem;
-                    if (_LightGlossyDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_LG.SelectedItem;
+                    if (_LightGlossyDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.LightGlossyMediaType.DuplexTransfer = (sbyte)_LightGlossyDuplexTransferMapper[obj4];
+                        _printModes.LightGlossyMediaType.DuplexTransfer = (sbyte)_LightGlossyDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.LightGlossyMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_LG.SelectedItem;
-                        if (_LightGlossyDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_LG.SelectedItem;
+                        if (_LightGlossyDischargeMapper.Contains(discharge))
                         {
-                            _printModes.LightGlossyMediaType.Discharge = (sbyte)_LightGlossyDischargeMapper[obj5];
+                            _printModes.LightGlossyMediaType.Discharge = (sbyte)_LightGlossyDischargeMapper[discharge];
                         }
                     }
                     nvc["LightGlossyMediaTypeFusing"] = _printModes.LightGlossyMediaType.Fusing.ToString();
@@ -490,35 +490,35 @@ namespace BeldaFen
                 }
                 if (_GlossChanged)
                 {
-                    object obj = comboBox_Fusing_Glossy.SelectedItem;
-                    if (_GlossFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_Glossy.SelectedItem;
+                    if (_GlossFusingMapper.Contains(fusing))
                     {
-                        _printModes.GlossMediaType.Fusing = (sbyte)_GlossFusingMapper[obj];
+                        _printModes.GlossMediaType.Fusing = (sbyte)_GlossFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_Glossy.SelectedItem;
-                    if (_GlossTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_Glossy.SelectedItem;
+                    if (_GlossTransferMapper.Contains(transfer))
                     {
-                        _printModes.GlossMediaType.Transfer = (sbyte)_GlossTransferMapper[obj2];
+                        _printModes.GlossMediaType.Transfer = (sbyte)_GlossTransferMapper[transfer];
                     }
                     if (_printModes.GlossMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_Glossy.SelectedItem;
-                        if (_GlossTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_Glossy.SelectedItem;
+                        if (_GlossTonerMapper.Contains(toner))
                         {
-                            _printModes.GlossMediaType.Toner = (sbyte)_GlossTonerMapper[obj3];
+                            _printModes.GlossMediaType.Toner = (sbyte)_GlossTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_Glossy.SelectedItem;
-                    if (_GlossDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_Glossy.SelectedItem;
+                    if (_GlossDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.GlossMediaType.DuplexTransfer = (sbyte)_GlossDuplexTransferMapper[obj4];
+                        _printModes.GlossMediaType.DuplexTransfer = (sbyte)_GlossDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.GlossMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_Glossy.SelectedItem;
-                        if (_GlossDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_Glossy.SelectedItem;
+                        if (_GlossDischargeMapper.Contains(discharge))
                         {
-                            _printModes.GlossMediaType.Discharge = (sbyte)_GlossDischargeMapper[obj5];
+                            _printModes.GlossMediaType.Discharge = (sbyte)_GlossDischargeMapper[discharge];
                         }
                     }
                     nvc["GlossMediaTypeFusing"] = _printModes.GlossMediaType.Fusing.ToString();
@@ -529,35 +529,35 @@ namespace BeldaFen
                 }
                 if (_HeavyGlossChanged)
                 {
-                    object obj = comboBox_Fusing_HG.SelectedItem;
-                    if (_HeavyGlossFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_HG.SelectedItem;
+                    if (_HeavyGlossFusingMapper.Contains(fusing))
                     {
-                        _printModes.HeavyGlossMediaType.Fusing = (sbyte)_HeavyGlossFusingMapper[obj];
+                        _printModes.HeavyGlossMediaType.Fusing = (sbyte)_HeavyGlossFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_HG.SelectedItem;
-                    if (_HeavyGlossTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_HG.SelectedItem;
+                    if (_HeavyGlossTransferMapper.Contains(transfer))
                     {
-                        _printModes.HeavyGlossMediaType.Transfer = (sbyte)_HeavyGlossTransferMapper[obj2];
+                        _printModes.HeavyGlossMediaType.Transfer = (sbyte)_HeavyGlossTransferMapper[transfer];
                     }
                     if (_printModes.HeavyGlossMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_HG.SelectedItem;
-                        if (_HeavyGlossTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_HG.SelectedItem;
+                        if (_HeavyGlossTonerMapper.Contains(toner))
                         {
-                            _printModes.HeavyGlossMediaType.Toner = (sbyte)_HeavyGlossTonerMapper[obj3];
+                            _printModes.HeavyGlossMediaType.Toner = (sbyte)_HeavyGlossTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_HG.SelectedItem;
-                    if (_HeavyGlossDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_HG.SelectedItem;
+                    if (_HeavyGlossDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.HeavyGlossMediaType.DuplexTransfer = (sbyte)_HeavyGlossDuplexTransferMapper[obj4];
+                        _printModes.HeavyGlossMediaType.DuplexTransfer = (sbyte)_HeavyGlossDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.HeavyGlossMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_HG.SelectedItem;
-                        if (_HeavyGlossDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_HG.SelectedItem;
+                        if (_HeavyGlossDischargeMapper.Contains(discharge))
                         {
-                            _printModes.HeavyGlossMediaType.Discharge = (sbyte)_HeavyGlossDischargeMapper[obj5];
+                            _printModes.HeavyGlossMediaType.Discharge = (sbyte)_HeavyGlossDischargeMapper[discharge];
                         }
                     }
                     nvc["HeavyGlossMediaTypeFusing"] = _printModes.HeavyGlossMediaType.Fusing.ToString();
@@ -568,35 +568,35 @@ namespace BeldaFen
                 }
                 if (_HPPPPChanged)
                 {
-                    object obj = comboBox_Fusing_HPPPP.SelectedItem;
-                    if (_HPPremiumPlusPhotoFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_HPPPP.SelectedItem;
+                    if (_HPPremiumPlusPhotoFusingMapper.Contains(fusing))
                     {
-                        _printModes.HPPremiumPlusPhotoMediaType.Fusing = (sbyte)_HPPremiumPlusPhotoFusingMapper[obj];
+                        _printModes.HPPremiumPlusPhotoMediaType.Fusing = (sbyte)_HPPremiumPlusPhotoFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_HPPPP.SelectedItem;
-                    if (_HPPremiumPlusPhotoTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_HPPPP.SelectedItem;
+                    if (_HPPremiumPlusPhotoTransferMapper.Contains(transfer))
                     {
-                        _printModes.HPPremiumPlusPhotoMediaType.Transfer = (sbyte)_HPPremiumPlusPhotoTransferMapper[obj2];
+                        _printModes.HPPremiumPlusPhotoMediaType.Transfer = (sbyte)_HPPremiumPlusPhotoTransferMapper[transfer];
                     }
                     if (_printModes.HPPremiumPlusPhotoMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_HPPPP.SelectedItem;
-                        if (_HPPremiumPlusPhotoTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_HPPPP.SelectedItem;
+                        if (_HPPremiumPlusPhotoTonerMapper.Contains(toner))
                         {
-                            _printModes.HPPremiumPlusPhotoMediaType.Toner = (sbyte)_HPPremiumPlusPhotoTonerMapper[obj3];
+                            _printModes.HPPremiumPlusPhotoMediaType.Toner = (sbyte)_HPPremiumPlusPhotoTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_HPPPP.SelectedItem;
-                    if (_HPPremiumPlusPhotoDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_HPPPP.SelectedItem;
+                    if (_HPPremiumPlusPhotoDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.HPPremiumPlusPhotoMediaType.DuplexTransfer = (sbyte)_HPPremiumPlusPhotoDuplexTransferMapper[obj4];
+                        _printModes.HPPremiumPlusPhotoMediaType.DuplexTransfer = (sbyte)_HPPremiumPlusPhotoDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.HPPremiumPlusPhotoMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_HPPPP.SelectedItem;
-                        if (_HPPremiumPlusPhotoDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_HPPPP.SelectedItem;
+                        if (_HPPremiumPlusPhotoDischargeMapper.Contains(discharge))
                         {
-                            _printModes.HPPremiumPlusPhotoMediaType.Discharge = (sbyte)_HPPremiumPlusPhotoDischargeMapper[obj5];
+                            _printModes.HPPremiumPlusPhotoMediaType.Discharge = (sbyte)_HPPremiumPlusPhotoDischargeMapper[discharge];
                         }
                     }
                     nvc["HPPremiumPlusPhotoMediaTypeFusing"] = _printModes.HPPremiumPlusPhotoMediaType.Fusing.ToString();
@@ -607,35 +607,35 @@ namespace BeldaFen
                 }
                 if (_LabelsChanged)
                 {
-                    object obj = comboBox_Fusing_Labels.SelectedItem;
-                    if (_LabelsFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_Labels.SelectedItem;
+                    if (_LabelsFusingMapper.Contains(fusing))
                     {
-                        _printModes.LabelsMediaType.Fusing = (sbyte)_LabelsFusingMapper[obj];
+                        _printModes.LabelsMediaType.Fusing = (sbyte)_LabelsFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_Labels.SelectedItem;
-                    if (_LabelsTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_Labels.SelectedItem;
+                    if (_LabelsTransferMapper.Contains(transfer))
                     {
-                        _printModes.LabelsMediaType.Transfer = (sbyte)_LabelsTransferMapper[obj2];
+                        _printModes.LabelsMediaType.Transfer = (sbyte)_LabelsTransferMapper[transfer];
                     }
                     if (_printModes.LabelsMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_Labels.SelectedItem;
-                        if (_LabelsTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_Labels.SelectedItem;
+                        if (_LabelsTonerMapper.Contains(toner))
                         {
-                            _printModes.LabelsMediaType.Toner = (sbyte)_LabelsTonerMapper[obj3];
+                            _printModes.LabelsMediaType.Toner = (sbyte)_LabelsTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_Labels.SelectedItem;
-                    if (_LabelsDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_Labels.SelectedItem;
+                    if (_LabelsDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.LabelsMediaType.DuplexTransfer = (sbyte)_LabelsDuplexTransferMapper[obj4];
+                        _printModes.LabelsMediaType.DuplexTransfer = (sbyte)_LabelsDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.LabelsMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_Labels.SelectedItem;
-                        if (_LabelsDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_Labels.SelectedItem;
+                        if (_LabelsDischargeMapper.Contains(discharge))
                         {
-                            _printModes.LabelsMediaType.Discharge = (sbyte)_LabelsDischargeMapper[obj5];
+                            _printModes.LabelsMediaType.Discharge = (sbyte)_LabelsDischargeMapper[discharge];
                         }
                     }
                     nvc["LabelsMediaTypeFusing"] = _printModes.LabelsMediaType.Fusing.ToString();
@@ -646,37 +646,37 @@ namespace BeldaFen
                 }
                 if (_EnvelopesChanged)
                 {
-                    object obj = comboBox_Fusing_Envelopes.SelectedItem;
-                    if (_EnvelopesFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_Envelopes.SelectedItem;
+                    if (_EnvelopesFusingMapper.Contains(fusing))
                     {
-                        _printModes.EnvelopeMediaType.Fusing = (sbyte)_EnvelopesFusingMapper[obj];
+                        _printModes.EnvelopeMediaType.Fusing = (sbyte)_EnvelopesFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_Envelopes.SelectedItem;
-                    if (_EnvelopesTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_Envelopes.SelectedItem;
+                    if (_EnvelopesTransferMapper.Contains(transfer))
                     {
-                        _printModes.EnvelopeMediaType.Transfer = (sbyte)_EnvelopesTransferMapper[obj2];
+                        _printModes.EnvelopeMediaType.Transfer = (sbyte)_EnvelopesTransferMapper[transfer];
                     }
                     if (_printModes.EnvelopeMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_Envelopes.SelectedItem;
-                        if (_EnvelopesTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_Envelopes.SelectedItem;
+                        if (_EnvelopesTonerMapper.Contains(toner))
                         {
-                            _printModes.EnvelopeMediaType.Toner = (sbyte)_EnvelopesTonerMapper[obj3];
+                            _printModes.EnvelopeMediaType.Toner = (sbyte)_EnvelopesTonerMapper[toner];
                         }
                     }
                     // The duplex transfer and discharge combos for this media type are named
                     // Envelope in the singular, unlike the other Envelopes combos.
-                    object obj4 = comboBox_DuplexTransfer_Envelope.SelectedItem;
-                    if (_EnvelopesDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_Envelope.SelectedItem;
+                    if (_EnvelopesDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.EnvelopeMediaType.DuplexTransfer = (sbyte)_EnvelopesDuplexTransferMapper[obj4];
+                        _printModes.EnvelopeMediaType.DuplexTransfer = (sbyte)_EnvelopesDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.EnvelopeMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_Envelope.SelectedItem;
-                        if (_EnvelopesDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_Envelope.SelectedItem;
+                        if (_EnvelopesDischargeMapper.Contains(discharge))
                         {
-                            _printModes.EnvelopeMediaType.Discharge = (sbyte)_EnvelopesDischargeMapper[obj5];
+                            _printModes.EnvelopeMediaType.Discharge = (sbyte)_EnvelopesDischargeMapper[discharge];
                         }
                     }
                     nvc["EnvelopeMediaTypeFusing"] = _printModes.EnvelopeMediaType.Fusing.ToString();
@@ -687,35 +687,35 @@ namespace BeldaFen
                 }
                 if (_HeavyEnvelopeChanged)
                 {
-                    object obj = comboBox_Fusing_HeavyEnvelope.SelectedItem;
-                    if (_HeavyEnvelopeFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_HeavyEnvelope.SelectedItem;
+                    if (_HeavyEnvelopeFusingMapper.Contains(fusing))
                     {
-                        _printModes.HeavyEnvelopeMediaType.Fusing = (sbyte)_HeavyEnvelopeFusingMapper[obj];
+                        _printModes.HeavyEnvelopeMediaType.Fusing = (sbyte)_HeavyEnvelopeFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_HeavyEnvelope.SelectedItem;
-                    if (_HeavyEnvelopeTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_HeavyEnvelope.SelectedItem;
+                    if (_HeavyEnvelopeTransferMapper.Contains(transfer))
                     {
-                        _printModes.HeavyEnvelopeMediaType.Transfer = (sbyte)_HeavyEnvelopeTransferMapper[obj2];
+                        _printModes.HeavyEnvelopeMediaType.Transfer = (sbyte)_HeavyEnvelopeTransferMapper[transfer];
                     }
                     if (_printModes.HeavyEnvelopeMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_HeavyEnvelope.SelectedItem;
-                        if (_HeavyEnvelopeTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_HeavyEnvelope.SelectedItem;
+                        if (_HeavyEnvelopeTonerMapper.Contains(toner))
                         {
-                            _printModes.HeavyEnvelopeMediaType.Toner = (sbyte)_HeavyEnvelopeTonerMapper[obj3];
+                            _printModes.HeavyEnvelopeMediaType.Toner = (sbyte)_HeavyEnvelopeTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_HeavyEnvelope.SelectedItem;
-                    if (_HeavyEnvelopeDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_HeavyEnvelope.SelectedItem;
+                    if (_HeavyEnvelopeDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.HeavyEnvelopeMediaType.DuplexTransfer = (sbyte)_HeavyEnvelopeDuplexTransferMapper[obj4];
+                        _printModes.HeavyEnvelopeMediaType.DuplexTransfer = (sbyte)_HeavyEnvelopeDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.HeavyEnvelopeMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_HeavyEnvelope.SelectedItem;
-                        if (_HeavyEnvelopeDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_HeavyEnvelope.SelectedItem;
+                        if (_HeavyEnvelopeDischargeMapper.Contains(discharge))
                         {
-                            _printModes.HeavyEnvelopeMediaType.Discharge = (sbyte)_HeavyEnvelopeDischargeMapper[obj5];
+                            _printModes.HeavyEnvelopeMediaType.Discharge = (sbyte)_HeavyEnvelopeDischargeMapper[discharge];
                         }
                     }
                     nvc["HeavyEnvelopeMediaTypeFusing"] = _printModes.HeavyEnvelopeMediaType.Fusing.ToString();
@@ -728,35 +728,35 @@ namespace BeldaFen
                 // Tough.
                 if (_ToughChanged)
                 {
-                    object obj = comboBox_Fusing_HPTP.SelectedItem;
-                    if (_ToughFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_HPTP.SelectedItem;
+                    if (_ToughFusingMapper.Contains(fusing))
                     {
-                        _printModes.ToughMediaType.Fusing = (sbyte)_ToughFusingMapper[obj];
+                        _printModes.ToughMediaType.Fusing = (sbyte)_ToughFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_HPTP.SelectedItem;
-                    if (_ToughTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_HPTP.SelectedItem;
+                    if (_ToughTransferMapper.Contains(transfer))
                     {
-                        _printModes.ToughMediaType.Transfer = (sbyte)_ToughTransferMapper[obj2];
+                        _printModes.ToughMediaType.Transfer = (sbyte)_ToughTransferMapper[transfer];
                     }
                     if (_printModes.ToughMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_HPTP.SelectedItem;
-                        if (_ToughTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_HPTP.SelectedItem;
+                        if (_ToughTonerMapper.Contains(toner))
                         {
-                            _printModes.ToughMediaType.Toner = (sbyte)_ToughTonerMapper[obj3];
+                            _printModes.ToughMediaType.Toner = (sbyte)_ToughTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_HPTP.SelectedItem;
-                    if (_ToughDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_HPTP.SelectedItem;
+                    if (_ToughDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.ToughMediaType.DuplexTransfer = (sbyte)_ToughDuplexTransferMapper[obj4];
+                        _printModes.ToughMediaType.DuplexTransfer = (sbyte)_ToughDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.ToughMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_HPTP.SelectedItem;
-                        if (_ToughDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_HPTP.SelectedItem;
+                        if (_ToughDischargeMapper.Contains(discharge))
                         {
-                            _printModes.ToughMediaType.Discharge = (sbyte)_ToughDischargeMapper[obj5];
+                            _printModes.ToughMediaType.Discharge = (sbyte)_ToughDischargeMapper[discharge];
                         }
                     }
                     nvc["ToughMediaTypeFusing"] = _printModes.ToughMediaType.Fusing.ToString();
@@ -767,35 +767,35 @@ namespace BeldaFen
                 }
                 if (_RoughChanged)
                 {
-                    object obj = comboBox_Fusing_Rough.SelectedItem;
-                    if (_RoughFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_Rough.SelectedItem;
+                    if (_RoughFusingMapper.Contains(fusing))
                     {
-                        _printModes.RoughMediaType.Fusing = (sbyte)_RoughFusingMapper[obj];
+                        _printModes.RoughMediaType.Fusing = (sbyte)_RoughFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_Rough.SelectedItem;
-                    if (_RoughTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_Rough.SelectedItem;
+                    if (_RoughTransferMapper.Contains(transfer))
                     {
-                        _printModes.RoughMediaType.Transfer = (sbyte)_RoughTransferMapper[obj2];
+                        _printModes.RoughMediaType.Transfer = (sbyte)_RoughTransferMapper[transfer];
                     }
                     if (_printModes.RoughMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_Rough.SelectedItem;
-                        if (_RoughTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_Rough.SelectedItem;
+                        if (_RoughTonerMapper.Contains(toner))
                         {
-                            _printModes.RoughMediaType.Toner = (sbyte)_RoughTonerMapper[obj3];
+                            _printModes.RoughMediaType.Toner = (sbyte)_RoughTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_Rough.SelectedItem;
-                    if (_RoughDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_Rough.SelectedItem;
+                    if (_RoughDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.RoughMediaType.DuplexTransfer = (sbyte)_RoughDuplexTransferMapper[obj4];
+                        _printModes.RoughMediaType.DuplexTransfer = (sbyte)_RoughDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.RoughMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_Rough.SelectedItem;
-                        if (_RoughDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_Rough.SelectedItem;
+                        if (_RoughDischargeMapper.Contains(discharge))
                         {
-                            _printModes.RoughMediaType.Discharge = (sbyte)_RoughDischargeMapper[obj5];
+                            _printModes.RoughMediaType.Discharge = (sbyte)_RoughDischargeMapper[discharge];
                         }
                     }
                     nvc["RoughMediaTypeFusing"] = _printModes.RoughMediaType.Fusing.ToString();
@@ -806,35 +806,35 @@ namespace BeldaFen
                 }
                 if (_TransparencyChanged)
                 {
-                    object obj = comboBox_Fusing_Transparency.SelectedItem;
-                    if (_TransparencyFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_Transparency.SelectedItem;
+                    if (_TransparencyFusingMapper.Contains(fusing))
                     {
-                        _printModes.TransparencyMediaType.Fusing = (sbyte)_TransparencyFusingMapper[obj];
+                        _printModes.TransparencyMediaType.Fusing = (sbyte)_TransparencyFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_Transparency.SelectedItem;
-                    if (_TransparencyTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_Transparency.SelectedItem;
+                    if (_TransparencyTransferMapper.Contains(transfer))
                     {
-                        _printModes.TransparencyMediaType.Transfer = (sbyte)_TransparencyTransferMapper[obj2];
+                        _printModes.TransparencyMediaType.Transfer = (sbyte)_TransparencyTransferMapper[transfer];
                     }
                     if (_printModes.TransparencyMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_Transparency.SelectedItem;
-                        if (_TransparencyTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_Transparency.SelectedItem;
+                        if (_TransparencyTonerMapper.Contains(toner))
                         {
-                            _printModes.TransparencyMediaType.Toner = (sbyte)_TransparencyTonerMapper[obj3];
+                            _printModes.TransparencyMediaType.Toner = (sbyte)_TransparencyTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_Transparency.SelectedItem;
-                    if (_TransparencyDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_Transparency.SelectedItem;
+                    if (_TransparencyDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.TransparencyMediaType.DuplexTransfer = (sbyte)_TransparencyDuplexTransferMapper[obj4];
+                        _printModes.TransparencyMediaType.DuplexTransfer = (sbyte)_TransparencyDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.TransparencyMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_Transparency.SelectedItem;
-                        if (_TransparencyDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_Transparency.SelectedItem;
+                        if (_TransparencyDischargeMapper.Contains(discharge))
                         {
-                            _printModes.TransparencyMediaType.Discharge = (sbyte)_TransparencyDischargeMapper[obj5];
+                            _printModes.TransparencyMediaType.Discharge = (sbyte)_TransparencyDischargeMapper[discharge];
                         }
                     }
                     nvc["TransparencyMediaTypeFusing"] = _printModes.TransparencyMediaType.Fusing.ToString();
@@ -845,35 +845,35 @@ namespace BeldaFen
                 }
                 if (_LetterheadChanged)
                 {
-                    object obj = comboBox_Fusing_Letterhead.SelectedItem;
-                    if (_LetterheadFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_Letterhead.SelectedItem;
+                    if (_LetterheadFusingMapper.Contains(fusing))
                     {
-                        _printModes.LetterheadMediaType.Fusing = (sbyte)_LetterheadFusingMapper[obj];
+                        _printModes.LetterheadMediaType.Fusing = (sbyte)_LetterheadFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_Letterhead.SelectedItem;
-                    if (_LetterheadTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_Letterhead.SelectedItem;
+                    if (_LetterheadTransferMapper.Contains(transfer))
                     {
-                        _printModes.LetterheadMediaType.Transfer = (sbyte)_LetterheadTransferMapper[obj2];
+                        _printModes.LetterheadMediaType.Transfer = (sbyte)_LetterheadTransferMapper[transfer];
                     }
                     if (_printModes.LetterheadMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_Letterhead.SelectedItem;
-                        if (_LetterheadTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_Letterhead.SelectedItem;
+                        if (_LetterheadTonerMapper.Contains(toner))
                         {
-                            _printModes.LetterheadMediaType.Toner = (sbyte)_LetterheadTonerMapper[obj3];
+                            _printModes.LetterheadMediaType.Toner = (sbyte)_LetterheadTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_Letterhead.SelectedItem;
-                    if (_LetterheadDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_Letterhead.SelectedItem;
+                    if (_LetterheadDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.LetterheadMediaType.DuplexTransfer = (sbyte)_LetterheadDuplexTransferMapper[obj4];
+                        _printModes.LetterheadMediaType.DuplexTransfer = (sbyte)_LetterheadDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.LetterheadMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_Letterhead.SelectedItem;
-                        if (_LetterheadDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_Letterhead.SelectedItem;
+                        if (_LetterheadDischargeMapper.Contains(discharge))
                         {
-                            _printModes.LetterheadMediaType.Discharge = (sbyte)_LetterheadDischargeMapper[obj5];
+                            _printModes.LetterheadMediaType.Discharge = (sbyte)_LetterheadDischargeMapper[discharge];
                         }
                     }
                     nvc["LetterheadMediaTypeFusing"] = _printModes.LetterheadMediaType.Fusing.ToString();
@@ -884,35 +884,35 @@ namespace BeldaFen
                 }
                 if (_ExtraHeavyChanged)
                 {
-                    object obj = comboBox_Fusing_ExtraHeavy.SelectedItem;
-                    if (_ExtraHeavyFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_ExtraHeavy.SelectedItem;
+                    if (_ExtraHeavyFusingMapper.Contains(fusing))
                     {
-                        _printModes.ExtraHeavyMediaType.Fusing = (sbyte)_ExtraHeavyFusingMapper[obj];
+                        _printModes.ExtraHeavyMediaType.Fusing = (sbyte)_ExtraHeavyFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_ExtraHeavy.SelectedItem;
-                    if (_ExtraHeavyTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_ExtraHeavy.SelectedItem;
+                    if (_ExtraHeavyTransferMapper.Contains(transfer))
                     {
-                        _printModes.ExtraHeavyMediaType.Transfer = (sbyte)_ExtraHeavyTransferMapper[obj2];
+                        _printModes.ExtraHeavyMediaType.Transfer = (sbyte)_ExtraHeavyTransferMapper[transfer];
                     }
                     if (_printModes.ExtraHeavyMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_ExtraHeavy.SelectedItem;
-                        if (_ExtraHeavyTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_ExtraHeavy.SelectedItem;
+                        if (_ExtraHeavyTonerMapper.Contains(toner))
                         {
-                            _printModes.ExtraHeavyMediaType.Toner = (sbyte)_ExtraHeavyTonerMapper[obj3];
+                            _printModes.ExtraHeavyMediaType.Toner = (sbyte)_ExtraHeavyTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_ExtraHeavy.SelectedItem;
-                    if (_ExtraHeavyDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_ExtraHeavy.SelectedItem;
+                    if (_ExtraHeavyDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.ExtraHeavyMediaType.DuplexTransfer = (sbyte)_ExtraHeavyDuplexTransferMapper[obj4];
+                        _printModes.ExtraHeavyMediaType.DuplexTransfer = (sbyte)_ExtraHeavyDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.ExtraHeavyMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_ExtraHeavy.SelectedItem;
-                        if (_ExtraHeavyDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_ExtraHeavy.SelectedItem;
+                        if (_ExtraHeavyDischargeMapper.Contains(discharge))
                         {
-                            _printModes.ExtraHeavyMediaType.Discharge = (sbyte)_ExtraHeavyDischargeMapper[obj5];
+                            _printModes.ExtraHeavyMediaType.Discharge = (sbyte)_ExtraHeavyDischargeMapper[discharge];
                         }
                     }
                     nvc["ExtraHeavyMediaTypeFusing"] = _printModes.ExtraHeavyMediaType.Fusing.ToString();
@@ -923,35 +923,35 @@ namespace BeldaFen
                 }
                 if (_IntermediateChanged)
                 {
-                    object obj = comboBox_Fusing_Intermediate.SelectedItem;
-                    if (_IntermediateFusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_Intermediate.SelectedItem;
+                    if (_IntermediateFusingMapper.Contains(fusing))
                     {
-                        _printModes.IntermediateMediaType.Fusing = (sbyte)_IntermediateFusingMapper[obj];
+                        _printModes.IntermediateMediaType.Fusing = (sbyte)_IntermediateFusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_Intermediate.SelectedItem;
-                    if (_IntermediateTransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_Intermediate.SelectedItem;
+                    if (_IntermediateTransferMapper.Contains(transfer))
                     {
-                        _printModes.IntermediateMediaType.Transfer = (sbyte)_IntermediateTransferMapper[obj2];
+                        _printModes.IntermediateMediaType.Transfer = (sbyte)_IntermediateTransferMapper[transfer];
                     }
                     if (_printModes.IntermediateMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_Intermediate.SelectedItem;
-                        if (_IntermediateTonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_Intermediate.SelectedItem;
+                        if (_IntermediateTonerMapper.Contains(toner))
                         {
-                            _printModes.IntermediateMediaType.Toner = (sbyte)_IntermediateTonerMapper[obj3];
+                            _printModes.IntermediateMediaType.Toner = (sbyte)_IntermediateTonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_Intermediate.SelectedItem;
-                    if (_IntermediateDuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_Intermediate.SelectedItem;
+                    if (_IntermediateDuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.IntermediateMediaType.DuplexTransfer = (sbyte)_IntermediateDuplexTransferMapper[obj4];
+                        _printModes.IntermediateMediaType.DuplexTransfer = (sbyte)_IntermediateDuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.IntermediateMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_Intermediate.SelectedItem;
-                        if (_IntermediateDischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_Intermediate.SelectedItem;
+                        if (_IntermediateDischargeMapper.Contains(discharge))
                         {
-                            _printModes.IntermediateMediaType.Discharge = (sbyte)_IntermediateDischargeMapper[obj5];
+                            _printModes.IntermediateMediaType.Discharge = (sbyte)_IntermediateDischargeMapper[discharge];
                         }
                     }
                     nvc["IntermediateMediaTypeFusing"] = _printModes.IntermediateMediaType.Fusing.ToString();
@@ -965,35 +965,35 @@ namespace BeldaFen
                 // HPMattePhotoMediaType and HPGlossy220 writes HPGlossyPhotoMediaType.
                 if (_HPCover200Changed)
                 {
-                    object obj = comboBox_Fusing_HPCover200.SelectedItem;
-                    if (_HPCover200FusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_HPCover200.SelectedItem;
+                    if (_HPCover200FusingMapper.Contains(fusing))
                     {
-                        _printModes.HPCoverMediaType.Fusing = (sbyte)_HPCover200FusingMapper[obj];
+                        _printModes.HPCoverMediaType.Fusing = (sbyte)_HPCover200FusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_HPCover200.SelectedItem;
-                    if (_HPCover200TransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_HPCover200.SelectedItem;
+                    if (_HPCover200TransferMapper.Contains(transfer))
                     {
-                        _printModes.HPCoverMediaType.Transfer = (sbyte)_HPCover200TransferMapper[obj2];
+                        _printModes.HPCoverMediaType.Transfer = (sbyte)_HPCover200TransferMapper[transfer];
                     }
                     if (_printModes.HPCoverMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_HPCover200.SelectedItem;
-                        if (_HPCover200TonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_HPCover200.SelectedItem;
+                        if (_HPCover200TonerMapper.Contains(toner))
                         {
-                            _printModes.HPCoverMediaType.Toner = (sbyte)_HPCover200TonerMapper[obj3];
+                            _printModes.HPCoverMediaType.Toner = (sbyte)_HPCover200TonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_HPCover200.SelectedItem;
-                    if (_HPCover200DuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_HPCover200.SelectedItem;
+                    if (_HPCover200DuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.HPCoverMediaType.DuplexTransfer = (sbyte)_HPCover200DuplexTransferMapper[obj4];
+                        _printModes.HPCoverMediaType.DuplexTransfer = (sbyte)_HPCover200DuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.HPCoverMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_HPCover200.SelectedItem;
-                        if (_HPCover200DischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_HPCover200.SelectedItem;
+                        if (_HPCover200DischargeMapper.Contains(discharge))
                         {
-                            _printModes.HPCoverMediaType.Discharge = (sbyte)_HPCover200DischargeMapper[obj5];
+                            _printModes.HPCoverMediaType.Discharge = (sbyte)_HPCover200DischargeMapper[discharge];
                         }
                     }
                     nvc["HPCoverMediaTypeFusing"] = _printModes.HPCoverMediaType.Fusing.ToString();
@@ -1004,35 +1004,35 @@ namespace BeldaFen
                 }
                 if (_HPMatte200Changed)
                 {
-                    object obj = comboBox_Fusing_HPMatte200.SelectedItem;
-                    if (_HPMatte200FusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_HPMatte200.SelectedItem;
+                    if (_HPMatte200FusingMapper.Contains(fusing))
                     {
-                        _printModes.HPMattePhotoMediaType.Fusing = (sbyte)_HPMatte200FusingMapper[obj];
+                        _printModes.HPMattePhotoMediaType.Fusing = (sbyte)_HPMatte200FusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_HPMatte200.SelectedItem;
-                    if (_HPMatte200TransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_HPMatte200.SelectedItem;
+                    if (_HPMatte200TransferMapper.Contains(transfer))
                     {
-                        _printModes.HPMattePhotoMediaType.Transfer = (sbyte)_HPMatte200TransferMapper[obj2];
+                        _printModes.HPMattePhotoMediaType.Transfer = (sbyte)_HPMatte200TransferMapper[transfer];
                     }
                     if (_printModes.HPMattePhotoMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_HPMatte200.SelectedItem;
-                        if (_HPMatte200TonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_HPMatte200.SelectedItem;
+                        if (_HPMatte200TonerMapper.Contains(toner))
                         {
-                            _printModes.HPMattePhotoMediaType.Toner = (sbyte)_HPMatte200TonerMapper[obj3];
+                            _printModes.HPMattePhotoMediaType.Toner = (sbyte)_HPMatte200TonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_HPMatte200.SelectedItem;
-                    if (_HPMatte200DuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_HPMatte200.SelectedItem;
+                    if (_HPMatte200DuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.HPMattePhotoMediaType.DuplexTransfer = (sbyte)_HPMatte200DuplexTransferMapper[obj4];
+                        _printModes.HPMattePhotoMediaType.DuplexTransfer = (sbyte)_HPMatte200DuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.HPMattePhotoMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_HPMatte200.SelectedItem;
-                        if (_HPMatte200DischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_HPMatte200.SelectedItem;
+                        if (_HPMatte200DischargeMapper.Contains(discharge))
                         {
-                            _printModes.HPMattePhotoMediaType.Discharge = (sbyte)_HPMatte200DischargeMapper[obj5];
+                            _printModes.HPMattePhotoMediaType.Discharge = (sbyte)_HPMatte200DischargeMapper[discharge];
                         }
                     }
                     nvc["HPMattePhotoMediaTypeFusing"] = _printModes.HPMattePhotoMediaType.Fusing.ToString();
@@ -1043,35 +1043,35 @@ namespace BeldaFen
                 }
                 if (_HPGlossy220Changed)
                 {
-                    object obj = comboBox_Fusing_HPGlossy220.SelectedItem;
-                    if (_HPGlossy220FusingMapper.Contains(obj))
+                    object fusing = comboBox_Fusing_HPGlossy220.SelectedItem;
+                    if (_HPGlossy220FusingMapper.Contains(fusing))
                     {
-                        _printModes.HPGlossyPhotoMediaType.Fusing = (sbyte)_HPGlossy220FusingMapper[obj];
+                        _printModes.HPGlossyPhotoMediaType.Fusing = (sbyte)_HPGlossy220FusingMapper[fusing];
                     }
-                    object obj2 = comboBox_Transfer_HPGlossy220.SelectedItem;
-                    if (_HPGlossy220TransferMapper.Contains(obj2))
+                    object transfer = comboBox_Transfer_HPGlossy220.SelectedItem;
+                    if (_HPGlossy220TransferMapper.Contains(transfer))
                     {
-                        _printModes.HPGlossyPhotoMediaType.Transfer = (sbyte)_HPGlossy220TransferMapper[obj2];
+                        _printModes.HPGlossyPhotoMediaType.Transfer = (sbyte)_HPGlossy220TransferMapper[transfer];
                     }
                     if (_printModes.HPGlossyPhotoMediaType.TonerSpecified)
                     {
-                        object obj3 = comboBox_Toner_HPGlossy220.SelectedItem;
-                        if (_HPGlossy220TonerMapper.Contains(obj3))
+                        object toner = comboBox_Toner_HPGlossy220.SelectedItem;
+                        if (_HPGlossy220TonerMapper.Contains(toner))
                         {
-                            _printModes.HPGlossyPhotoMediaType.Toner = (sbyte)_HPGlossy220TonerMapper[obj3];
+                            _printModes.HPGlossyPhotoMediaType.Toner = (sbyte)_HPGlossy220TonerMapper[toner];
                         }
                     }
-                    object obj4 = comboBox_DuplexTransfer_HPGlossy220.SelectedItem;
-                    if (_HPGlossy220DuplexTransferMapper.Contains(obj4))
+                    object duplexTransfer = comboBox_DuplexTransfer_HPGlossy220.SelectedItem;
+                    if (_HPGlossy220DuplexTransferMapper.Contains(duplexTransfer))
                     {
-                        _printModes.HPGlossyPhotoMediaType.DuplexTransfer = (sbyte)_HPGlossy220DuplexTransferMapper[obj4];
+                        _printModes.HPGlossyPhotoMediaType.DuplexTransfer = (sbyte)_HPGlossy220DuplexTransferMapper[duplexTransfer];
                     }
                     if (_printModes.HPGlossyPhotoMediaType.DischargeSpecified)
                     {
-                        object obj5 = comboBox_Discharge_HPGlossy220.SelectedItem;
-                        if (_HPGlossy220DischargeMapper.Contains(obj5))
+                        object discharge = comboBox_Discharge_HPGlossy220.SelectedItem;
+                        if (_HPGlossy220DischargeMapper.Contains(discharge))
                         {
-                            _printModes.HPGlossyPhotoMediaType.Discharge = (sbyte)_HPGlossy220DischargeMapper[obj5];
+                            _printModes.HPGlossyPhotoMediaType.Discharge = (sbyte)_HPGlossy220DischargeMapper[discharge];
                         }
                     }
                     nvc["HPGlossyPhotoMediaTypeFusing"] = _printModes.HPGlossyPhotoMediaType.Fusing.ToString();

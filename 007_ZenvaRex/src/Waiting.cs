@@ -200,8 +200,8 @@ namespace ZenvaRex
 				ti.OtherInfo = "Set Phone Book";
 				RegisterForTimeout(ti);
 
-				ArrayList gl = new ArrayList();
-				ArrayList buddy = new ArrayList();
+				ArrayList groupEntries = new ArrayList();
+				ArrayList singleEntries = new ArrayList();
 
 				// Only rows marked Dirty are sent.
 				foreach (DataRow row in phoneBookTable.Rows)
@@ -225,7 +225,7 @@ namespace ZenvaRex
 						se.FaxNumber = String.Empty;
 						se.GroupEntries = (string)row["GroupEntries"];
 						se.Group = true;
-						gl.Add(se);
+						groupEntries.Add(se);
 					}
 					else
 					{
@@ -240,7 +240,7 @@ namespace ZenvaRex
 						se.Name = name;
 						se.FaxNumber = number;
 						se.GroupEntries = null;
-						buddy.Add(se);
+						singleEntries.Add(se);
 					}
 					// The row is remembered so its flag can be set again if the write fails.
 					sent.Add(row);
@@ -252,10 +252,10 @@ namespace ZenvaRex
 
 				// Single entries and groups are sent in separate writes, with single entries
 				// first. The group write is skipped if the first write set an error.
-				if (buddy.Count > 0)
+				if (singleEntries.Count > 0)
 				{
 					FaxPhoneBook senderFaxPhoneBook = new FaxPhoneBook();
-					object[] temp = buddy.ToArray();
+					object[] temp = singleEntries.ToArray();
 					SpeedDialEntryType[] sendFaxSpeedDialEntry = new SpeedDialEntryType[temp.Length];
 					int x = 0;
 					foreach (SpeedDialEntryType m in temp)
@@ -271,10 +271,10 @@ namespace ZenvaRex
 						connectionTimeout, out _error);
 				}
 
-				if (_error == null && gl.Count > 0)
+				if (_error == null && groupEntries.Count > 0)
 				{
 					FaxPhoneBook senderFaxPhoneBookGroup = new FaxPhoneBook();
-					object[] temp = gl.ToArray();
+					object[] temp = groupEntries.ToArray();
 					SpeedDialEntryType[] sendFaxSpeedDialEntry = new SpeedDialEntryType[temp.Length];
 					int x = 0;
 					foreach (SpeedDialEntryType m in temp)

@@ -33,19 +33,19 @@ namespace Com.HP.App.HPToolkit {
         /// time the class was accessed.
         /// </summary>
         public bool IsExpired(int maxAge) {
-            int now = Environment.TickCount - m_lastAccess;
-            bool ver = false;
+            int age = Environment.TickCount - m_lastAccess;
+            bool expired = false;
             // Age equal to maxAge already counts as expired. A maxAge of 0 or below is always
             // expired.
-            if(maxAge <= now) {
-                ver = true;
+            if(maxAge <= age) {
+                expired = true;
             }
-            return ver;
+            return expired;
         }
         
         public int GetAge() {
-            int now = Environment.TickCount - m_lastAccess;
-            return now;
+            int age = Environment.TickCount - m_lastAccess;
+            return age;
         }
         #endregion
     }

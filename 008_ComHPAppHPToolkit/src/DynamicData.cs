@@ -70,9 +70,9 @@ namespace Com.HP.App.HPToolkit {
             _connection = (ConnectionStreams)device["HTTPStreams"];
 
             // Build the type file.
-            string produtName = (string)device[Device.ProductPath];
+            string productPath = (string)device[Device.ProductPath];
             string urlPath = (string)device["xmlURLPath"];
-            _typeFile = produtName + System.IO.Path.DirectorySeparatorChar + urlPath;
+            _typeFile = productPath + System.IO.Path.DirectorySeparatorChar + urlPath;
             _inheritanceList = device.InheritanceList;
         }
 
