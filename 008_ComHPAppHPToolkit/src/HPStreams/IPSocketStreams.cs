@@ -12,7 +12,7 @@ namespace Com.HP.App.HPToolkit.HPStreams
 	/// </summary>
 	public class IPSocketStreams : HPStream
 	{
-		private MyTcpClient _clientSocket;
+		private System.Net.Sockets.TcpClient _clientSocket;
 		private System.Net.Sockets.NetworkStream _stream;
 		private string _address;
 		private int _portNum;
@@ -53,7 +53,7 @@ namespace Com.HP.App.HPToolkit.HPStreams
 			{
 				// TcpClient connects inside its constructor, so the field becomes non-null only
 				// after a connection exists.
-				_clientSocket = new MyTcpClient(_address, _portNum);
+				_clientSocket = new System.Net.Sockets.TcpClient(_address, _portNum);
 				
 				// The same -1 rule applies to the socket send and receive timeouts, in
 				// milliseconds.
@@ -78,7 +78,7 @@ namespace Com.HP.App.HPToolkit.HPStreams
 					(int)HPDebugLevel.HPDEBUG_LEV_VERBOSE,
 					_address,
 					((System.Net.IPEndPoint)
-					_clientSocket.GetSocket.LocalEndPoint).
+					_clientSocket.Client.LocalEndPoint).
 					Port.ToString());
 			}
 			catch(Exception e)
@@ -105,7 +105,7 @@ namespace Com.HP.App.HPToolkit.HPStreams
 						(int)HPDebugLevel.HPDEBUG_LEV_VERBOSE,
 						_address,
 						((System.Net.IPEndPoint)
-						_clientSocket.GetSocket.LocalEndPoint).
+						_clientSocket.Client.LocalEndPoint).
 						Port.ToString());
 
 					// The stream is closed before the client. Clearing _clientSocket makes a
@@ -122,7 +122,7 @@ namespace Com.HP.App.HPToolkit.HPStreams
 						"{1}: {2}",
 						(int)HPDebugLevel.HPDEBUG_LEV_WARN, _address,
 						((System.Net.IPEndPoint)
-						_clientSocket.GetSocket.LocalEndPoint).
+						_clientSocket.Client.LocalEndPoint).
 						Port.ToString(), e.Message);
 
 					// A close failure is rethrown as ConnectionException, and base.Close is then
@@ -275,26 +275,6 @@ namespace Com.HP.App.HPToolkit.HPStreams
 
 		public override void SetLength(long value)
 		{
-		}
-	}
-
-
-	/// <summary>
-	/// Exposes the protected Client socket so the local port can be logged.
-	/// </summary>
-	public class MyTcpClient : System.Net.Sockets.TcpClient
-	{
-		public MyTcpClient(string addr, int port) : 
-			base(addr, port)
-		{
-		}
-
-		public System.Net.Sockets.Socket GetSocket
-		{
-			get
-			{
-				return base.Client;
-			}
 		}
 	}
 }
