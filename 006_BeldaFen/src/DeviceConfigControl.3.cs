@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using Com.HP.App.HPAppTools;
 using Com.HP.App.HPToolkit;
 using Com.HP.App.HPToolkit.HPDevice;
-using HPTools = Com.HP.App.HPAppTools;
-using HPTK = Com.HP.App.HPToolkit;
 namespace BeldaFen
 {
     public partial class DeviceConfigControl : UserControl, IRefreshable, IPrintablePage, IDeviceError

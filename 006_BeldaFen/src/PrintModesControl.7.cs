@@ -17,10 +17,6 @@ using Com.HP.App.HPAppTools;
 
 
 
-using Text = System.String;
-
-using DEV_ID = System.String;
-
 
 
 namespace BeldaFen {
