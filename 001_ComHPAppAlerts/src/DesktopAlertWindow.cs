@@ -414,7 +414,7 @@ namespace Com.HP.App.Alerts {
                 desktopAlertWindowState = DesktopAlertState.Visible;
                 // Duration is in seconds and is spent as one long tick. Example: 5 gives 5000 ms
                 // before the Visible state starts the fade-out.
-                timerFadeIn.Interval = (int) (_desktopAlertDuration * 1000);
+                timerFadeIn.Interval = _desktopAlertDuration * 1000;
             }
         }//eom
 
@@ -435,7 +435,7 @@ namespace Com.HP.App.Alerts {
 
         private void StartFadeOut()
         {
-            timerFadeIn.Interval = (int) (_desktopAlertFadeInterval);
+            timerFadeIn.Interval = _desktopAlertFadeInterval;
             desktopAlertWindowState = DesktopAlertState.FadeDown;
         }//eom
 

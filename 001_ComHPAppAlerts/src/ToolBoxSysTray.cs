@@ -93,7 +93,7 @@ namespace Com.HP.App.Alerts
             _icon = ChangeIcon("Alerts.resources.icons.sclient_normal_16.ico");
 
             _sysTrayIcon.Icon = _icon;
-			_sysTrayIcon.Text =(string)resourceStrings.GetString("res_HP_ToolboxFX");
+			_sysTrayIcon.Text =resourceStrings.GetString("res_HP_ToolboxFX");
 			_sysTrayIcon.Visible = true;
 			
 			_sysTrayIcon.DoubleClick += new System.EventHandler(this.SysTrayDoubleClick);
@@ -103,17 +103,17 @@ namespace Com.HP.App.Alerts
 			_sysTrayIconComponents.Add(_sysTrayIconMenu);
 			
 
-            _headerAllDevices.Text = (string)resourceStrings.GetString("res_All_Devices_Colon");
+            _headerAllDevices.Text = resourceStrings.GetString("res_All_Devices_Colon");
             // Index sets the starting order: the three headers at 0 to 2, then all off, all on,
             // open and exit at 3 to 6. Headers are disabled so they read as labels, not commands.
             _headerAllDevices.Index = 2;
             _headerAllDevices.Enabled = false;
             
-            _headerTurnOffAlerts.Text = (string)resourceStrings.GetString("res_Turn_Off_Alerts_Colon");
+            _headerTurnOffAlerts.Text = resourceStrings.GetString("res_Turn_Off_Alerts_Colon");
             _headerTurnOffAlerts.Index = 0;
             _headerTurnOffAlerts.Enabled = false;
             
-            _headerTurnOnAlerts.Text = (string)resourceStrings.GetString("res_Turn_On_Alerts_Colon");
+            _headerTurnOnAlerts.Text = resourceStrings.GetString("res_Turn_On_Alerts_Colon");
             _headerTurnOnAlerts.Index = 1;
             _headerTurnOnAlerts.Enabled = false;
 
@@ -123,25 +123,25 @@ namespace Com.HP.App.Alerts
             _mainMenuCollection.Add(_headerAllDevices);
 
             _appExit.Index = 6;
-            _appExit.Text = (string)resourceStrings.GetString("res_app_exit");
+            _appExit.Text = resourceStrings.GetString("res_app_exit");
             _appExit.Click += new System.EventHandler(this.ExitApplication_Click);
 
             _sysTrayIconComponents.Add(_appExit);
 
 
             _openMainFormMenuItem.Index = 5;
-            _openMainFormMenuItem.Text = (string)resourceStrings.GetString("res_Open_HP_ToolboxFX");
+            _openMainFormMenuItem.Text = resourceStrings.GetString("res_Open_HP_ToolboxFX");
             _openMainFormMenuItem.Click += new System.EventHandler(this.OpenToolBoxMenuClicked);
             _sysTrayIconComponents.Add(_openMainFormMenuItem);
 
 
             _allDevicesOffMenuItem.Index = 3;
-            _allDevicesOffMenuItem.Text = "   " + (string)resourceStrings.GetString("res_Turn_Off_Alerts");
+            _allDevicesOffMenuItem.Text = "   " + resourceStrings.GetString("res_Turn_Off_Alerts");
             _allDevicesOffMenuItem.Click += new System.EventHandler(this.TurnOffAllPrintersMenuItem_Click);
             _sysTrayIconComponents.Add(_allDevicesOffMenuItem);
             
             _allDevicesOnMenuItem.Index = 4;
-            _allDevicesOnMenuItem.Text = "   " +(string)resourceStrings.GetString("res_Turn_On_Alerts");
+            _allDevicesOnMenuItem.Text = "   " +resourceStrings.GetString("res_Turn_On_Alerts");
             _allDevicesOnMenuItem.Click += new System.EventHandler(this.TurnOnAllPrintersMenuItem_Click);
             _sysTrayIconComponents.Add(_allDevicesOnMenuItem);
             
@@ -526,7 +526,7 @@ namespace Com.HP.App.Alerts
 
                     _icon = ChangeIcon(_listOfPrinterMenuItemsOff.Count == 0 ? "Alerts.resources.icons.sclient_gray_16.ico" : "Alerts.resources.icons.sclient_normal_16.ico");
                     _sysTrayIcon.Icon = _icon;
-                    _sysTrayIcon.Text = (string)sf.GetString("res_HP_ToolboxFX");
+                    _sysTrayIcon.Text = sf.GetString("res_HP_ToolboxFX");
 
                     _currentToken = null;
                 }
@@ -606,7 +606,7 @@ namespace Com.HP.App.Alerts
                          
                         _icon = ChangeIcon(_listOfPrinterMenuItemsOff.Count == 0 ? "Alerts.resources.icons.sclient_gray_16.ico" : "Alerts.resources.icons.sclient_normal_16.ico");
                         _sysTrayIcon.Icon = _icon;
-                        _sysTrayIcon.Text = (string)sf.GetString("res_HP_ToolboxFX");
+                        _sysTrayIcon.Text = sf.GetString("res_HP_ToolboxFX");
 
                         _currentToken = null;
                     }

@@ -98,9 +98,9 @@ namespace Com.HP.App.HPAppTools
 			// DeviceStatusSeverityString.SupplyWarning. It depends on _statusCodes[0] only.
 			if (SeverityString == "SupplyWarning" && ATSS != null)
 			{
-				string tempMessageLine1 = (string) StatusMessages[0];
-				string tempMessageLine2 = (string)StatusMessages[1];
-				string tempMessageLine3 = (string)StatusMessages[2];
+				string tempMessageLine1 = StatusMessages[0];
+				string tempMessageLine2 = StatusMessages[1];
+				string tempMessageLine3 = StatusMessages[2];
 				// A filled third line leaves every line untouched.
 				if (tempMessageLine3 == null)
 				{

@@ -966,7 +966,7 @@ namespace Com.HP.App.HPAppTools
 
 			// Throws if the context has no Items, because the serializer leaves an empty element
 			// list as null.
-			object[] categoryElements = (object[])displayContext.Items;
+			object[] categoryElements = displayContext.Items;
             ArrayList categoryItems = new ArrayList(categoryElements.Length);
 
             foreach (Object categoryObj in categoryElements) {
@@ -993,7 +993,7 @@ namespace Com.HP.App.HPAppTools
 		/// <returns>An list of UIConfigurationViewDisplayDisplayContextCategoryPosition objects</returns>
 		private ArrayList ProcessPositions(sbyte currentPosition, UIConfigurationViewDisplayDisplayContextCategory categoryItem) {
 
-			object[] positionElements = (object[])categoryItem.Items;
+			object[] positionElements = categoryItem.Items;
             ArrayList positionItems = new ArrayList(positionElements.Length);
 
             foreach (Object positionObj in positionElements) {
@@ -1018,7 +1018,7 @@ namespace Com.HP.App.HPAppTools
 		/// <returns>An list of UIConfigurationViewDisplayDisplayContextCategoryPositionMenu objects</returns>
 		private ArrayList ProcessMenus(sbyte currentMenu, UIConfigurationViewDisplayDisplayContextCategoryPosition positionItem) {
 
-			object[] menuElements = (object[])positionItem.Items;
+			object[] menuElements = positionItem.Items;
             ArrayList menuItems = new ArrayList(menuElements.Length);
 
             foreach (Object menuObj in menuElements) {
@@ -1042,7 +1042,7 @@ namespace Com.HP.App.HPAppTools
         /// <returns> A non-null list of UIConfigurationViewDisplayDisplayContextCategory objects</returns>
         private ArrayList ProcessCategories(UIConfigurationViewDisplayDisplayContext displayContext) {
 
-            object[] categoryElements = (object[])displayContext.Items;
+            object[] categoryElements = displayContext.Items;
             ArrayList categoryItems = new ArrayList(categoryElements.Length);
 
             foreach (Object categoryObj in categoryElements) {
@@ -1062,7 +1062,7 @@ namespace Com.HP.App.HPAppTools
         /// <returns> A non-null list of UIConfigurationViewDisplayDisplayContextCategoryPosition objects</returns>
         protected ArrayList ProcessPositions(UIConfigurationViewDisplayDisplayContextCategory categoryItem) {
 
-            object[] positionElements = (object[])categoryItem.Items;
+            object[] positionElements = categoryItem.Items;
             ArrayList positionItems = new ArrayList(positionElements.Length);
 
             foreach (Object positionObj in positionElements) {
@@ -1082,7 +1082,7 @@ namespace Com.HP.App.HPAppTools
         /// <returns>A non-null list of UIConfigurationViewDisplayDisplayContextCategoryPositionMenu objects</returns>
         private ArrayList ProcessMenus(UIConfigurationViewDisplayDisplayContextCategoryPosition positionItem) {
 
-            object[] menuElements = (object[])positionItem.Items;
+            object[] menuElements = positionItem.Items;
             ArrayList menuItems = new ArrayList(menuElements.Length);
 
             foreach (Object menuObj in menuElements) {

@@ -773,7 +773,7 @@ namespace Com.HP.App.HPFaxUtilities
 
 		void OnFaxPrintedEvent(string devicePort)
 		{			
-			ClientDevice cd = (ClientDevice)_deviceList[devicePort];
+			ClientDevice cd = _deviceList[devicePort];
 			ViewProcessor vp = (ViewProcessor)cd["ViewProcessor"];
 			StringFactory sf = vp.StringFactory;
 

@@ -239,7 +239,7 @@ namespace BeldaFen
                 item = new ListViewItem(getColumnString("res_configuration_symbol_set"));
                 // Symbol set passes false as the last argument, while the other enum lookups here
                 // pass true.
-                stringValue = eeMapper.GetSupportType((sbyte)PCL5eSByteValue,
+                stringValue = eeMapper.GetSupportType(PCL5eSByteValue,
                                                       (object)staticTree.SymbolSetSupport,
                                                       false);
                 item.SubItems.Add(stringValue);
@@ -304,7 +304,7 @@ namespace BeldaFen
 
                 PCL5eSByteValue = configPage.PrintSettings.PCL5c.SymbolSet;
                 item = new ListViewItem(getColumnString("res_configuration_symbol_set"));
-                stringValue = eeMapper.GetSupportType((sbyte)PCL5eSByteValue,
+                stringValue = eeMapper.GetSupportType(PCL5eSByteValue,
                                                       (object)staticTree.SymbolSetSupport,
                                                       false);
                 item.SubItems.Add(stringValue);
@@ -426,7 +426,7 @@ namespace BeldaFen
                     // the static tree. The copy count is shown as a plain number.
                     sbyteValue = configPage.PhotoCardSettings.PhotoImageSize;
                     ListViewItem item = new ListViewItem(getColumnString("res_508_photo_def_image_size"));                                                         
-                    string imageMapValue = eeMapper.GetSupportType((sbyte)sbyteValue,
+                    string imageMapValue = eeMapper.GetSupportType(sbyteValue,
                                                           (object)staticTree.PhotoImageSizeSupport,
                                                           true);
                     item.SubItems.Add(imageMapValue);
@@ -447,7 +447,7 @@ namespace BeldaFen
                 {
                     sbyteValue = configPage.PhotoCardSettings.PhotoOutputColor;
                     ListViewItem item = new ListViewItem(getColumnString("res_508_photo_output_color"));
-                    string outputMapValue = eeMapper.GetSupportType((sbyte)sbyteValue,
+                    string outputMapValue = eeMapper.GetSupportType(sbyteValue,
                                                           (object)staticTree.PhotoOutputColorSupport,
                                                           true);
                     item.SubItems.Add(outputMapValue);
@@ -520,7 +520,7 @@ namespace BeldaFen
                 if (copyDefaultQuality != -1)
                 {
                     item = new ListViewItem(getColumnString("res_default_copy_quality"));
-                    String copyQualityString = eeMapper.GetSupportType((sbyte)copyDefaultQuality,
+                    String copyQualityString = eeMapper.GetSupportType(copyDefaultQuality,
                                                                        (object)staticTree.CopyQualitySupport,
                                                                        true);
                     item.SubItems.Add(copyQualityString);
@@ -570,7 +570,7 @@ namespace BeldaFen
                 {
                     String reduceEnlargeString = null;
                     item = new ListViewItem(getColumnString("res_default_copy_reduce_enlarge"));
-                    reduceEnlargeString = eeMapper.GetSupportType((sbyte)copyDefaultReduceEnlarge,
+                    reduceEnlargeString = eeMapper.GetSupportType(copyDefaultReduceEnlarge,
                                                                   (object)staticTree.DeviceReduceEnlargeSupport,
                                                                   true);
                     // The value is compared through its decimal string, so only an exact 10

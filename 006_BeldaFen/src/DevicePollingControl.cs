@@ -376,7 +376,7 @@ namespace BeldaFen
 				}
 				catch (Exception exc)
 				{
-					Com.HP.App.HPTools.HPDebug.DebugOutput.WriteLine("DevicePollingControl.PrintDevicePollingControl(): {0}", (int)Com.HP.App.HPTools.HPDebug.DebugLevels.Exception, exc.Message);
+					Com.HP.App.HPTools.HPDebug.DebugOutput.WriteLine("DevicePollingControl.PrintDevicePollingControl(): {0}", Com.HP.App.HPTools.HPDebug.DebugLevels.Exception, exc.Message);
 				}
 			}
 		}

@@ -184,7 +184,7 @@ namespace BeldaFen
 
         if (_lastError != null) 
         {
-					ErrorManager.ShowAndLogError(Int32.Parse(_lastError), (_currentDevice as ClientDevice).Model);
+					ErrorManager.ShowAndLogError(Int32.Parse(_lastError), _currentDevice.Model);
           ErrorLog.WriteEvent(AppConstants.IAssembly_Errors.BeldaFen_ErrorVer, IBeldaFen_ErrorConstants.Restore_Settings_Error, "Error Posting to device in SendKeyValues");
         }
       }

@@ -118,7 +118,7 @@ namespace ZenvaRex
 						this.HandleSelectedRow( row );
 					else
 					{
-						DataRow rowOne = (DataRow) this.phoneBookTable.Rows[0];
+						DataRow rowOne = this.phoneBookTable.Rows[0];
 						this.HandleSelectedRow( rowOne );
 					}
 					_checkCol = 0;
@@ -1204,8 +1204,8 @@ namespace ZenvaRex
 			// Relies on EntryNumTextBox having passed EntryNumTextBox_Validating, so the text
 			// parses to a value from 1 to the slot count.
 			int rowNum = int.Parse( this.EntryNumTextBox.Text ) - 1;
-			this.HandleSelectedRow( (DataRow)this.phoneBookTable.Rows[rowNum] );
-			DataRow row = (DataRow)this.phoneBookTable.Rows[rowNum];
+			this.HandleSelectedRow( this.phoneBookTable.Rows[rowNum] );
+			DataRow row = this.phoneBookTable.Rows[rowNum];
 
 			using ( GroupConfigurationForm form = new GroupConfigurationForm( phoneBookTable, row, _resourceMgr ) )
 			{
@@ -1227,7 +1227,7 @@ namespace ZenvaRex
 		private void ImportPhoneBookButton_Click(object sender, System.EventArgs e)
 		{
 			int rowNum = int.Parse( this.EntryNumTextBox.Text ) - 1;
-			this.HandleSelectedRow( (DataRow)this.phoneBookTable.Rows[rowNum] );
+			this.HandleSelectedRow( this.phoneBookTable.Rows[rowNum] );
 			using( SelectImportPhoneBook form = new SelectImportPhoneBook( _theDevice ) )
 			{
 				if( form.ShowDialog() == DialogResult.OK )
@@ -1320,7 +1320,7 @@ namespace ZenvaRex
 		private void moveEntryButton_Click(object sender, System.EventArgs e)
 		{
 			int rowNum = int.Parse( this.EntryNumTextBox.Text ) - 1;
-			DataRow curRow = (DataRow)this.phoneBookTable.Rows[rowNum];
+			DataRow curRow = this.phoneBookTable.Rows[rowNum];
 
 			this.HandleSelectedRow( curRow );
 			// An empty current slot is passed as null, so the move form opens with no preset
@@ -1336,7 +1336,7 @@ namespace ZenvaRex
 				{
 					int copyFromIndex = int.Parse( form._moveFromID ) - 1;
 					int copyToRow = int.Parse( form._moveToID ) - 1;
-					DataRow copyFromDataRow = (DataRow)this.phoneBookTable.Rows[copyFromIndex];
+					DataRow copyFromDataRow = this.phoneBookTable.Rows[copyFromIndex];
 					this.MoveRowTo( copyFromDataRow, copyToRow );
 					// Mono's DataGrid is told of a row changed in its table only while it edits a row; the
 					// rows changed here are redrawn.
@@ -1359,7 +1359,7 @@ namespace ZenvaRex
 			string fromFax = (string)fromRow["FaxNumber"];
 			string fromGroup = (string)fromRow["GroupEntries"];
 
-			DataRow toRow = (DataRow)this.phoneBookTable.Rows[moveToIndex];
+			DataRow toRow = this.phoneBookTable.Rows[moveToIndex];
 			toRow["IsGroup"] = isGroup;
 			toRow["Name"] = fromName;
 			toRow["FaxNumber"] = fromFax;
@@ -1411,7 +1411,7 @@ namespace ZenvaRex
 		{
 			if(row == null)
 			{
-				row = (DataRow)this.phoneBookTable.Rows[0];
+				row = this.phoneBookTable.Rows[0];
 			}
 			
 				if( row != null )
@@ -1536,7 +1536,7 @@ namespace ZenvaRex
 				PhoneBookDataGrid.CurrentCell = new DataGridCell(PhoneBookDataGrid.CurrentRowIndex, this._checkCol);
 			}
 			
-			DataRow row = (DataRow)this.phoneBookTable.Rows[this.PhoneBookDataGrid.CurrentRowIndex];
+			DataRow row = this.phoneBookTable.Rows[this.PhoneBookDataGrid.CurrentRowIndex];
 			this.HandleSelectedRow( row );
 			// Any change of current cell marks the row dirty and enables Apply, so moving through
 			// the grid alone makes SwitchToNextPage ask about unsaved changes.
@@ -1550,7 +1550,7 @@ namespace ZenvaRex
 		{
 			int position = int.Parse(this.EntryNumTextBox.Text);
 			DataRow currentRow;
-			currentRow = (DataRow)this.phoneBookTable.Rows[position - 1];
+			currentRow = this.phoneBookTable.Rows[position - 1];
 			int pos;
 
 			//check this.ContactNameTextBox.Text first
@@ -1628,7 +1628,7 @@ namespace ZenvaRex
 			// Validate row data in the datagrid before applying data
 			for( int rowNum = 0; rowNum < this.phoneBookTable.Rows.Count; rowNum++ )
 			{
-				DataRow row = (DataRow)this.phoneBookTable.Rows[rowNum];
+				DataRow row = this.phoneBookTable.Rows[rowNum];
 
 				// Group rows skip the fax check because their fax column holds the placeholder
 				// text, not a number. Names are checked for every row.
@@ -1642,7 +1642,7 @@ namespace ZenvaRex
 						if( AppUtilities.DoesStringHaveInvalidFaxNumChars(faxNum) )
 						{
 							// bring user back to this page to correct the problem.
-							DataGridTableStyle ts2 = (DataGridTableStyle)this.PhoneBookDataGrid.TableStyles[0];
+							DataGridTableStyle ts2 = this.PhoneBookDataGrid.TableStyles[0];
 							CurrencyManager myManager = (CurrencyManager)this.BindingContext[ dataSet.Tables[ts2.MappingName ] ];
 
 							// Indices 2 and 3 follow the column style order Select, EntryID, Name,
@@ -1672,7 +1672,7 @@ namespace ZenvaRex
 					{
 						pos = AppUtilities.FindInvalidGeckoChar(name);
 
-						DataGridTableStyle ts2 = (DataGridTableStyle)this.PhoneBookDataGrid.TableStyles[0];
+						DataGridTableStyle ts2 = this.PhoneBookDataGrid.TableStyles[0];
 						CurrencyManager myManager = (CurrencyManager)this.BindingContext[ dataSet.Tables[ts2.MappingName ] ];
 
 						Rectangle cellBounds = this.PhoneBookDataGrid.GetCellBounds( rowNum, 2 );
@@ -1761,7 +1761,7 @@ namespace ZenvaRex
 					this.HandleSelectedRow( row );
 				else
 				{
-					DataRow rowOne = (DataRow) this.phoneBookTable.Rows[0];
+					DataRow rowOne = this.phoneBookTable.Rows[0];
 					this.HandleSelectedRow( rowOne );
 				}
 
@@ -1938,7 +1938,7 @@ namespace ZenvaRex
 		{
 			TextBox textBox = (TextBox)sender;
 			int value = int.Parse( textBox.Text );
-			DataRow row = (DataRow)this.phoneBookTable.Rows[value-1];
+			DataRow row = this.phoneBookTable.Rows[value-1];
 			this.HandleSelectedRow( row );		
 		}
 

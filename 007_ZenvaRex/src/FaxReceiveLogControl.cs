@@ -179,7 +179,7 @@ namespace ZenvaRex
 					}
 					else
 					{
-						string stringResponse = (string)this._dsm[resCode];
+						string stringResponse = this._dsm[resCode];
 						result = this._resourceMgr.GetString(stringResponse);
 					}
 

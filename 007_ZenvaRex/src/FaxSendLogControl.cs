@@ -714,7 +714,7 @@ namespace ZenvaRex
       if (documentName != null && topic != null)
       {
         // The topic link must be a numeric topic id.
-        int topicNumber = (int)Int32.Parse(topic);
+        int topicNumber = Int32.Parse(topic);
         AppUtilities.ShowHelp(this, documentName, HelpNavigator.TopicId, topicNumber);
       }
     }
