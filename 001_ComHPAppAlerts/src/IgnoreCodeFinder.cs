@@ -120,8 +120,7 @@ namespace Com.HP.App.Alerts
         try
         {
           XmlSerializer xs = new XmlSerializer(this.DynXmlType);
-          object obj = xs.Deserialize(xmlStream);
-          return obj;
+          return xs.Deserialize(xmlStream);
         }
         catch (Exception ex)
         {

@@ -1354,9 +1354,7 @@ namespace Com.HP.App.Alerts
     /// </summary>
     private PrinterStatusType PrinterStatusToEnum(ushort printerStatus)
     {
-      ushort val = (ushort)printerStatus;
-
-      switch (val)
+      switch (printerStatus)
       {
         case 1:
           return PrinterStatusType.Other;

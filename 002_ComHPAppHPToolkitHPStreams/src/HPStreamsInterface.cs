@@ -98,15 +98,13 @@ namespace Com.HP.App.HPToolkit.HPStreams
                 // Returns the native result unchanged; this wrapper adds no checking, so callers
                 // must read the Int64 code themselves. The native side fills xmlBuffer, so its
                 // capacity must be set before the call.
-                Int64 retValue = UtXMLData.UtXMLDataClass.UpdateXMLData(xmlFileName, deviceAddress, xmlBuffer);
-                return retValue;
+                return UtXMLData.UtXMLDataClass.UpdateXMLData(xmlFileName, deviceAddress, xmlBuffer);
 
         }
 
         public static Int64 IsDeviceConnected(string deviceAddress)
         {
-            Int64 retValue = UtXMLData.UtXMLDataClass.IsDeviceConnected(deviceAddress);
-            return retValue;
+            return UtXMLData.UtXMLDataClass.IsDeviceConnected(deviceAddress);
         }
     };//End of Class - HBDLLStreamsInterface: 
 }//End of Namespace - Com.HP.App.HPToolkit.HPStreams

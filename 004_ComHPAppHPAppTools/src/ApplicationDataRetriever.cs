@@ -32,9 +32,7 @@ namespace Com.HP.App.HPAppTools
 		    Assembly assy = Assembly.Load(objTokens[1].Trim());
 
 		    Type t = assy.GetType(objTokens[0].Trim());
-		    IApplicationData obj = (IApplicationData)Activator.CreateInstance(t);
-
-		    return obj;
+		    return (IApplicationData)Activator.CreateInstance(t);
 	    }
 
 	    private bool _disposed = false;

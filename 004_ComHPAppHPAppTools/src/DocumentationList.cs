@@ -479,8 +479,7 @@ namespace Com.HP.App.HPAppTools
                     // Set up the serializer.
                     XmlSerializer xSerializer = new XmlSerializer(DynXmlType);
                     // Deserialize the specified xmlfile.
-                    Object o = xSerializer.Deserialize(xStream);
-                    return o;
+                    return xSerializer.Deserialize(xStream);
                 }
                 catch (Exception e)
                 {

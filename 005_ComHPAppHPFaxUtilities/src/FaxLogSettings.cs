@@ -231,13 +231,12 @@ namespace Com.HP.App.HPFaxUtilities
         /// </summary>
         public override string ToString ()
         {
-            String str = (new System.Text.StringBuilder ())
+            return (new System.Text.StringBuilder ())
                 .Append ("FaxLogSettings => ")
                 .Append ("numMinutes = ").Append (_numMinutes).Append ("; ")
                 .Append ("faxLogFolderAppend = ").Append (_faxLogFolderAppend).Append ("; ")
                 .Append ("filter = ").Append (_filter)
                 .ToString ();
-            return str;
         }
 
         #endregion

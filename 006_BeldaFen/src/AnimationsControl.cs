@@ -195,9 +195,8 @@ namespace BeldaFen
 			get
 			{
 				// FileShare.Read still lets other readers open the list file at the same time.
-				Stream str = new FileStream(_documentFile, FileMode.Open, 
+				return new FileStream(_documentFile, FileMode.Open, 
 					FileAccess.Read, FileShare.Read);
-				return str;	
 			}
 		}
 

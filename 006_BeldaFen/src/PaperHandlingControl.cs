@@ -1805,8 +1805,7 @@ namespace BeldaFen
 
 			string mfval = (string)comboBox_ManualFeed.SelectedItem;
             // The same text comparison as for duplex: only the "offOnOne" string gives true.
-            bool mf = mfval.Equals(_resourceMgr.GetString(_dsm["offOnOne"])) ? true : false;
-			_paperHandling.ManualFeed = mf;
+			_paperHandling.ManualFeed = mfval.Equals(_resourceMgr.GetString(_dsm["offOnOne"]));
 
 			if (_paperHandling.DuplexSpecified)
 			{

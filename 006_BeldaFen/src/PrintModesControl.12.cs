@@ -1093,8 +1093,7 @@ namespace BeldaFen
                         int index = comboBox_BackgroundToner.SelectedIndex;
                         // These options are treated as on/off: index 1 means on and any other
                         // index, including -1 for no selection, is written as 0.
-                        bool flag = index == 1;
-                        if (flag)
+                        if (index == 1)
                         {
                             _printModes.BackgroundToner = 1;
                         }
@@ -1110,8 +1109,7 @@ namespace BeldaFen
                     if (_printModes.ExtraCleaningList != null)
                     {
                         int index = comboBox_ExtraCleaning.SelectedIndex;
-                        bool flag = index == 1;
-                        if (flag)
+                        if (index == 1)
                         {
                             _printModes.ExtraCleaning = 1;
                         }
@@ -1127,8 +1125,7 @@ namespace BeldaFen
                     if (_printModes.TrailingEdgeFullList != null)
                     {
                         int index = comboBox_TrailingEdgeFull.SelectedIndex;
-                        bool flag = index == 1;
-                        if (flag)
+                        if (index == 1)
                         {
                             _printModes.TrailingEdgeFull = 1;
                         }
@@ -1144,8 +1141,7 @@ namespace BeldaFen
                     if (_printModes.TrailingEdgeHalfList != null)
                     {
                         int index = comboBox_TrailingEdgeHalf.SelectedIndex;
-                        bool flag = index == 1;
-                        if (flag)
+                        if (index == 1)
                         {
                             _printModes.TrailingEdgeHalf = 1;
                         }
@@ -1161,8 +1157,7 @@ namespace BeldaFen
                     if (_printModes.MottlePreventionList != null)
                     {
                         int index = comboBox_Mottle_Prevention.SelectedIndex;
-                        bool flag = index == 1;
-                        if (flag)
+                        if (index == 1)
                         {
                             _printModes.MottlePrevention = 1;
                         }

@@ -1134,9 +1134,8 @@ namespace BeldaFen
             // Index 1 is "On" because the lists were filled in "OffOn" order. No selection (-1)
             // writes false.
             int printCartridgeSelected = combobox_RET.SelectedIndex;
-            bool ret = (printCartridgeSelected == 1) ? true : false;
             
-            _printQuality.Ret = ret;
+            _printQuality.Ret = printCartridgeSelected == 1;
 
             if (_printQuality.EconomodeSpecified)
             {

@@ -273,8 +273,7 @@ namespace ZenvaRex
 			int second = int.Parse( deviceTimeDate.Substring(12,2) );
 
 			// Throws when a field is out of range, such as month 13.
-			System.DateTime dt = new System.DateTime( year, month, day, hour, minute, second );
-			return dt;
+			return new System.DateTime( year, month, day, hour, minute, second );
 		}
 		#endregion Public methods
 

@@ -214,9 +214,7 @@ namespace ZenvaRex
       }
 
       // Out-of-range fields, such as month 13, throw ArgumentOutOfRangeException.
-      DateTime result = new DateTime(year, month, day, hour, minute, second);
-
-      return result;
+      return new DateTime(year, month, day, hour, minute, second);
     }
 
     /// <summary>

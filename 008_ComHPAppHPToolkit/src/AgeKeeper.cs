@@ -44,8 +44,7 @@ namespace Com.HP.App.HPToolkit {
         }
         
         public int GetAge() {
-            int age = Environment.TickCount - m_lastAccess;
-            return age;
+            return Environment.TickCount - m_lastAccess;
         }
         #endregion
     }

@@ -40,7 +40,7 @@ namespace Com.HP.App.HPToolkit
 			if (propertiesFilename == null)
 			{
 				// For the ezHome components based upon GlobalStrings
-				propertiesFilename = new StringBuilder("GlobalStrings").ToString();
+				propertiesFilename = "GlobalStrings";
 			}
 				
 			if (PreferredCulture == null)

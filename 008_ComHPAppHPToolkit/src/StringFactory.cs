@@ -37,7 +37,7 @@ namespace Com.HP.App.HPToolkit
 
 			if (propertiesFilename == null) 
 			{
-				propertiesFilename = new System.Text.StringBuilder("GlobalStrings").ToString();
+				propertiesFilename = "GlobalStrings";
 			}
 			if (locale == null) 
 			{

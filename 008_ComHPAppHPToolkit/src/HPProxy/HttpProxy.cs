@@ -461,8 +461,7 @@ namespace Com.HP.App.HPToolkit.HPProxy
 						  
 			// With CRs already removed, this splits on LF. The terminating blank line leaves empty
 			// entries at the end.
-			string[] result = fullReply.Split((Environment.NewLine).ToCharArray());
-			return result;
+			return fullReply.Split((Environment.NewLine).ToCharArray());
 		}
 	 
 
