@@ -94,7 +94,7 @@ namespace ZenvaRex
 		{
 			// Replaces any error from the device call, so callers can tell a timeout apart from a
 			// device error.
-			_error = "904";
+			_error = IHPToolkit_ErrorConstants.ProxyNoConnection;
 			CloseWindow();
 		}
 

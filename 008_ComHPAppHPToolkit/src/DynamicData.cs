@@ -87,7 +87,7 @@ namespace Com.HP.App.HPToolkit {
 
             // "904" is treated as a lost connection. It is also what a page name with no entry in
             // the device produces, so an unknown page name starts disconnect polling too.
-            error = "904";  // Assume failure.
+            error = IHPToolkit_ErrorConstants.ProxyNoConnection;  // Assume failure.
             if(_failed == false) {
                 DynamicXmlObject xmlObj = new DynamicXmlObject(
                     _connection,
@@ -110,10 +110,10 @@ namespace Com.HP.App.HPToolkit {
                     }
                 }
                 else {
-                    error = "904";
+                    error = IHPToolkit_ErrorConstants.ProxyNoConnection;
                 }
                 // Only "904" marks the device as disconnected; other error codes leave it usable.
-                if((error != null) && error.Equals( "904" )) SetDeviceDisconnected();
+                if((error != null) && error.Equals( IHPToolkit_ErrorConstants.ProxyNoConnection )) SetDeviceDisconnected();
             }
             return null;
 
@@ -131,7 +131,7 @@ namespace Com.HP.App.HPToolkit {
             // the device.
             lock (this) {
 
-                error = "904";  // Assume failure.
+                error = IHPToolkit_ErrorConstants.ProxyNoConnection;  // Assume failure.
                 if(_failed == false) {
                     if(_staticTree == null) {
                         DynamicXmlObject xmlObj = new DynamicXmlObject(
@@ -152,14 +152,14 @@ namespace Com.HP.App.HPToolkit {
                             }
                         }
                         else {
-                            error = "904";
+                            error = IHPToolkit_ErrorConstants.ProxyNoConnection;
                         }
                     }
                     else {
                         // A cached tree counts as success, so the error is cleared.
                         error = null;
                     }
-                    if((error != null) && error.Equals( "904" )) SetDeviceDisconnected();
+                    if((error != null) && error.Equals( IHPToolkit_ErrorConstants.ProxyNoConnection )) SetDeviceDisconnected();
                 }
                 
                 // When _failed is set this still returns any tree cached earlier, even though the
@@ -170,7 +170,7 @@ namespace Com.HP.App.HPToolkit {
 
         public HPXmlDocument GetDynamicXML(string pageName, int timeout, out string error) {
             lock (this) {
-                error = "904";  // Assume failure.
+                error = IHPToolkit_ErrorConstants.ProxyNoConnection;  // Assume failure.
                 if(_failed == false) {
                     DynamicXML dynamicXML = new DynamicXML(
                         _connection,
@@ -189,9 +189,9 @@ namespace Com.HP.App.HPToolkit {
                         }
                     }
                     else {
-                        error = "904";
+                        error = IHPToolkit_ErrorConstants.ProxyNoConnection;
                     }
-                    if((error != null) && error.Equals( "904" )) SetDeviceDisconnected();
+                    if((error != null) && error.Equals( IHPToolkit_ErrorConstants.ProxyNoConnection )) SetDeviceDisconnected();
                 }
                 return null;
 
@@ -200,7 +200,7 @@ namespace Com.HP.App.HPToolkit {
 
         public System.Data.DataSet GetDynamicDataSet(string pageName, int timeout, out string error) {
             lock (this) {
-                error = "904";  // Assume failure.
+                error = IHPToolkit_ErrorConstants.ProxyNoConnection;  // Assume failure.
                 if(_failed == false) {
                     DynamicXMLDataSet xmlDataSet = new DynamicXMLDataSet(
                         _connection,
@@ -219,9 +219,9 @@ namespace Com.HP.App.HPToolkit {
                         }
                     }
                     else {
-                        error = "904";
+                        error = IHPToolkit_ErrorConstants.ProxyNoConnection;
                     }
-                    if((error != null) && error.Equals( "904" )) SetDeviceDisconnected();
+                    if((error != null) && error.Equals( IHPToolkit_ErrorConstants.ProxyNoConnection )) SetDeviceDisconnected();
                 }
                 return null;
             }
@@ -236,7 +236,7 @@ namespace Com.HP.App.HPToolkit {
         public byte[] GetRawData(string request, int timeout, out string error) {
             lock (this) {
                 byte[] data = null;
-                error = "904";  // Assume failure.             
+                error = IHPToolkit_ErrorConstants.ProxyNoConnection;  // Assume failure.             
                 if(_failed == false) {
                     HttpRequest httpRequest = new HttpRequest(request);
                     HttpProxy httpProxy = new HttpProxy();
@@ -249,7 +249,7 @@ namespace Com.HP.App.HPToolkit {
                     if(proxyRetVal.GetErrorCode() == ErrorCodesFromProxy.errOK) {
                         data = proxyRetVal.GetContent();
                     }
-                    if(error != null && error.Equals( "904" )) SetDeviceDisconnected();
+                    if(error != null && error.Equals( IHPToolkit_ErrorConstants.ProxyNoConnection )) SetDeviceDisconnected();
                 }
                 return data;
             }
@@ -257,7 +257,7 @@ namespace Com.HP.App.HPToolkit {
 
         public bool SetDynamicXMLElements(string location, Object xmlObject, int timeout, out string error) {
             lock (this) {
-                error = "904";  // Assume failure.
+                error = IHPToolkit_ErrorConstants.ProxyNoConnection;  // Assume failure.
                 if(_failed == false) {
                     DynamicXmlObject xmlObj = new DynamicXmlObject(
                         _connection,
@@ -273,7 +273,7 @@ namespace Com.HP.App.HPToolkit {
                     else {
                         error = xmlObj.LastError;
                     }
-                    if(error != null && error.Equals( "904" )) SetDeviceDisconnected();
+                    if(error != null && error.Equals( IHPToolkit_ErrorConstants.ProxyNoConnection )) SetDeviceDisconnected();
                 }
                 return false;
             }
@@ -281,7 +281,7 @@ namespace Com.HP.App.HPToolkit {
         
         public bool SetDynamicElements(string location, string elements, int timeout, out string error) {
             lock (this) {
-                error = "904";  // Assume failure.
+                error = IHPToolkit_ErrorConstants.ProxyNoConnection;  // Assume failure.
                 if(_failed == false) {
                     DynamicXmlObject xmlObj = new DynamicXmlObject(
                         _connection,
@@ -295,7 +295,7 @@ namespace Com.HP.App.HPToolkit {
                     else {
                         error = xmlObj.LastError;
                     }
-                    if(error != null && error.Equals( "904" )) SetDeviceDisconnected();
+                    if(error != null && error.Equals( IHPToolkit_ErrorConstants.ProxyNoConnection )) SetDeviceDisconnected();
                 }
                 return false;
             }
@@ -306,7 +306,7 @@ namespace Com.HP.App.HPToolkit {
             int timeout, out string error
         ) {
             lock (this) {
-                error = "904";  // Assume failure.
+                error = IHPToolkit_ErrorConstants.ProxyNoConnection;  // Assume failure.
                 if(_failed == false) {
                     DynamicXmlObject xmlObj = new DynamicXmlObject(
                         _connection,
@@ -320,7 +320,7 @@ namespace Com.HP.App.HPToolkit {
                     else {
                         error = xmlObj.LastError;
                     }
-                    if(error != null && error.Equals( "904" )) SetDeviceDisconnected();
+                    if(error != null && error.Equals( IHPToolkit_ErrorConstants.ProxyNoConnection )) SetDeviceDisconnected();
                 }
                 return false;
             }

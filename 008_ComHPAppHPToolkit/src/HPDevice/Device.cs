@@ -386,9 +386,9 @@ namespace Com.HP.App.HPToolkit.HPDevice
             // Only a value that both starts and ends with "$$" is looked up. Example: "$$Port$$"
             // reads entry "Port"; other values return unchanged.
             object assignVal = val;
-            if ( val.StartsWith( "$$" ) && val.EndsWith( "$$" ) )
+            if ( val.StartsWith( SubstitutionMarker ) && val.EndsWith( SubstitutionMarker ) )
             {
-                assignVal = val.Replace( "$$", "" );
+                assignVal = val.Replace( SubstitutionMarker, "" );
                 assignVal = base.BaseGet( (string) assignVal );
             }
             return assignVal;

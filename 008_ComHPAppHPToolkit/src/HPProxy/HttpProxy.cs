@@ -680,39 +680,39 @@ namespace Com.HP.App.HPToolkit.HPProxy
 			} 
 			else 
 			{
-				if (responseCode.Equals("301"))
+				if (responseCode.Equals(IHPToolkit_ErrorConstants.ProxyHTTP301))
 				{
 					throw new Http301Exception(ErrorCodesFromProxy.errHttp301);
 				}
-				if (responseCode.Equals("400"))
+				if (responseCode.Equals(IHPToolkit_ErrorConstants.ProxyHTTP400))
 				{					  
 					throw new HttpException(ErrorCodesFromProxy.errHttp400);
 				}	
-				if (responseCode.Equals("401"))
+				if (responseCode.Equals(IHPToolkit_ErrorConstants.ProxyHTTP401))
 				{			  
 					throw new HttpException(ErrorCodesFromProxy.errHttp401);
 				}		
-				if (responseCode.Equals("403"))
+				if (responseCode.Equals(IHPToolkit_ErrorConstants.ProxyHTTP403))
 				{		  
 					throw new HttpException(ErrorCodesFromProxy.errHttp403);
 				}		
-				if (responseCode.Equals("404"))
+				if (responseCode.Equals(IHPToolkit_ErrorConstants.ProxyHTTP404))
 				{			  
 					throw new HttpException(ErrorCodesFromProxy.errHttp404);
 				}		
-				if (responseCode.Equals("406"))
+				if (responseCode.Equals(IHPToolkit_ErrorConstants.ProxyHTTP406))
 				{		  
 					throw new HttpException(ErrorCodesFromProxy.errHttp406);
 				}		
-				if (responseCode.Equals("407"))
+				if (responseCode.Equals(IHPToolkit_ErrorConstants.ProxyHTTP407))
 				{		  
 					throw new HttpException(ErrorCodesFromProxy.errHttp407);
 				}		
-				if (responseCode.Equals("408"))
+				if (responseCode.Equals(IHPToolkit_ErrorConstants.ProxyHTTP408))
 				{		  
 					throw new HttpException(ErrorCodesFromProxy.errHttp408);
 				}		
-				if (responseCode.Equals("410"))
+				if (responseCode.Equals(IHPToolkit_ErrorConstants.ProxyHTTP410))
 				{			  
 					throw new HttpException(ErrorCodesFromProxy.errHttp410);
 				}

@@ -97,7 +97,7 @@ namespace Com.HP.App.HPToolkit.HPXML
 			catch(Exception e)
 			{
 				DebugOutput.WriteLine("---> DynamicXML.Update() problem: " + e.Message, (int)DebugOutput.Level.Medium);
-				m_lastError = "904";
+				m_lastError = IHPToolkit_ErrorConstants.ProxyNoConnection;
 			}
 
 			if ( m_lastError == null )
