@@ -625,7 +625,7 @@ namespace Com.HP.App.Alerts
 
 		#endregion property section
 
-		#region DWERET for Scanning
+		#region Members for Scanning
 
 		private event PollingSwitchHandler _pollingSwitchEvent;
 
@@ -673,9 +673,9 @@ namespace Com.HP.App.Alerts
 			DebugOutput.WriteLine("StateDevice(" + this.DevPort + ") FirePollingSwitchEvent <<", 3);
 		}
 
-		#endregion DWERET for Scanning
+		#endregion Members for Scanning
 
-		#region DWERET for Faxing
+		#region Members for Faxing
 
 		private event FaxPrintedEventHandler _faxPrintedEvent;
 
@@ -1577,9 +1577,9 @@ namespace Com.HP.App.Alerts
 			DebugOutput.WriteLine("StateDevice(" + this.DevPort + ") TurnOnScanTo <<", 3);
 		}
 
-		#endregion DWERET for Faxing
+		#endregion Members for Faxing
 
-		#region DWERET for Alerts
+		#region Members for Alerts
 
 		private void ModifyAlertTokenList(AlertProcessingTools apt, string AlertTypeToBeRemoved)
 		{
@@ -1902,9 +1902,9 @@ namespace Com.HP.App.Alerts
 			DebugOutput.WriteLine("StateDevice(" + this.DevPort + ") OnAlertTimerTick <<", 4);
 		}
 
-		#endregion DWERET for Alerts
+		#endregion Members for Alerts
 
-		#region DWERET for Email
+		#region Members for Email
 
 		public string SMTPServer
 		{
@@ -2087,9 +2087,9 @@ namespace Com.HP.App.Alerts
 			return false;
 		}
 
-		#endregion DWERET for Email
+		#endregion Members for Email
 
-		#region DWERET for pop-up
+		#region Members for pop-up
 
 		private void RetractAlert(int AlertID)
 		{
@@ -2602,7 +2602,7 @@ namespace Com.HP.App.Alerts
 			return image;
 		}
 
-		#endregion DWERET for pop-up
+		#endregion Members for pop-up
 
 		#region EventHandlers
 
