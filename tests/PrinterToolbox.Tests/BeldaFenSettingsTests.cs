@@ -16,7 +16,7 @@ using static PrinterToolbox.Tests.Pages;
 
 namespace PrinterToolbox.Tests
 {
-	/// <summary>The settings and network pages of part 006 and the save and restore of device settings, against the
+	/// <summary>The settings and network pages of BeldaFen and the save and restore of device settings, against the
 	/// BeldaFen stand-in printer.</summary>
 	[Collection("Program")]
 	public class BeldaFenSettingsTests

@@ -15,7 +15,7 @@ using static PrinterToolbox.Tests.Pages;
 
 namespace PrinterToolbox.Tests
 {
-	/// <summary>The status and information pages of part 006 against the BeldaFen stand-in printer.</summary>
+	/// <summary>The status and information pages of BeldaFen against the BeldaFen stand-in printer.</summary>
 	[Collection("Program")]
 	public class BeldaFenStatusTests
 	{

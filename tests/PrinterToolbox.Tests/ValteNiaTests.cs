@@ -13,7 +13,7 @@ using static PrinterToolbox.Tests.Pages;
 
 namespace PrinterToolbox.Tests
 {
-	/// <summary>The photo card model's memory card and print density pages (part 003) against its stand-in printer.</summary>
+	/// <summary>The photo card model's memory card and print density pages against its stand-in printer.</summary>
 	[Collection("Program")]
 	public class ValteNiaTests
 	{
