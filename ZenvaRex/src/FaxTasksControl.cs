@@ -96,8 +96,9 @@ namespace ZenvaRex
 				{
 					bool isNetRecFaxPCEnabled = (bool) device["enableNetworkReceiveToPC"];
 					String connection = (String)device["Connection"];
+					bool receiveToPCAllowed = isNetRecFaxPCEnabled || !connection.Equals("Network");
 					// Disable fax to PC options if Net Receive to PC is disabled on device and we're a network printer
-					if (!isNetRecFaxPCEnabled && connection.Equals("Network"))
+					if (!receiveToPCAllowed)
 					{
 						this.rbReceiveFaxes.Enabled = false;
 						this.chkReceiveFaxMessage.Enabled = false;
@@ -142,7 +143,7 @@ namespace ZenvaRex
 						//HPT-193: Allow user to toggle back
 						this.rbPrintFaxes.Enabled = true;
 						this.chkPrintMessage.Enabled = true;						
-						this.rbReceiveFaxes.Enabled = isNetRecFaxPCEnabled || !connection.Equals("Network");
+						this.rbReceiveFaxes.Enabled = receiveToPCAllowed;
 						this.chkReceiveFaxMessage.Enabled = true;						
 						this.rbFaxForward.Enabled = true;
 						this.lblFaxForwardNum.Enabled = true;
@@ -161,7 +162,7 @@ namespace ZenvaRex
 						//HPT-193: Allow user to toggle back
 						this.rbPrintFaxes.Enabled = true;
 						this.chkPrintMessage.Enabled = true;						
-						this.rbReceiveFaxes.Enabled = isNetRecFaxPCEnabled || !connection.Equals("Network");
+						this.rbReceiveFaxes.Enabled = receiveToPCAllowed;
 						this.chkReceiveFaxMessage.Enabled = false;						
 						this.rbFaxForward.Enabled = true;
 						this.lblFaxForwardNum.Enabled = false;
@@ -956,8 +957,9 @@ namespace ZenvaRex
 			{
 				bool isNetRecFaxPCEnabled = (bool) _theDevice["enableNetworkReceiveToPC"];
 				String connection = (String)_theDevice["Connection"];
+				bool receiveToPCAllowed = isNetRecFaxPCEnabled || !connection.Equals("Network");
 				// Disable fax to PC options if Net Receive to PC is disabled on device and we're a network printer
-				if (!isNetRecFaxPCEnabled && connection.Equals("Network"))
+				if (!receiveToPCAllowed)
 				{
 					this.rbReceiveFaxes.Enabled = false;
 					this.chkReceiveFaxMessage.Enabled = false;
@@ -998,7 +1000,7 @@ namespace ZenvaRex
 
 					this.rbPrintFaxes.Enabled = true;
 					this.chkPrintMessage.Enabled = true;						
-					this.rbReceiveFaxes.Enabled = isNetRecFaxPCEnabled || !connection.Equals("Network");
+					this.rbReceiveFaxes.Enabled = receiveToPCAllowed;
 					this.chkReceiveFaxMessage.Enabled = true;						
 					this.rbFaxForward.Enabled = true;
 					this.lblFaxForwardNum.Enabled = true;
@@ -1016,7 +1018,7 @@ namespace ZenvaRex
 
 					this.rbPrintFaxes.Enabled = true;
 					this.chkPrintMessage.Enabled = true;						
-					this.rbReceiveFaxes.Enabled = isNetRecFaxPCEnabled || !connection.Equals("Network");
+					this.rbReceiveFaxes.Enabled = receiveToPCAllowed;
 					this.chkReceiveFaxMessage.Enabled = false;						
 					this.rbFaxForward.Enabled = true;
 					this.lblFaxForwardNum.Enabled = false;
