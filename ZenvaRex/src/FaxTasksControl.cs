@@ -140,7 +140,7 @@ namespace ZenvaRex
 						this.rbFaxForward.Checked = true;
 						this.txtFaxForwardNumber.Text = frs.FaxForwardNumber;
 
-						//HPT-193: Allow user to toggle back
+						// Allow user to toggle back
 						this.rbPrintFaxes.Enabled = true;
 						this.chkPrintMessage.Enabled = true;						
 						this.rbReceiveFaxes.Enabled = receiveToPCAllowed;
@@ -159,7 +159,7 @@ namespace ZenvaRex
 						this.txtFaxForwardNumber.Text = String.Empty;
 						this.txtFaxForwardNumber.Enabled = false;
 
-						//HPT-193: Allow user to toggle back
+						// Allow user to toggle back
 						this.rbPrintFaxes.Enabled = true;
 						this.chkPrintMessage.Enabled = true;						
 						this.rbReceiveFaxes.Enabled = receiveToPCAllowed;
@@ -902,7 +902,7 @@ namespace ZenvaRex
 			}
 			_chkPrintMessage_changed = false;
 			_chkReceiveFaxMessage_changed = false;
-			//HPT-212: Disable apply button until there's a change
+			// Disable apply button until there's a change
 			applyButton.Enabled = false;
 		}
 
