@@ -438,7 +438,7 @@ namespace Com.HP.App.HPFaxUtilities
 		public FaxLogEntry SetFaxLogEntryAsRead(ClientDevice device, string faxLogTimeDate)
 		{
 			FaxLogSettings fls = GetSettings(device.PortName);
-			FaxLogEntry flEntry = GetFaxLogEntry(device.PortName, faxLogTimeDate);
+			FaxLogEntry flEntry = (FaxLogEntry)fls.LocalFaxLog[faxLogTimeDate];
 			flEntry.FaxReadFlag = true;
 
 			StoreFaxLogLocally(device.DeviceIdentifier, fls.LocalFaxLog);
@@ -449,12 +449,12 @@ namespace Com.HP.App.HPFaxUtilities
 		/// Gets the specified fax log entry  
 		/// </summary>
 		/// <param name="devRef">port name of device</param>
-		/// <param name="faxLogTimeDate">TimeDate key of FaxLogEntry object</param>
+		/// <param name="faxLogID">device fax log ID of FaxLogEntry object</param>
 		/// <returns>Fax Log entry when successful, if null it will be required to check LastError</returns>
-		public FaxLogEntry GetFaxLogEntry(string devRef, string faxLogTimeDate)
+		public FaxLogEntry GetFaxLogEntry(string devRef, string faxLogID)
 		{
 			FaxLogSettings fls = GetSettings(devRef);
-			FaxLogEntry flEntry = GetLocalFaxLogEntryByID(fls, faxLogTimeDate);
+			FaxLogEntry flEntry = GetLocalFaxLogEntryByID(fls, faxLogID);
 			return flEntry;
 		}
 

@@ -62,6 +62,9 @@ namespace PrinterToolbox.Tests
 					"<FaxLogEntry EntryID=\"8\"><Type>Send</Type><FaxNumber>555 0188</FaxNumber><TimeDate>20261206120000</TimeDate><NumPages>1</NumPages><ResultCode>FaxResultCode_0</ResultCode><SWFaxLogEntryID>0</SWFaxLogEntryID></FaxLogEntry></FaxLog>");
 				File.WriteAllText(standIn.Printer.WorkFolder + "/hp/device/FaxLog.xml", log);
 				Assert.Equal(6, flp.GetFaxLog(device, true).Count);
+				// An entry is marked as read by its time-date key, and stays so when the logs are merged again
+				Assert.True(flp.SetFaxLogEntryAsRead(device, "20261206120000").FaxReadFlag);
+				Assert.True(((FaxLogEntry)flp.GetFaxLog(device, true)["20261206120000"]).FaxReadFlag);
 
 				// A second enumeration event keeps the fax devices it had
 				Preferences.SetElement("Devices", (string)Preferences.GetValue("Devices") + ";Gone,BELDAFEN DRIVER,127.0.0.1," + StandIn.FreePort());
