@@ -111,7 +111,8 @@ namespace Com.HP.App.HPFaxUtilities
 			    String tmpRec=record.Substring(pos+1);
 			
 			    pos=tmpRec.IndexOf(START);
-			    fieldValue=tmpRec.Substring(0,pos);
+			    if ( pos >= 0 )
+				    fieldValue=tmpRec.Substring(0,pos);
 		    }
 		    else
 		    {

@@ -288,6 +288,9 @@ namespace PrinterToolbox.Tests
 			string file = Path.GetTempFileName();
 			File.WriteAllText(file, "FullName:  Jo Smith\r\nOfficeFAXPhoneNumber:  555 0100\r\n\f\r\n");
 			Assert.Equal(new[] { "Jo Smith=5550100" }, Texts(Import(new ImportLotusNotesPhoneBook(), file)));
+			// A blank line at the end of a Lotus Notes CSV file
+			File.WriteAllText(file, File.ReadAllText(Path.Combine(Bin, "..", "tests", "PrinterToolbox.Tests", "data", "PhoneBookImport", "lotusnotes.csv")) + "\r\n");
+			Assert.Equal(new[] { "Jo Smith=5550101", "Jo Smith=5550100", "Ana Lima=5550177" }, Texts(Import(new ImportLotusNotesPhoneBook(), file)));
 			File.Delete(file);
 		}
 
