@@ -678,7 +678,7 @@ namespace ZenvaRex
 			{
 				// A non-numeric topic link makes Int32.Parse throw FormatException.
 				int topicId = Int32.Parse(topicIdString);
-				AppUtilities.ShowHelp(this, helpDocLocation, HelpNavigator.Topic, topicId);
+				AppUtilities.ShowHelp(this, helpDocLocation, HelpNavigator.TopicId, topicId);
 			}
 		}
 	}
