@@ -921,7 +921,7 @@ namespace BeldaFen
 	        }
 
 	        //Printmodes (HeavyEnvelopes)
-	        if (_printModes.HeavyEnvelopeMediaType != null)
+	        if (_printModes.HeavyEnvelopeMediaTypeList != null)
 	        {
 		        if (_printModes.HeavyEnvelopeMediaType.FusingSpecified)
 		        {
