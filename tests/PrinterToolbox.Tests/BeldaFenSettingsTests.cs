@@ -123,13 +123,11 @@ namespace PrinterToolbox.Tests
 			using (Form host = devices.Host("PrintModes"))
 			{
 				ComboBox fuserTemp = Find<ComboBox>(host, "comboBox_Fuser_Temp");
-				// a printer with a heavy envelope media type but no list of its choices
-				File.WriteAllText(standIn.Printer.WorkFolder + "/hp/device/PrintModes.xml", new System.Text.RegularExpressions.Regex("<HeavyEnvelopeMediaTypeList>(.|\n)*</HeavyEnvelopeMediaTypeList>").Replace(standIn.Document("/hp/device/PrintModes.xml"), "")
+				File.WriteAllText(standIn.Printer.WorkFolder + "/hp/device/PrintModes.xml", standIn.Document("/hp/device/PrintModes.xml")
 					.Replace("<FuserTempOptimizeList>\n    <Normal>0</Normal>\n    <Reduced>1</Reduced>", "<FuserTempOptimizeList>\n    <Normal>4</Normal>\n    <Reduced>7</Reduced>")
 					.Replace("<FuserTempOptimize>0<", "<FuserTempOptimize>4<"));
 				((IRefreshable)host.Controls[0]).RefreshSettings();
 				Assert.Equal(2, fuserTemp.Items.Count);
-				Assert.Empty(host.Controls.Find("comboBox_Fusing_HeavyEnvelope", true));
 
 				Find<ComboBox>(host, "comboBox_Fusing_Cardstock").SelectedItem = "Paper curl";
 				fuserTemp.SelectedItem = "Reduced";
@@ -140,6 +138,14 @@ namespace PrinterToolbox.Tests
 				Assert.Equal("1", document.SelectSingleNode("//*[local-name()='CardStockMediaType']/*[local-name()='Fusing']").InnerText);
 				Assert.Equal("7", document.SelectSingleNode("//*[local-name()='FuserTempOptimize']").InnerText);
 				Assert.Contains("CardStockMediaTypeFusing=1", standIn.Document("/posts.log"));
+
+				// a printer with a heavy envelope media type but no list of its choices
+				File.WriteAllText(standIn.Printer.WorkFolder + "/hp/device/PrintModes.xml", new System.Text.RegularExpressions.Regex("<HeavyEnvelopeMediaTypeList>(.|\n)*</HeavyEnvelopeMediaTypeList>").Replace(standIn.Document("/hp/device/PrintModes.xml"), ""));
+				using (Form noHeavyEnvelopeList = devices.Host("PrintModes"))
+				{
+					Assert.Empty(noHeavyEnvelopeList.Controls.Find("comboBox_Fusing_HeavyEnvelope", true));
+					Assert.Equal(2, Find<ComboBox>(noHeavyEnvelopeList, "comboBox_Fuser_Temp").Items.Count);
+				}
 			}
 		}
 
