@@ -538,10 +538,9 @@ namespace BeldaFen
 		public short Model;		
 		public int Manufacture_Date;		
 		/// <summary>
-		/// bool fields accept only the XML boolean forms true, false, 1 and 0. Any other text makes
-		/// deserialization throw.
+		/// The manufacturer's name is text, read as a string like OEM_Name.
 		/// </summary>
-		public bool Manufacturer_Name;		
+		public string Manufacturer_Name;		
 		public string OEM_Name;		
 		public string Serial_Number;		
 		public sbyte Capacity_Units;		

@@ -32,7 +32,7 @@ namespace BeldaFen
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        public bool DestinationID;
+        public sbyte DestinationID;
 
     }
 	#endregion
