@@ -555,7 +555,29 @@ namespace BeldaFen
 				}
 				else if(radioButton_EnableSNMP2.Checked)
 				{					
+					// Read-only takes the get community name and the default-public box, as
+					// read-write does; the set name stays as the device has it.
+					if(!(textBox_GetCommunityValue.Text.Equals(textBox_ConfirmGetCommunityValue.Text)))
+					{
+						string errorCaption = _resourceMgr.GetString("res_net_get_com_err_descr");
+
+						OOVMessageBox.Show(_resourceMgr.GetString("res_net_get_com_err"), errorCaption, OOVMessageBoxButtons.OK, OOVMessageBoxImageType.Error);
+
+						textBox_GetCommunityValue.Clear();
+						textBox_ConfirmGetCommunityValue.Clear();
+						textBox_GetCommunityValue.Focus();
+						return;
+					}
+					if (_getCommunityValueChanged)
+					{
+						_networkSNMPConfig.SNMPGetCommunityName = textBox_GetCommunityValue.Text;
+					}
+
 					_networkSNMPConfig.SNMPEnable = 3;
+					if(_networkSNMPConfig.SNMPDefaultGetPublicSpecified)
+					{
+						_networkSNMPConfig.SNMPDefaultGetPublic = !checkBox_DisableSNMP.Checked;
+					}
 				}
 				else if(radioButton_DisableSNMPv1.Checked)
 				{

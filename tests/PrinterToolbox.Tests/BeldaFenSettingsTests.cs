@@ -174,6 +174,15 @@ namespace PrinterToolbox.Tests
 					Assert.True(Find<RadioButton>(host, "radioButton_EnableSNMP2").Checked);
 					Assert.False(Find<TextBox>(host, "textBox_SetCommunityValue").Enabled);
 					Assert.True(Find<TextBox>(host, "textBox_GetCommunityValue").Enabled);
+
+					// what read-only leaves enabled is written with it
+					Find<TextBox>(host, "textBox_GetCommunityValue").Text = "office";
+					Find<TextBox>(host, "textBox_ConfirmGetCommunityValue").Text = "office";
+					Find<CheckBox>(host, "checkBox_DisableSNMP").Checked = true;
+					Assert.True(Answer(DialogResult.Yes, Find<Button>(host, "button1").PerformClick));
+					string document = standIn.Document("/hp/device/NetSNMP.xml");
+					Assert.Contains("<SNMPGetCommunityName>office</SNMPGetCommunityName>", document);
+					Assert.Contains("<SNMPDefaultGetPublic>false</SNMPDefaultGetPublic>", document);
 				}
 			}
 		}
