@@ -293,7 +293,8 @@ namespace BeldaFen
                 long netmask = INetAddressToLong(createIPAddressString(netmaskAddr));
                 long gateway = INetAddressToLong(createIPAddressString(gatewayAddr));
 
-                bool ok = gatewayIsOK(ip, netmask, gateway);
+                // 0.0.0.0, which blank boxes become above, is no gateway and needs no subnet.
+                bool ok = allIPEntriesZero(gatewayAddr) || gatewayIsOK(ip, netmask, gateway);
                 if (ok == false)
                 {
                     retValue = AddressFailValues.FailMultiple;

@@ -101,10 +101,14 @@ namespace PrinterToolbox.Tests
 
 				Find<TextBox>(host, "textBox_IPAdd4").Text = "51";
 				Find<TextBox>(host, "txtbox_DynHostName").Text = "printer-7";
+				// a default gateway left blank is none
+				foreach (string gateway in new string[] { "textBox_DG1", "textBox_DG2", "textBox_DG3", "textBox_DG4" })
+					Find<TextBox>(host, gateway).Text = "";
 				Assert.True(Answer(DialogResult.Yes, Find<Button>(host, "button_Apply").PerformClick));
 				string document = standIn.Document("/hp/device/NetIPConfig.xml");
 				Assert.Contains("<ManualIPAddress>192.168.1.51</ManualIPAddress>", document);
 				Assert.Contains("<HostName>printer-7</HostName>", document);
+				Assert.Contains("<ManualDefaultGateway>0.0.0.0</ManualDefaultGateway>", document);
 
 				// after an Apply answered No, the next Apply writes the mode that the page shows
 				Find<RadioButton>(host, "radioButton_AutoIP").PerformClick();
