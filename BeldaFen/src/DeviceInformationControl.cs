@@ -148,6 +148,14 @@ namespace BeldaFen
 
         private void btnApply_Click(object sender, System.EventArgs e)
         {
+            // A failed load or refresh leaves no object to write into, and the boxes may not hold
+            // the device's values: nothing is written, the page is read again as Refresh does,
+            // which shows the error if the printer still cannot be reached.
+            if (_deviceInformation == null)
+            {
+                RefreshSettings();
+                return;
+            }
             // All four fields are written back on every apply, changed or not.
             _deviceInformation.DeviceDescription = textBox_DeviceDesc.Text;
             _deviceInformation.AssetNumber = textBox_AssetNumber.Text;

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using BeldaFen;
 using Com.HP.App.Enumeration.DeviceEnumeration;
 using Com.HP.App.HPAppTools;
+using Com.HP.App.HPToolkit;
 using Com.HP.App.HPToolkit.HPDevice;
 using Xunit;
 using static PrinterToolbox.Tests.MessageBoxes;
@@ -106,6 +107,20 @@ namespace PrinterToolbox.Tests
 				Assert.Contains("<AssetNumber>A-2077</AssetNumber>", document);
 				Assert.Contains("<CompanyName>Example Ltd</CompanyName>", document);
 				Assert.False(Find<Button>(host, "btnApply").Enabled);
+
+				// an edit applied after a refresh the printer missed reads the page again, once it is back
+				standIn.Printer.Stop();
+				Assert.True(Answer(DialogResult.OK, ((IRefreshable)host.Controls[0]).RefreshSettings));
+				standIn.Printer.Start();
+				DynamicData data = (DynamicData)devices.Device["DynamicDeviceXML"];
+				for (int i = 0; i < 150 && !data.DidDeviceConnect; i++)
+					System.Threading.Thread.Sleep(100);
+				Find<TextBox>(host, "textBox_CompanyName").Text = "Other Ltd";
+				Assert.False(Answer(DialogResult.OK, Find<Button>(host, "btnApply").PerformClick));
+				Assert.Equal("Example Ltd", Find<TextBox>(host, "textBox_CompanyName").Text);
+				Find<TextBox>(host, "textBox_CompanyName").Text = "Other Ltd";
+				Find<Button>(host, "btnApply").PerformClick();
+				Assert.Contains("<CompanyName>Other Ltd</CompanyName>", standIn.Document("/hp/device/DeviceInformation.xml"));
 			}
 		}
 
