@@ -195,6 +195,7 @@ namespace Com.HP.App.HPAppTools
 
 		private void btnOK_Click(object sender, EventArgs e)
 		{
+			Close();
 		}
 
 		private void btnOK_MouseDown(object sender, MouseEventArgs e)
@@ -202,11 +203,10 @@ namespace Com.HP.App.HPAppTools
 		}
 
 		/// <summary>
-		/// The dialog closes on mouse release, not on Click.
+		/// The dialog closes on Click (mouse or keyboard), not on mouse release.
 		/// </summary>
 		private void btnOK_MouseUp(object sender, MouseEventArgs e)
 		{
-			Close();
 		}
 
 		private void delayTimer_Tick(object sender, EventArgs e)

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
 using BeldaFen;
@@ -116,6 +117,31 @@ namespace PrinterToolbox.Tests
 				Find<CheckBox>(host, "checkbox_BOOTP").Checked = true;
 				Assert.True(Answer(DialogResult.Yes, Find<Button>(host, "button_Apply").PerformClick));
 				Assert.Contains("<IPConfMethod>1</IPConfMethod>", standIn.Document("/hp/device/NetIPConfig.xml"));
+			}
+		}
+
+		[Fact]
+		public void AdvancedNetworkChangeThatNeedsAPowerCycleShowsADialogThatItsOKCloses()
+		{
+			using (StandIn standIn = new StandIn("BeldaFen"))
+			using (Devices devices = new Devices(standIn))
+			using (Form host = devices.Host("AdvancedNetworkSettings"))
+			{
+				((ViewProcessor)devices.Device["ViewProcessor"]).ValueList["PowerCycleWaitTime"] = "1";
+				Find<RadioButton>(host, "radioButton_ManualNegotiation").PerformClick();
+				Assert.True(Answer(DialogResult.Yes, Find<Button>(host, "btnApply").PerformClick));
+				Assert.Contains("<SpeedDuplexNegotiation>0</SpeedDuplexNegotiation>", standIn.Document("/hp/device/NetAdvanced.xml"));
+
+				PowerCycleDialog dialog = Application.OpenForms.OfType<PowerCycleDialog>().Single();
+				Button ok = Find<Button>(dialog, "btnOK");
+				for (int i = 0; i < 50 && !ok.Enabled; i++)
+				{
+					Application.DoEvents();
+					System.Threading.Thread.Sleep(100);
+				}
+				ok.PerformClick(); // as the space bar or Enter on the focused button
+				Application.DoEvents();
+				Assert.True(dialog.IsDisposed);
 			}
 		}
 
