@@ -110,7 +110,7 @@ namespace BeldaFen
                 // The topic link must be an integer string, or int.Parse throws. If either lookup
                 // returns null, no help is shown and nothing is reported.
                 int topicIndex = int.Parse(topicID);
-                AppUtilities.ShowHelp(this, fileName, (HelpNavigator)15, topicIndex);
+                AppUtilities.ShowHelp(this, fileName, HelpNavigator.TopicId, topicIndex);
             }
         }
 

@@ -631,7 +631,7 @@ namespace BeldaFen
 			{
 				// The topic link must be numeric, because int.Parse throws otherwise.
 				int theUrl = int.Parse( url );
-				AppUtilities.ShowHelp( this, file, (HelpNavigator)15, theUrl );
+				AppUtilities.ShowHelp( this, file, HelpNavigator.TopicId, theUrl );
 			}
 		}
 

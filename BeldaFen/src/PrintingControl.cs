@@ -764,7 +764,7 @@ namespace BeldaFen
          if ((htmlName != null) && (topicLink != null))
          {
             int topic = Int32.Parse (topicLink);
-            AppUtilities.ShowHelp(this, htmlName, (HelpNavigator) 15, topic);
+            AppUtilities.ShowHelp(this, htmlName, HelpNavigator.TopicId, topic);
          }
       }
       #endregion

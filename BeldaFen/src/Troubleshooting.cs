@@ -1223,7 +1223,7 @@ namespace BeldaFen
       if(docFileName != null && topicLinkStr != null)
       {
         int topicLink = int.Parse(topicLinkStr);
-        AppUtilities.ShowHelp(this, docFileName, HelpNavigator.TableOfContents, topicLink);
+        AppUtilities.ShowHelp(this, docFileName, HelpNavigator.TopicId, topicLink);
       }
     }
 
