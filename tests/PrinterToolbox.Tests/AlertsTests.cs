@@ -371,17 +371,6 @@ namespace PrinterToolbox.Tests
 			return c.Text + "\n" + string.Join("\n", c.Controls.Cast<Control>().Select(Texts));
 		}
 
-		static bool Until(Func<bool> condition, int seconds)
-		{
-			DateTime end = DateTime.Now.AddSeconds(seconds);
-			while (!condition() && DateTime.Now < end)
-			{
-				Application.DoEvents();
-				Thread.Sleep(20);
-			}
-			return condition();
-		}
-
 		static string[] Mails(Stubs.SmtpStandIn smtp)
 		{
 			return Directory.GetFiles(smtp.MailFolder, "*.eml").OrderBy(f => f).Select(File.ReadAllText).ToArray();

@@ -78,8 +78,7 @@ namespace PrinterToolbox.Tests
 				{
 					standIn.Printer.Start();
 					DynamicData data = (DynamicData)devices.Device["DynamicDeviceXML"];
-					for (int i = 0; i < 150 && !data.DidDeviceConnect; i++)
-						System.Threading.Thread.Sleep(100);
+					Until(() => data.DidDeviceConnect, 15);
 					Assert.False(Answer(DialogResult.OK, ((IRefreshable)host.Controls[0]).RefreshSettings));
 					Find<TextBox>(host, "tboConnectionTimeout").Text = "5";
 					Assert.False(Answer(DialogResult.OK, Find<Button>(host, "btnApply").PerformClick));
@@ -134,11 +133,7 @@ namespace PrinterToolbox.Tests
 
 				PowerCycleDialog dialog = Application.OpenForms.OfType<PowerCycleDialog>().Single();
 				Button ok = Find<Button>(dialog, "btnOK");
-				for (int i = 0; i < 50 && !ok.Enabled; i++)
-				{
-					Application.DoEvents();
-					System.Threading.Thread.Sleep(100);
-				}
+				Until(() => ok.Enabled, 5);
 				ok.PerformClick(); // as the space bar or Enter on the focused button
 				Application.DoEvents();
 				Assert.True(dialog.IsDisposed);

@@ -113,8 +113,7 @@ namespace PrinterToolbox.Tests
 				Assert.True(Answer(DialogResult.OK, ((IRefreshable)host.Controls[0]).RefreshSettings));
 				standIn.Printer.Start();
 				DynamicData data = (DynamicData)devices.Device["DynamicDeviceXML"];
-				for (int i = 0; i < 150 && !data.DidDeviceConnect; i++)
-					System.Threading.Thread.Sleep(100);
+				Until(() => data.DidDeviceConnect, 15);
 				Find<TextBox>(host, "textBox_CompanyName").Text = "Other Ltd";
 				Assert.False(Answer(DialogResult.OK, Find<Button>(host, "btnApply").PerformClick));
 				Assert.Equal("Example Ltd", Find<TextBox>(host, "textBox_CompanyName").Text);

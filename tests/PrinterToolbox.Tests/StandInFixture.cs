@@ -154,6 +154,18 @@ namespace PrinterToolbox.Tests
 			return (T)parent.Controls.Find(name, true)[0];
 		}
 
+		/// <summary>Lets the page's events run until condition holds or the seconds are up; condition's last value.</summary>
+		public static bool Until(Func<bool> condition, int seconds)
+		{
+			DateTime end = DateTime.Now.AddSeconds(seconds);
+			while (!condition() && DateTime.Now < end)
+			{
+				Application.DoEvents();
+				System.Threading.Thread.Sleep(20);
+			}
+			return condition();
+		}
+
 		public static object Field(object o, string name)
 		{
 			return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
